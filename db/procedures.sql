@@ -1,0 +1,120 @@
+-- Stored procedures called by the accounts-receivable screens (MariaDB 10.11).
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS SOL_CXC_TIPOCONCEPTO_T$$
+CREATE PROCEDURE SOL_CXC_TIPOCONCEPTO_T(
+  IN p_campo VARCHAR(20), IN p_valor VARCHAR(100), IN p_estado VARCHAR(10), IN p_top INT,
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_opcion VARCHAR(20))
+BEGIN
+  SET p_top = IFNULL(p_top, 2147483647);
+  SELECT CODIGO, DESCRIP_CORTA AS Descrip_Corta, DESCRIP_LARGA AS DESCRIPCION,
+         CUENTA_CONTABLE AS Cuenta_Contable, ESTADO
+    FROM SOL_CXC_TIPCONCEPTO
+   WHERE CIA = p_cia
+     AND (CASE WHEN p_campo = '1' THEN DESCRIP_LARGA ELSE CODIGO END) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY CODIGO
+   LIMIT p_top;
+END$$
+
+DROP PROCEDURE IF EXISTS SOL_CXC_TIPOCONCEPTO_AME$$
+CREATE PROCEDURE SOL_CXC_TIPOCONCEPTO_AME(
+  IN p_cia VARCHAR(10), IN p_suc INT, IN p_codigo VARCHAR(10), IN p_corta VARCHAR(20),
+  IN p_larga VARCHAR(100), IN p_cuenta VARCHAR(30), IN p_estado TINYINT, IN p_accion VARCHAR(20))
+BEGIN
+  DECLARE v_msg VARCHAR(200);
+  IF p_accion = 'NUEVO' THEN
+    IF IFNULL(p_codigo, '') = '' THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Debe ingresar el código del tipo de concepto';
+    END IF;
+    IF EXISTS (SELECT 1 FROM SOL_CXC_TIPCONCEPTO WHERE CIA = p_cia AND CODIGO = p_codigo) THEN
+      SET v_msg = CONCAT('El código ', p_codigo, ' ya existe para esta empresa');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    INSERT INTO SOL_CXC_TIPCONCEPTO (CIA, SUC, CODIGO, DESCRIP_CORTA, DESCRIP_LARGA, CUENTA_CONTABLE, ESTADO)
+    VALUES (p_cia, p_suc, p_codigo, p_corta, p_larga, p_cuenta, IFNULL(p_estado, 1));
+  ELSEIF p_accion = 'MODIFICAR' THEN
+    UPDATE SOL_CXC_TIPCONCEPTO
+       SET DESCRIP_CORTA = IFNULL(p_corta, DESCRIP_CORTA),
+           DESCRIP_LARGA = IFNULL(p_larga, DESCRIP_LARGA),
+           CUENTA_CONTABLE = IFNULL(p_cuenta, CUENTA_CONTABLE),
+           ESTADO = IFNULL(p_estado, ESTADO)
+     WHERE CIA = p_cia AND CODIGO = p_codigo;
+  ELSEIF p_accion = 'ELIMINAR' THEN
+    DELETE FROM SOL_CXC_TIPCONCEPTO WHERE CIA = p_cia AND CODIGO = p_codigo;
+  ELSE
+    SET v_msg = CONCAT('Acción no válida: ', IFNULL(p_accion, 'NULL'));
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS CON_CXA_CS$$
+CREATE PROCEDURE CON_CXA_CS(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_anio VARCHAR(10),
+  IN p_campo VARCHAR(20), IN p_valor VARCHAR(150), IN p_activo VARCHAR(10))
+BEGIN
+  SELECT CODIGO, DESCRIPCION, MOVIMIENTO, COSTO, NIVEL
+    FROM CON_CXA
+   WHERE CIA = p_cia
+     AND (CASE WHEN p_campo = '1' THEN DESCRIPCION ELSE CODIGO END) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY CODIGO;
+END$$
+
+DROP PROCEDURE IF EXISTS CXC_CONSECUTIVOS_T$$
+CREATE PROCEDURE CXC_CONSECUTIVOS_T(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(6), IN p_opcion VARCHAR(20))
+BEGIN
+  SELECT c.CON_DOC, d.DESCRIPCION AS DOC_DESCRIP, c.CON_CONSE, c.CON_CONSEMAX, c.CON_ACTIVO,
+         c.CON_ALIAS, c.ESTAB, c.PTOEMIS
+    FROM CXC_CONSECUTIVOS c
+    LEFT JOIN CXC_DOC d ON d.CODIGO = c.CON_DOC
+   WHERE c.CON_CIA = p_cia AND c.CON_SUC = p_suc
+     AND (IFNULL(p_doc, '') = '' OR c.CON_DOC = p_doc)
+   ORDER BY c.CON_DOC;
+END$$
+
+DROP PROCEDURE IF EXISTS SOL_CXC_CONSECUTIVOS_AME$$
+CREATE PROCEDURE SOL_CXC_CONSECUTIVOS_AME(
+  IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(6), IN p_conse BIGINT, IN p_consemax BIGINT,
+  IN p_activo TINYINT, IN p_alias VARCHAR(50), IN p_estab CHAR(3), IN p_ptoemis CHAR(3),
+  IN p_dato VARCHAR(20), IN p_userinserta VARCHAR(30))
+BEGIN
+  DECLARE v_msg VARCHAR(200);
+  IF p_dato = 'NUEVO' THEN
+    IF NOT EXISTS (SELECT 1 FROM CXC_DOC WHERE CODIGO = p_doc) THEN
+      SET v_msg = CONCAT('El documento ', IFNULL(p_doc, ''), ' no existe');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    IF EXISTS (SELECT 1 FROM CXC_CONSECUTIVOS WHERE CON_CIA = p_cia AND CON_SUC = p_suc AND CON_DOC = p_doc) THEN
+      SET v_msg = CONCAT('El documento ', p_doc, ' ya tiene consecutivo en esta sucursal');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    INSERT INTO CXC_CONSECUTIVOS (CON_CIA, CON_SUC, CON_DOC, CON_CONSE, CON_CONSEMAX, CON_ACTIVO,
+                                  CON_ALIAS, ESTAB, PTOEMIS, USERINSERTA)
+    VALUES (p_cia, p_suc, p_doc, IFNULL(p_conse, 0), IFNULL(p_consemax, 999999999), IFNULL(p_activo, 0),
+            p_alias, p_estab, p_ptoemis, p_userinserta);
+  ELSEIF p_dato = 'MODIFICAR' THEN
+    UPDATE CXC_CONSECUTIVOS
+       SET CON_CONSE = IFNULL(p_conse, CON_CONSE),
+           CON_CONSEMAX = IFNULL(p_consemax, CON_CONSEMAX),
+           CON_ACTIVO = IFNULL(p_activo, CON_ACTIVO),
+           CON_ALIAS = IFNULL(p_alias, CON_ALIAS),
+           ESTAB = IFNULL(p_estab, ESTAB),
+           PTOEMIS = IFNULL(p_ptoemis, PTOEMIS)
+     WHERE CON_CIA = p_cia AND CON_SUC = p_suc AND CON_DOC = p_doc;
+  ELSEIF p_dato = 'ELIMINAR' THEN
+    DELETE FROM CXC_CONSECUTIVOS WHERE CON_CIA = p_cia AND CON_SUC = p_suc AND CON_DOC = p_doc;
+  ELSE
+    SET v_msg = CONCAT('Acción no válida: ', IFNULL(p_dato, 'NULL'));
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS CXC_DOC_T$$
+CREATE PROCEDURE CXC_DOC_T(IN p_valor VARCHAR(100), IN p_campo VARCHAR(20), IN p_opcion VARCHAR(20))
+BEGIN
+  SELECT CODIGO, DESCRIPCION, TIPO
+    FROM CXC_DOC
+   WHERE (CASE WHEN p_campo = '0' THEN CODIGO ELSE DESCRIPCION END) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY CODIGO;
+END$$
+
+DELIMITER ;

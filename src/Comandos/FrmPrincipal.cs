@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+using Common;
+using MdlCuentasPorCobrar.Parametros;
+using Utilidad_Vo;
+
+namespace MdlCuentasPorCobrar.Comandos
+{
+    /// <summary>Ventana principal del módulo: un menú con una entrada por pantalla.</summary>
+    public class FrmPrincipal : Form
+    {
+        private readonly Acceso _acceso;
+        private readonly Traer_FiltradoHandler _traerFiltrado;
+        private readonly TransactionHandler _transaction;
+
+        public FrmPrincipal(Acceso acceso, AccesoDatos datos)
+        {
+            _acceso = acceso;
+            _traerFiltrado = datos.TraerFiltrado;
+            _transaction = datos.Transaccion;
+            Text = "Cuentas por Cobrar - " + acceso.Nombresuc + " - " + acceso.Usuario;
+            IsMdiContainer = true;
+            WindowState = FormWindowState.Maximized;
+
+            var menu = new MenuStrip();
+            var parametros = new ToolStripMenuItem("Parámetros");
+            Entrada(parametros, "Tipos de concepto de factura", () => new frmTpoConceptoCXCfac(_acceso, _traerFiltrado, _transaction));
+            Entrada(parametros, "Consecutivos", () => new CXC_Consec(_acceso, _traerFiltrado, _transaction));
+            menu.Items.Add(parametros);
+            MainMenuStrip = menu;
+            Controls.Add(menu);
+        }
+
+        private void Entrada(ToolStripMenuItem grupo, string texto, Func<Form> crear)
+        {
+            grupo.DropDownItems.Add(texto, null, (s, e) =>
+            {
+                var pantalla = crear();
+                pantalla.MdiParent = this;
+                pantalla.Show();
+            });
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Infragistics.Win.Misc (commercial, not served here): a plain WinForms group box.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public enum GroupBoxViewStyle { Default, Office2007, Office2003, XP, VisualStudio2005, Rectangular }
+
+    public class UltraGroupBox : GroupBox, ISupportInitialize
+    {
+        public Appearance Appearance { get; set; }
+        public Appearance ContentAreaAppearance { get; set; }
+        public Appearance HeaderAppearance { get; set; }
+        public GroupBoxViewStyle ViewStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,506 @@
+// Stand-in for Infragistics.Win.UltraWinGrid (commercial, not served here).
+// UltraGrid binds to its DataSource (DataTable, DataView, DataSet + DataMember, BindingSource,
+// IListSource, IList) and shows it in a DataGridView; Rows[i].Cells[key].Value read and write that data.
+// Column keys match whatever their case. Styling settings are stored and ignored.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, Date, Double, Integer, Currency, Button }
+    public enum ButtonDisplayStyle { Default, Always, OnMouseEnter, OnCellActivate, OnRowActivate }
+    public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
+    public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
+    public enum AllowAddNew { Default, No, Yes, TabRepeat, KeepRowAtBottom, FixedAddRowOnTop, FixedAddRowOnBottom }
+    public enum SortIndicator { None, Ascending, Descending, Disabled }
+
+    public delegate void CellEventHandler(object sender, CellEventArgs e);
+    public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+    public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+
+    public class CellEventArgs : EventArgs
+    {
+        public CellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; }
+    }
+
+    public class BeforeRowsDeletedEventArgs : CancelEventArgs
+    {
+        public BeforeRowsDeletedEventArgs(UltraGridRow[] rows) { Rows = rows; }
+        public UltraGridRow[] Rows { get; }
+        public bool DisplayPromptMsg { get; set; } = true;
+    }
+
+    public class InitializeLayoutEventArgs : EventArgs
+    {
+        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
+        public UltraGridLayout Layout { get; }
+    }
+
+    public class ColumnHeader
+    {
+        internal UltraGridColumn Column;
+        private string _caption;
+        public string Caption { get => _caption ?? Column.Key; set { _caption = value; Column.Refresh(); } }
+        public int VisiblePosition { get; set; } = -1;
+    }
+
+    public class UltraGridColumn
+    {
+        private bool _hidden;
+        private int _width;
+        internal UltraGridBand Band;
+
+        public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader { Column = this }; }
+        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool descending) : this(key) { }
+
+        public string Key { get; }
+        public int Index => Band?.Columns.IndexOf(this) ?? -1;
+        public ColumnHeader Header { get; }
+        public bool Hidden { get => _hidden; set { _hidden = value; Refresh(); } }
+        public int Width { get => _width; set { _width = value; Refresh(); } }
+        public Activation CellActivation { get; set; }
+        public ColumnStyle Style { get; set; }
+        public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public Appearance CellButtonAppearance { get; set; }
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public string Format { get; set; }
+        public Type DataType => Band?.Grid?.PropertyOf(Key)?.PropertyType ?? typeof(object);
+
+        internal void Refresh() => Band?.Grid?.ShowColumn(this);
+    }
+
+    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    {
+        private readonly List<UltraGridColumn> _columns = new List<UltraGridColumn>();
+        private readonly UltraGridBand _band;
+        internal ColumnsCollection(UltraGridBand band) { _band = band; }
+
+        public int Count => _columns.Count;
+        public UltraGridColumn this[int index] => _columns[index];
+        public UltraGridColumn this[string key] => Find(key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
+        public bool Exists(string key) => Find(key) != null;
+        public int IndexOf(UltraGridColumn column) => _columns.IndexOf(column);
+        internal UltraGridColumn Find(string key) => _columns.Find(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
+
+        public UltraGridColumn Add(string key)
+        {
+            var column = new UltraGridColumn(key);
+            AddRange(new object[] { column });
+            return column;
+        }
+
+        public void AddRange(object[] columns)
+        {
+            foreach (UltraGridColumn column in columns)
+            {
+                column.Band = _band;
+                _columns.Add(column);
+            }
+        }
+
+        public IEnumerator<UltraGridColumn> GetEnumerator() => _columns.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class UltraGridBand
+    {
+        public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); }
+
+        public string Key { get; }
+        public ColumnsCollection Columns { get; }
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public UltraGridLayout Layout => Grid?.DisplayLayout;
+        internal UltraGrid Grid;
+
+        /// <summary>Adds a row to the data source and makes it the active row.</summary>
+        public UltraGridRow AddNew() => Grid.AddNewRow();
+    }
+
+    public class BandsCollection : IEnumerable<UltraGridBand>
+    {
+        private readonly List<UltraGridBand> _bands = new List<UltraGridBand>();
+        private readonly UltraGrid _grid;
+        internal BandsCollection(UltraGrid grid) { _grid = grid; }
+
+        public int Count => _bands.Count == 0 ? 1 : _bands.Count;
+        public UltraGridBand this[int index] { get { if (_bands.Count == 0) Add(new UltraGridBand("Band 0", -1)); return _bands[index]; } }
+        public UltraGridBand this[string key] => _bands.Find(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase));
+        public void Add(UltraGridBand band) { band.Grid = _grid; _bands.Add(band); }
+        public IEnumerator<UltraGridBand> GetEnumerator() { if (_bands.Count == 0) Add(new UltraGridBand("Band 0", -1)); return _bands.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class UltraGridOverride
+    {
+        public AllowAddNew AllowAddNew { get; set; }
+        public DefaultableBoolean AllowDelete { get; set; }
+        public DefaultableBoolean AllowUpdate { get; set; }
+        public Appearance CardAreaAppearance { get; set; }
+        public Appearance HeaderAppearance { get; set; }
+        public Appearance RowAlternateAppearance { get; set; }
+        public Appearance RowAppearance { get; set; }
+        public Appearance RowSelectorAppearance { get; set; }
+        public Appearance SelectedRowAppearance { get; set; }
+        public Appearance CellAppearance { get; set; }
+        public Appearance ActiveRowAppearance { get; set; }
+        public int RowSelectorWidth { get; set; }
+        public int RowSpacingBefore { get; set; }
+    }
+
+    public class UltraGridLayout
+    {
+        internal UltraGridLayout(UltraGrid grid) { Grid = grid; Bands = new BandsCollection(grid); BandsSerializer = Bands; }
+
+        public UltraGrid Grid { get; }
+        public BandsCollection Bands { get; }
+        public BandsCollection BandsSerializer { get; }
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public Appearance Appearance { get; set; }
+        public AutoFitStyle AutoFitStyle { get; set; }
+        public int InterBandSpacing { get; set; }
+        public Color RowConnectorColor { get; set; }
+        public RowConnectorStyle RowConnectorStyle { get; set; }
+        public RowsCollection Rows => Grid.Rows;
+        public UltraGridRow ActiveRow { get => Grid.ActiveRow; set => Grid.ActiveRow = value; }
+    }
+
+    public class UltraGridCell
+    {
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
+
+        public UltraGridRow Row { get; }
+        public UltraGridColumn Column { get; }
+        public Activation Activation { get => Row.CellActivation(Column); set => Row.SetCellActivation(Column, value); }
+        public object Value { get => Row.Grid.GetValue(Row, Column); set => Row.Grid.SetValue(Row, Column, value); }
+        public string Text => Convert.ToString(Value);
+        public Appearance Appearance { get; set; } = new Appearance();
+    }
+
+    public class CellsCollection
+    {
+        private readonly UltraGridRow _row;
+        internal CellsCollection(UltraGridRow row) { _row = row; }
+        public int Count => _row.Band.Columns.Count;
+        public UltraGridCell this[int index] => new UltraGridCell(_row, _row.Band.Columns[index]);
+        public UltraGridCell this[string key] => new UltraGridCell(_row, _row.Band.Columns[key]);
+        public UltraGridCell this[UltraGridColumn column] => new UltraGridCell(_row, column);
+    }
+
+    public class UltraGridRow
+    {
+        private readonly Dictionary<UltraGridColumn, Activation> _cellActivation = new Dictionary<UltraGridColumn, Activation>();
+        internal readonly UltraGrid Grid;
+
+        internal UltraGridRow(UltraGrid grid, object listObject) { Grid = grid; ListObject = listObject; Cells = new CellsCollection(this); }
+
+        public object ListObject { get; internal set; }
+        public UltraGridBand Band => Grid.DisplayLayout.Bands[0];
+        public CellsCollection Cells { get; }
+        public int Index => Grid.Rows.IndexOf(this);
+        public object Tag { get; set; }
+        public Activation Activation { get; set; }
+        public bool Hidden { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public bool Selected { get => Grid.Selected.Rows.Contains(this); set => Grid.Select(this, value); }
+
+        internal Activation CellActivation(UltraGridColumn column) => _cellActivation.TryGetValue(column, out var a) ? a : Activation.AllowEdit;
+        internal void SetCellActivation(UltraGridColumn column, Activation value) => _cellActivation[column] = value;
+
+        /// <summary>Deletes the row from the data source, asking first unless BeforeRowsDeleted turns the prompt off.</summary>
+        public bool Delete() => Grid.DeleteRows(new[] { this });
+    }
+
+    public class RowsCollection : IEnumerable<UltraGridRow>
+    {
+        private readonly List<UltraGridRow> _rows;
+        internal RowsCollection(List<UltraGridRow> rows) { _rows = rows; }
+        public int Count => _rows.Count;
+        public UltraGridRow this[int index] => _rows[index];
+        public int IndexOf(UltraGridRow row) => _rows.IndexOf(row);
+        public IEnumerator<UltraGridRow> GetEnumerator() => _rows.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class SelectedRowsCollection : IEnumerable<UltraGridRow>
+    {
+        internal readonly List<UltraGridRow> List = new List<UltraGridRow>();
+        public int Count => List.Count;
+        public UltraGridRow this[int index] => List[index];
+        public bool Contains(UltraGridRow row) => List.Contains(row);
+        public IEnumerator<UltraGridRow> GetEnumerator() => List.ToList().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class SelectedGridItems
+    {
+        public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
+    }
+
+    public class UltraGrid : UserControl, ISupportInitialize
+    {
+        private readonly DataGridView _view = new DataGridView();
+        private readonly Dictionary<object, UltraGridRow> _rowsByItem = new Dictionary<object, UltraGridRow>();
+        private readonly List<UltraGridRow> _rows = new List<UltraGridRow>();
+        private object _dataSource;
+        private string _dataMember = "";
+        private IList _list;
+        private UltraGridRow _activeRow;
+        private bool _syncing;
+
+        public UltraGrid()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            Rows = new RowsCollection(_rows);
+            _view.Dock = DockStyle.Fill;
+            _view.AutoGenerateColumns = false;
+            _view.AllowUserToAddRows = false;
+            _view.AllowUserToDeleteRows = false;
+            _view.RowHeadersWidth = 24;
+            _view.CellBeginEdit += (s, e) => e.Cancel = !Editable(RowAt(e.RowIndex), ColumnAt(e.ColumnIndex));
+            _view.CellValueChanged += (s, e) => { if (!_syncing && e.RowIndex >= 0) AfterCellUpdate?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex))); };
+            _view.CurrentCellDirtyStateChanged += (s, e) => { if (_view.CurrentCell is DataGridViewCheckBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            _view.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && _view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                    ClickCellButton?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+            };
+            _view.CurrentCellChanged += (s, e) => { if (!_syncing && _view.CurrentCell != null) _activeRow = RowAt(_view.CurrentCell.RowIndex); };
+            _view.SelectionChanged += (s, e) =>
+            {
+                if (_syncing || !_view.Focused) return;
+                Selected.Rows.List.Clear();
+                foreach (DataGridViewRow r in _view.SelectedRows) Selected.Rows.List.Add(RowAt(r.Index));
+            };
+            _view.DataError += (s, e) => e.ThrowException = false;
+            Controls.Add(_view);
+        }
+
+        public UltraGridLayout DisplayLayout { get; }
+        public RowsCollection Rows { get; }
+        public SelectedGridItems Selected { get; } = new SelectedGridItems();
+
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler AfterCellUpdate;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event InitializeLayoutEventHandler InitializeLayout;
+
+        public object DataSource { get => _dataSource; set { _dataSource = value; Bind(); } }
+        public string DataMember { get => _dataMember; set { _dataMember = value ?? ""; Bind(); } }
+
+        public UltraGridRow ActiveRow
+        {
+            get { Sync(); return _activeRow; }
+            set
+            {
+                _activeRow = value;
+                var index = value == null ? -1 : _rows.IndexOf(value);
+                if (index < 0 || index >= _view.Rows.Count) return;
+                var column = _view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+                if (column == null) return;
+                _syncing = true;
+                try { _view.CurrentCell = _view.Rows[index].Cells[column.Index]; } catch (InvalidOperationException) { }
+                finally { _syncing = false; }
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        /// <summary>Commits the edit in progress to the data source.</summary>
+        public void UpdateData()
+        {
+            _view.EndEdit();
+            foreach (var item in _list ?? new object[0])
+                (item as IEditableObject)?.EndEdit();
+        }
+
+        public void DeleteSelectedRows() => DeleteRows(Selected.Rows.ToArray());
+
+        internal bool DeleteRows(UltraGridRow[] rows)
+        {
+            if (rows.Length == 0) return false;
+            var e = new BeforeRowsDeletedEventArgs(rows);
+            BeforeRowsDeleted?.Invoke(this, e);
+            if (e.Cancel) return false;
+            if (e.DisplayPromptMsg && MessageBox.Show("Se eliminarán " + rows.Length + " fila(s). ¿Continuar?", "Eliminar filas",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return false;
+            foreach (var row in rows)
+            {
+                if (row.ListObject is DataRowView view) view.Delete();
+                else _list?.Remove(row.ListObject);
+                Selected.Rows.List.Remove(row);
+                if (_activeRow == row) _activeRow = null;
+            }
+            Sync();
+            return true;
+        }
+
+        internal UltraGridRow AddNewRow()
+        {
+            if (_list == null) Bind();
+            var item = (_list as IBindingList)?.AddNew() ?? throw new InvalidOperationException("La fuente de datos no admite filas nuevas.");
+            (item as IEditableObject)?.EndEdit();
+            Sync();
+            var row = _rows.Find(r => Equals(Key(r.ListObject), Key(item))) ?? _rows.LastOrDefault();
+            ActiveRow = row;
+            return row;
+        }
+
+        internal void Select(UltraGridRow row, bool selected)
+        {
+            Selected.Rows.List.Remove(row);
+            if (selected) Selected.Rows.List.Add(row);
+            var index = _rows.IndexOf(row);
+            if (index < 0 || index >= _view.Rows.Count) return;
+            _syncing = true;
+            try { _view.Rows[index].Selected = selected; } finally { _syncing = false; }
+        }
+
+        internal object GetValue(UltraGridRow row, UltraGridColumn column)
+        {
+            if (row.ListObject is DataRowView view)
+                return view.Row.Table.Columns.Contains(column.Key) ? view[column.Key] : null;
+            return PropertyOf(column.Key)?.GetValue(row.ListObject);
+        }
+
+        internal void SetValue(UltraGridRow row, UltraGridColumn column, object value)
+        {
+            _syncing = true;
+            try
+            {
+                if (row.ListObject is DataRowView view)
+                {
+                    view[column.Key] = value ?? DBNull.Value;
+                    view.EndEdit();
+                }
+                else PropertyOf(column.Key)?.SetValue(row.ListObject, value);
+            }
+            finally { _syncing = false; }
+            _view.Invalidate();
+            AfterCellUpdate?.Invoke(this, new CellEventArgs(new UltraGridCell(row, column)));
+        }
+
+        internal PropertyDescriptor PropertyOf(string key) =>
+            _list == null ? null : ListBindingHelper.GetListItemProperties(_list).Find(key, true);
+
+        internal void ShowColumn(UltraGridColumn column)
+        {
+            var shown = _view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (shown == null) return;
+            shown.Visible = !column.Hidden;
+            shown.HeaderText = column.Header.Caption;
+            if (column.Width > 0) shown.Width = column.Width;
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (_dataSource != null && _list == null) Bind();
+        }
+
+        private static object Key(object item) => item is DataRowView view ? view.Row : item;
+
+        private bool Editable(UltraGridRow row, UltraGridColumn column) =>
+            row != null && column != null && column.CellActivation == Activation.AllowEdit &&
+            row.Activation == Activation.AllowEdit && row.CellActivation(column) == Activation.AllowEdit;
+
+        private UltraGridRow RowAt(int index) { Sync(); return index >= 0 && index < _rows.Count ? _rows[index] : null; }
+        private UltraGridColumn ColumnAt(int index) => index >= 0 ? _view.Columns[index].Tag as UltraGridColumn : null;
+        private UltraGridCell CellAt(int row, int column) => new UltraGridCell(RowAt(row), ColumnAt(column));
+
+        private static IList Resolve(object source, string member)
+        {
+            switch (source)
+            {
+                case null: return null;
+                case BindingSource bs when !string.IsNullOrEmpty(member) && string.IsNullOrEmpty(bs.DataMember): return Resolve(bs.DataSource, member);
+                case BindingSource bs: return bs;
+                case DataSet set: return (string.IsNullOrEmpty(member) ? set.Tables[0] : set.Tables[member]).DefaultView;
+                case DataTable table: return table.DefaultView;
+                case IListSource ls: return ls.GetList();
+                case IList list: return list;
+                default: return new[] { source };
+            }
+        }
+
+        private void Bind()
+        {
+            if (_list is IBindingList old) old.ListChanged -= ListChanged;
+            _list = Resolve(_dataSource, _dataMember);
+            _rowsByItem.Clear();
+            _rows.Clear();
+            Selected.Rows.List.Clear();
+            _activeRow = null;
+            if (_list == null) { _view.DataSource = null; return; }
+            if (_list is IBindingList bindingList) bindingList.ListChanged += ListChanged;
+
+            var band = DisplayLayout.Bands[0];
+            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(_list))
+                if (band.Find(property.Name) == null && !typeof(IList).IsAssignableFrom(property.PropertyType)) band.Columns.Add(property.Name);
+
+            _syncing = true;
+            try
+            {
+                _view.Columns.Clear();
+                foreach (var column in band.Columns.OrderBy(c => c.Header.VisiblePosition < 0 ? int.MaxValue : c.Header.VisiblePosition))
+                {
+                    var property = PropertyOf(column.Key);
+                    DataGridViewColumn shown;
+                    if (column.Style == ColumnStyle.EditButton || column.Style == ColumnStyle.Button) shown = new DataGridViewButtonColumn();
+                    else if (property != null && (property.PropertyType == typeof(bool) || property.PropertyType == typeof(bool?))) shown = new DataGridViewCheckBoxColumn();
+                    else shown = new DataGridViewTextBoxColumn();
+                    shown.DataPropertyName = property?.Name;
+                    shown.Name = column.Key;
+                    shown.Tag = column;
+                    _view.Columns.Add(shown);
+                    ShowColumn(column);
+                }
+                _view.DataSource = _list;
+            }
+            finally { _syncing = false; }
+            Sync();
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+        }
+
+        private void ListChanged(object sender, ListChangedEventArgs e) => Sync();
+
+        /// <summary>Keeps one row object per item of the data source, in the data source's order.</summary>
+        private void Sync()
+        {
+            if (_list == null) return;
+            var items = _list.Cast<object>().ToList();
+            if (items.Count == _rows.Count && items.Select(Key).SequenceEqual(_rows.Select(r => Key(r.ListObject)))) return;
+            _rows.Clear();
+            var seen = new HashSet<object>();
+            foreach (var item in items)
+            {
+                var key = Key(item);
+                if (!_rowsByItem.TryGetValue(key, out var row)) _rowsByItem[key] = row = new UltraGridRow(this, item);
+                row.ListObject = item;
+                seen.Add(key);
+                _rows.Add(row);
+            }
+            foreach (var gone in _rowsByItem.Keys.Where(k => !seen.Contains(k)).ToList())
+            {
+                Selected.Rows.List.Remove(_rowsByItem[gone]);
+                if (_activeRow == _rowsByItem[gone]) _activeRow = null;
+                _rowsByItem.Remove(gone);
+            }
+        }
+    }
+
+    internal static class BandExtensions
+    {
+        internal static UltraGridColumn Find(this UltraGridBand band, string key) => band.Columns.Find(key);
+    }
+}

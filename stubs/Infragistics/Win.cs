@@ -1,0 +1,43 @@
+// Stand-in for Infragistics.Win (commercial, not served here): appearance and shared enums.
+// Pure styling settings are stored and ignored.
+using System.Drawing;
+
+namespace Infragistics.Win
+{
+    public enum GradientStyle { None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, GlassTop37, GlassTop50, VerticalBump, HorizontalBump }
+    public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
+    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+    public enum DefaultableBoolean { Default, True, False }
+    public enum UIElementBorderStyle { Default, None, Solid, Inset, Raised, Dotted, Dashed, Etched, RaisedSoft, InsetSoft, Rounded1, Rounded4, WindowsVista, TwoColor }
+    public enum HAlign { Default, Left, Center, Right }
+    public enum VAlign { Default, Top, Middle, Bottom }
+
+    public class FontData
+    {
+        public string BoldAsString { get; set; }
+        public string ItalicAsString { get; set; }
+        public string UnderlineAsString { get; set; }
+        public string Name { get; set; }
+        public float SizeInPoints { get; set; }
+        public DefaultableBoolean Bold { get; set; }
+    }
+
+    public class Appearance
+    {
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BackColorDisabled { get; set; }
+        public Color BorderColor { get; set; }
+        public Color ForeColor { get; set; }
+        public Color ForeColorDisabled { get; set; }
+        public GradientStyle BackGradientStyle { get; set; }
+        public Alpha ThemedElementAlpha { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public HAlign TextHAlign { get; set; }
+        public VAlign TextVAlign { get; set; }
+        public string TextHAlignAsString { get; set; }
+        public string TextVAlignAsString { get; set; }
+        public object Image { get; set; }
+        public FontData FontData { get; } = new FontData();
+    }
+}
