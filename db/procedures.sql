@@ -73,7 +73,7 @@ END$$
 
 DROP PROCEDURE IF EXISTS SOL_CXC_CONSECUTIVOS_AME$$
 CREATE PROCEDURE SOL_CXC_CONSECUTIVOS_AME(
-  IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(6), IN p_conse BIGINT, IN p_consemax BIGINT,
+  IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(6), IN p_conse VARCHAR(20), IN p_consemax VARCHAR(20),
   IN p_activo TINYINT, IN p_alias VARCHAR(50), IN p_estab CHAR(3), IN p_ptoemis CHAR(3),
   IN p_dato VARCHAR(20), IN p_userinserta VARCHAR(30))
 BEGIN
@@ -89,12 +89,12 @@ BEGIN
     END IF;
     INSERT INTO CXC_CONSECUTIVOS (CON_CIA, CON_SUC, CON_DOC, CON_CONSE, CON_CONSEMAX, CON_ACTIVO,
                                   CON_ALIAS, ESTAB, PTOEMIS, USERINSERTA)
-    VALUES (p_cia, p_suc, p_doc, IFNULL(p_conse, 0), IFNULL(p_consemax, 999999999), IFNULL(p_activo, 0),
+    VALUES (p_cia, p_suc, p_doc, IFNULL(NULLIF(p_conse, ''), 0), IFNULL(NULLIF(p_consemax, ''), 999999999), IFNULL(p_activo, 0),
             p_alias, p_estab, p_ptoemis, p_userinserta);
   ELSEIF p_dato = 'MODIFICAR' THEN
     UPDATE CXC_CONSECUTIVOS
-       SET CON_CONSE = IFNULL(p_conse, CON_CONSE),
-           CON_CONSEMAX = IFNULL(p_consemax, CON_CONSEMAX),
+       SET CON_CONSE = IFNULL(NULLIF(p_conse, ''), CON_CONSE),
+           CON_CONSEMAX = IFNULL(NULLIF(p_consemax, ''), CON_CONSEMAX),
            CON_ACTIVO = IFNULL(p_activo, CON_ACTIVO),
            CON_ALIAS = IFNULL(p_alias, CON_ALIAS),
            ESTAB = IFNULL(p_estab, ESTAB),

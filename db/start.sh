@@ -16,8 +16,6 @@ if [ $# -gt 0 ]; then
 fi
 
 mkdir -p "$DIR"
-exec 9>"$DIR/start.lock"
-flock 9
 
 answers() { mariadb-admin --no-defaults -h127.0.0.1 -P"$PORT" --connect-timeout=2 ping >/dev/null 2>&1; }
 

@@ -20,6 +20,7 @@ namespace MdlCuentasPorCobrar.Comandos
             _transaction = datos.Transaccion;
             Text = "Cuentas por Cobrar - " + acceso.Nombresuc + " - " + acceso.Usuario;
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1200, 800);
             WindowState = FormWindowState.Maximized;
 
             var menu = new MenuStrip();

@@ -314,7 +314,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public void BeginInit() { }
-        public void EndInit() { }
+        public void EndInit() => Bind();
 
         /// <summary>Commits the edit in progress to the data source.</summary>
         public void UpdateData()
@@ -436,6 +436,7 @@ namespace Infragistics.Win.UltraWinGrid
         private void Bind()
         {
             if (_list is IBindingList old) old.ListChanged -= ListChanged;
+            if (_dataSource is BindingSource source) { source.DataSourceChanged -= Rebind; source.DataSourceChanged += Rebind; }
             _list = Resolve(_dataSource, _dataMember);
             _rowsByItem.Clear();
             _rows.Clear();
@@ -471,6 +472,8 @@ namespace Infragistics.Win.UltraWinGrid
             Sync();
             InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
         }
+
+        private void Rebind(object sender, EventArgs e) => Bind();
 
         private void ListChanged(object sender, ListChangedEventArgs e) => Sync();
 

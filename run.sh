@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds if needed, starts the database and starts the program (under Xvfb when there is no display).
+set -euo pipefail
+cd "$(dirname "$0")"
+exe=src/bin/Debug/net48/MdlCuentasPorCobrar.exe
+if [ ! -f "$exe" ] || [ -n "$(find src stubs -newer "$exe" \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name App.config \) | head -1)" ]; then
+  dotnet build src/MdlCuentasPorCobrar.csproj -nologo -v q
+fi
+bash db/start.sh
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$exe"; fi
+exec mono "$exe"

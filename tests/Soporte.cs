@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using MdlCuentasPorCobrar.Comandos;
+using MySqlConnector;
+using Utilidad_Vo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MdlCuentasPorCobrar.Tests
+{
+    /// <summary>La base de pruebas cxc_test, creada de nuevo desde db/*.sql una vez por corrida.</summary>
+    public static class Bd
+    {
+        public const string CadenaConexion = "Server=127.0.0.1;Port=3307;Database=cxc_test;User ID=cxc;Password=cxc;Allow User Variables=true";
+        private static readonly Lazy<bool> Creada = new Lazy<bool>(() =>
+        {
+            var dir = new FileInfo(typeof(Bd).Assembly.Location).Directory;
+            while (!File.Exists(Path.Combine(dir.FullName, "CuentasPorCobrar.sln"))) dir = dir.Parent;
+            var proceso = Process.Start(new ProcessStartInfo("bash", "db/start.sh --fresh cxc_test") { WorkingDirectory = dir.FullName, UseShellExecute = false });
+            proceso.WaitForExit();
+            if (proceso.ExitCode != 0) throw new InvalidOperationException("db/start.sh falló");
+            return true;
+        });
+
+        public static AccesoDatos Datos { get { _ = Creada.Value; return new AccesoDatos(CadenaConexion); } }
+
+        public static DataTable Consultar(string sql)
+        {
+            _ = Creada.Value;
+            var tabla = new DataTable();
+            using (var conexion = new MySqlConnection(CadenaConexion))
+                new MySqlDataAdapter(sql, conexion).Fill(tabla);
+            return tabla;
+        }
+
+        public static object Escalar(string sql) => Consultar(sql).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault();
+    }
+
+    /// <summary>
+    /// Abre la ventana principal como lo hace el programa y contesta los cuadros de mensaje
+    /// (con <see cref="Respuesta"/>), guardando sus textos en <see cref="Mensajes"/>.
+    /// </summary>
+    public class Sesion : IDisposable
+    {
+        public readonly List<string> Mensajes = new List<string>();
+        public DialogResult Respuesta = DialogResult.Yes;
+        public readonly FrmPrincipal Principal;
+        private readonly Timer _reloj = new Timer { Interval = 50 };
+
+        public static readonly Acceso Acceso = new Acceso { Empresa = "01", Metodo = 1, SucursalMatriz = 1, Usuario = "PRUEBAS", Nombresuc = "MATRIZ" };
+
+        public Sesion()
+        {
+            Principal = new FrmPrincipal(Acceso, Bd.Datos);
+            Principal.Show();
+            _reloj.Tick += (s, e) =>
+            {
+                foreach (var caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Mensajes.Add((string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
+                    caja.DialogResult = Respuesta;
+                }
+            };
+            _reloj.Start();
+        }
+
+        /// <summary>Elige la entrada del menú como el usuario y devuelve la pantalla que abre.</summary>
+        public T Abrir<T>(string menu, string entrada) where T : Form
+        {
+            var grupo = (ToolStripMenuItem)Principal.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == menu);
+            grupo.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == entrada).PerformClick();
+            return Principal.MdiChildren.OfType<T>().Last();
+        }
+
+        public static object Campo(object objeto, string nombre) =>
+            objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
+
+        public static void Llamar(object objeto, string metodo, params object[] argumentos) =>
+            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
+
+        public void Dispose()
+        {
+            _reloj.Stop();
+            Principal.Close();
+            Principal.Dispose();
+        }
+    }
+}
