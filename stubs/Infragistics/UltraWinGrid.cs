@@ -130,13 +130,20 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly List<UltraGridBand> _bands = new List<UltraGridBand>();
         private readonly UltraGrid _grid;
+        private bool _automatic;
         internal BandsCollection(UltraGrid grid) { _grid = grid; }
 
         public int Count => _bands.Count == 0 ? 1 : _bands.Count;
-        public UltraGridBand this[int index] { get { if (_bands.Count == 0) Add(new UltraGridBand("Band 0", -1)); return _bands[index]; } }
+        public UltraGridBand this[int index] { get { if (_bands.Count == 0) { Add(new UltraGridBand("Band 0", -1)); _automatic = true; } return _bands[index]; } }
         public UltraGridBand this[string key] => _bands.Find(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase));
-        public void Add(UltraGridBand band) { band.Grid = _grid; _bands.Add(band); }
-        public IEnumerator<UltraGridBand> GetEnumerator() { if (_bands.Count == 0) Add(new UltraGridBand("Band 0", -1)); return _bands.GetEnumerator(); }
+        /// <summary>Adds a band laid out by the Designer; it takes the place of a band made before it from the data.</summary>
+        public void Add(UltraGridBand band)
+        {
+            if (_automatic) { _bands.Clear(); _automatic = false; }
+            band.Grid = _grid;
+            _bands.Add(band);
+        }
+        public IEnumerator<UltraGridBand> GetEnumerator() { _ = this[0]; return _bands.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
@@ -350,6 +357,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (_list == null) Bind();
             var item = (_list as IBindingList)?.AddNew() ?? throw new InvalidOperationException("La fuente de datos no admite filas nuevas.");
             (item as IEditableObject)?.EndEdit();
+            _view.DataSource = null;
+            _view.DataSource = _list;
             Sync();
             var row = _rows.Find(r => Equals(Key(r.ListObject), Key(item))) ?? _rows.LastOrDefault();
             ActiveRow = row;
@@ -375,6 +384,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void SetValue(UltraGridRow row, UltraGridColumn column, object value)
         {
+            _view.EndEdit();
             _syncing = true;
             try
             {
