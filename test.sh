@@ -2,6 +2,7 @@
 # Builds everything, starts the database, runs every test and prints "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")"
+export PATH="$PWD/stubs/bin:$PATH"
 dotnet build CuentasPorCobrar.sln -nologo -v q || exit 1
 bash db/start.sh || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

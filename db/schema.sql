@@ -56,3 +56,97 @@ CREATE TABLE CON_CXA (
   COSTO CHAR(2) NOT NULL DEFAULT 'NO',
   PRIMARY KEY (CIA, CODIGO)
 );
+
+-- Company logo for the reports' IMAGEN result (name and RUC come from GEN_EMPRESA).
+CREATE TABLE IMAGEN (
+  CIA VARCHAR(10) NOT NULL PRIMARY KEY,
+  LOGO LONGBLOB NULL
+);
+
+-- Insurance lines (ramos).
+CREATE TABLE SOL_SEGURO_RAMOS (
+  id INT NOT NULL PRIMARY KEY,
+  titulo VARCHAR(100) NOT NULL
+);
+
+-- Clients and brokers: tipo 'C' cliente, 'B' broker.
+CREATE TABLE SOL_SEGURO_ENTIDAD (
+  codigo INT NOT NULL PRIMARY KEY,
+  razonSocial VARCHAR(150) NOT NULL,
+  num_Id VARCHAR(13) NULL,
+  tipo CHAR(1) NOT NULL
+);
+
+CREATE TABLE SOL_SEGURO_POLIZAS (
+  codigo_poliza INT NOT NULL PRIMARY KEY,
+  ciaId VARCHAR(10) NOT NULL,
+  sucursal INT NOT NULL,
+  ramo INT NOT NULL,
+  poliza VARCHAR(20) NOT NULL,
+  anexo INT NOT NULL DEFAULT 0,
+  codigo_cliente INT NOT NULL,
+  codigo_broker INT NULL,
+  fecha_emision DATE NOT NULL,
+  vigencia_desde DATE NOT NULL,
+  vigencia_hasta DATE NOT NULL,
+  suma_asegurada DECIMAL(14,2) NOT NULL DEFAULT 0,
+  prima_neta DECIMAL(14,2) NOT NULL DEFAULT 0,
+  numero_documento_comercial VARCHAR(20) NULL,
+  codigo_asiento VARCHAR(20) NULL
+);
+
+-- Receivable movements. Debit documents (CXC_DOC.TIPO 'D': invoices, letters, debit notes) carry the
+-- client, policy, ramo, broker, branch (MOV_SUC = localidad), due date and MOV_FORMA_PAGO
+-- ('LETRA', 'CUOTA', 'CONTADO', 'OTROS'); credit documents (receipts '100001', ...) are the payments.
+-- MOV_SALDO = MOV_TOTAL less what SOL_CXC_DNO applies to the movement.
+CREATE TABLE SOL_CXC_MOV (
+  MOV_CIA VARCHAR(10) NOT NULL,
+  MOV_SUC INT NOT NULL,
+  MOV_DOC VARCHAR(6) NOT NULL,
+  MOV_CODIGO VARCHAR(20) NOT NULL,
+  MOV_TMOV VARCHAR(6) NULL,
+  MOV_NUM_FACT VARCHAR(20) NULL,
+  MOV_COD_CLIENTE INT NOT NULL,
+  MOV_COD_BROKER INT NULL,
+  MOV_RAMO INT NULL,
+  MOV_POLIZA INT NULL,
+  MOV_FORMA_PAGO VARCHAR(10) NULL,
+  MOV_CUOTA INT NOT NULL DEFAULT 1,
+  MOV_FECHA DATE NOT NULL,
+  MOV_FECHA_VENCE DATE NULL,
+  MOV_TOTAL DECIMAL(14,2) NOT NULL DEFAULT 0,
+  MOV_SALDO DECIMAL(14,2) NOT NULL DEFAULT 0,
+  MOV_CODASI VARCHAR(20) NULL,
+  MOV_ANULADO TINYINT(1) NOT NULL DEFAULT 0,
+  MOV_OBSERVACION VARCHAR(200) NULL,
+  PRIMARY KEY (MOV_CIA, MOV_SUC, MOV_DOC, MOV_CODIGO)
+);
+
+-- Payments: VALOR of the credit movement (DOCFNT, CODFNT) applied on FECHA to the debit movement
+-- (DOCDST, CODDST), both of company CIA and branch SUC.
+CREATE TABLE SOL_CXC_DNO (
+  CIA VARCHAR(10) NOT NULL,
+  SUC INT NOT NULL,
+  DOCFNT VARCHAR(6) NOT NULL,
+  CODFNT VARCHAR(20) NOT NULL,
+  DOCDST VARCHAR(6) NOT NULL,
+  CODDST VARCHAR(20) NOT NULL,
+  VALOR DECIMAL(14,2) NOT NULL,
+  FECHA DATE NOT NULL,
+  PRIMARY KEY (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST)
+);
+
+-- Debit documents not annulled, with the names the reports show.
+CREATE VIEW CXC_DOCUMENTOS_V AS
+SELECT m.MOV_CIA, m.MOV_SUC, m.MOV_DOC, m.MOV_CODIGO, m.MOV_COD_CLIENTE, m.MOV_COD_BROKER, m.MOV_RAMO,
+       m.MOV_FORMA_PAGO, m.MOV_CUOTA, m.MOV_FECHA, m.MOV_FECHA_VENCE, m.MOV_TOTAL, m.MOV_NUM_FACT,
+       s.NOMBRE AS Sucursal, c.razonSocial AS Cliente, b.razonSocial AS Broker, r.titulo AS Ramo,
+       p.poliza AS Poliza, d.DESCRIPCION AS Documento
+  FROM SOL_CXC_MOV m
+  JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC AND d.TIPO = 'D'
+  LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = m.MOV_CIA AND s.CODIGO = m.MOV_SUC
+  LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = m.MOV_COD_CLIENTE
+  LEFT JOIN SOL_SEGURO_ENTIDAD b ON b.codigo = m.MOV_COD_BROKER
+  LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = m.MOV_RAMO
+  LEFT JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = m.MOV_POLIZA
+ WHERE m.MOV_ANULADO = 0;

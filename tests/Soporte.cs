@@ -59,6 +59,7 @@ namespace MdlCuentasPorCobrar.Tests
 
         public Sesion()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-EC");
             Principal = new FrmPrincipal(Acceso, Bd.Datos);
             Principal.Show();
             _reloj.Tick += (s, e) =>
@@ -86,9 +87,25 @@ namespace MdlCuentasPorCobrar.Tests
         public static void Llamar(object objeto, string metodo, params object[] argumentos) =>
             objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
 
+        /// <summary>La vista previa que abrió el último Imprimir.</summary>
+        public static DevExpress.XtraReports.UI.XtraReport Reporte() =>
+            Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().Last().Report;
+
+        public static decimal Suma(IEnumerable<DataRow> filas, string columna) => filas.Sum(f => Convert.ToDecimal(f[columna]));
+
+        /// <summary>Las filas de datos (sin encabezado) del último .xlsx exportado cuyo nombre empieza así.</summary>
+        public static List<string[]> Excel(string prefijo)
+        {
+            var archivo = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments))
+                .GetFiles(prefijo + "_*.xlsx").OrderBy(f => f.LastWriteTimeUtc).Last();
+            using (var libro = new ClosedXML.Excel.XLWorkbook(archivo.FullName))
+                return libro.Worksheet(1).RangeUsed().RowsUsed().Skip(1).Select(r => r.Cells().Select(c => c.GetString()).ToArray()).ToList();
+        }
+
         public void Dispose()
         {
             _reloj.Stop();
+            foreach (var vista in Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().ToList()) vista.Close();
             Principal.Close();
             Principal.Dispose();
         }

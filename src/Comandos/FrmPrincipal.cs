@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Common;
 using MdlCuentasPorCobrar.Parametros;
+using MdlCuentasPorCobrar.Reporte;
 using Utilidad_Vo;
 
 namespace MdlCuentasPorCobrar.Comandos
@@ -27,7 +28,13 @@ namespace MdlCuentasPorCobrar.Comandos
             var parametros = new ToolStripMenuItem("Parámetros");
             Entrada(parametros, "Tipos de concepto de factura", () => new frmTpoConceptoCXCfac(_acceso, _traerFiltrado, _transaction));
             Entrada(parametros, "Consecutivos", () => new CXC_Consec(_acceso, _traerFiltrado, _transaction));
-            menu.Items.Add(parametros);
+            var reportes = new ToolStripMenuItem("Reportes");
+            Entrada(reportes, "Listado de cobranzas", () => new CXCListadoCobranzas(_acceso, _traerFiltrado));
+            Entrada(reportes, "Listado de vencimientos", () => new CXCListadoVencimientos(_acceso, _traerFiltrado));
+            Entrada(reportes, "Listado de saldos", () => new CXCListadoSaldos(_acceso, _traerFiltrado));
+            Entrada(reportes, "Perfil de cartera", () => new FrmPerfilCartera(new ConnectionInformation { TraerFiltrado = _traerFiltrado, SeguroAcceso = new SeguroAcceso { Acceso = _acceso } }));
+            Entrada(reportes, "Análisis de vencimiento", () => new FrmCarteraVencidaRangos(_acceso, _traerFiltrado));
+            menu.Items.AddRange(new ToolStripItem[] { parametros, reportes });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }

@@ -1,4 +1,4 @@
 // Espacios de nombres del ERP que las pantallas importan; sus clases llegan con las pantallas que las usan.
-namespace Utilidad { }
+namespace Utilidad.Windows { }
 namespace ModeloDeDatos { }
 namespace MdlCuentasPorPagar.Clases { }

@@ -65,5 +65,29 @@ namespace DevExpress.XtraGrid
     {
         public object DataSource { get; set; }
         public void RefreshDataSource() { }
+
+        /// <summary>Writes the rows of the data source to a real .xlsx file, a header row first.</summary>
+        public void ExportToXlsx(string path)
+        {
+            var tabla = DataSource as System.Data.DataTable ?? (DataSource as System.Data.DataView)?.ToTable();
+            using (var libro = new ClosedXML.Excel.XLWorkbook())
+            {
+                var hoja = libro.Worksheets.Add("Hoja1");
+                for (var c = 0; c < tabla.Columns.Count; c++)
+                {
+                    hoja.Cell(1, c + 1).Value = tabla.Columns[c].ColumnName;
+                    for (var f = 0; f < tabla.Rows.Count; f++)
+                        hoja.Cell(f + 2, c + 1).Value = tabla.Rows[f][c] == System.DBNull.Value ? null : tabla.Rows[f][c];
+                }
+                libro.SaveAs(path);
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    public class BarDockControl : Control
+    {
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle { Default, Office2007, Office2003, XP, VisualStudio2005, Rectangular }
+    public enum GroupBoxBorderStyle { Default, None, Rectangular, RectangularInset, RectangularSolid, Rounded, HeaderSolid, HeaderDouble }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
@@ -12,7 +13,17 @@ namespace Infragistics.Win.Misc
         public Appearance ContentAreaAppearance { get; set; }
         public Appearance HeaderAppearance { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraLabel : Label
+    {
+        public Appearance Appearance { get; set; }
+        public UIElementBorderStyle BorderStyleOuter { get; set; }
     }
 }

@@ -20,6 +20,30 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
     public enum AllowAddNew { Default, No, Yes, TabRepeat, KeepRowAtBottom, FixedAddRowOnTop, FixedAddRowOnBottom }
     public enum SortIndicator { None, Ascending, Descending, Disabled }
+    public enum FixedHeaderIndicator { Default, Button, InSwapDropDown, None }
+    public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText, ActivateOnly }
+    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
+    public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
+    public enum ScrollStyle { Deferred, Immediate }
+    public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus, OnRowChangeOrLostFocusOrRowDeactivate }
+    public enum FilterUIType { Default, HeaderIcons, FilterRow }
+    public delegate void FilterCellValueChangedEventHandler(object sender, FilterCellValueChangedEventArgs e);
+
+    /// <summary>The cell of the filter row where the user typed.</summary>
+    public class FilterCell
+    {
+        internal FilterCell(UltraGridColumn column, string text) { Column = column; Text = text; }
+        public UltraGridColumn Column { get; }
+        public string Text { get; internal set; }
+        public bool Canceled { get; private set; }
+        public void CancelUpdate() => Canceled = true;
+    }
+
+    public class FilterCellValueChangedEventArgs : EventArgs
+    {
+        public FilterCellValueChangedEventArgs(FilterCell filterCell) { FilterCell = filterCell; }
+        public FilterCell FilterCell { get; }
+    }
 
     public delegate void CellEventHandler(object sender, CellEventArgs e);
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
@@ -50,6 +74,8 @@ namespace Infragistics.Win.UltraWinGrid
         private string _caption;
         public string Caption { get => _caption ?? Column.Key; set { _caption = value; Column.Refresh(); } }
         public int VisiblePosition { get; set; } = -1;
+        public FixedHeaderIndicator FixedHeaderIndicator { get; set; }
+        public object Editor { get; set; }
     }
 
     public class UltraGridColumn
@@ -74,6 +100,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance CellButtonAppearance { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
         public string Format { get; set; }
+        public object DefaultCellValue { get; set; }
         public Type DataType => Band?.Grid?.PropertyOf(Key)?.PropertyType ?? typeof(object);
 
         internal void Refresh() => Band?.Grid?.ShowColumn(this);
@@ -160,13 +187,35 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance SelectedRowAppearance { get; set; }
         public Appearance CellAppearance { get; set; }
         public Appearance ActiveRowAppearance { get; set; }
+        public Appearance ActiveCellAppearance { get; set; }
+        public Appearance GroupByRowAppearance { get; set; }
+        public Appearance TemplateAddRowAppearance { get; set; }
+        public UIElementBorderStyle BorderStyleCell { get; set; }
+        public UIElementBorderStyle BorderStyleRow { get; set; }
+        public CellClickAction CellClickAction { get; set; }
+        public HeaderClickAction HeaderClickAction { get; set; }
+        public HeaderStyle HeaderStyle { get; set; }
+        public DefaultableBoolean RowSelectors { get; set; }
+        public int CellPadding { get; set; }
         public int RowSelectorWidth { get; set; }
         public int RowSpacingBefore { get; set; }
+        /// <summary>FilterRow shows a filter box above the rows; typing in it raises FilterCellValueChanged.</summary>
+        public FilterUIType FilterUIType { get => _filterUIType; set { _filterUIType = value; Changed?.Invoke(); } }
+        private FilterUIType _filterUIType;
+        internal System.Action Changed;
+    }
+
+    public class GroupByBox
+    {
+        public Appearance Appearance { get; set; }
+        public Appearance BandLabelAppearance { get; set; }
+        public Appearance PromptAppearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
     }
 
     public class UltraGridLayout
     {
-        internal UltraGridLayout(UltraGrid grid) { Grid = grid; Bands = new BandsCollection(grid); BandsSerializer = Bands; }
+        internal UltraGridLayout(UltraGrid grid) { Grid = grid; Bands = new BandsCollection(grid); BandsSerializer = Bands; Override.Changed = grid.ShowFilterRow; }
 
         public UltraGrid Grid { get; }
         public BandsCollection Bands { get; }
@@ -177,6 +226,13 @@ namespace Infragistics.Win.UltraWinGrid
         public int InterBandSpacing { get; set; }
         public Color RowConnectorColor { get; set; }
         public RowConnectorStyle RowConnectorStyle { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean CaptionVisible { get; set; }
+        public GroupByBox GroupByBox { get; } = new GroupByBox();
+        public int MaxColScrollRegions { get; set; }
+        public int MaxRowScrollRegions { get; set; }
+        public ScrollBounds ScrollBounds { get; set; }
+        public ScrollStyle ScrollStyle { get; set; }
         public RowsCollection Rows => Grid.Rows;
         public UltraGridRow ActiveRow { get => Grid.ActiveRow; set => Grid.ActiveRow = value; }
     }
@@ -256,6 +312,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UserControl, ISupportInitialize
     {
         private readonly DataGridView _view = new DataGridView();
+        private readonly TextBox _filtro = new TextBox { Dock = DockStyle.Top, Visible = false };
         private readonly Dictionary<object, UltraGridRow> _rowsByItem = new Dictionary<object, UltraGridRow>();
         private readonly List<UltraGridRow> _rows = new List<UltraGridRow>();
         private object _dataSource;
@@ -274,7 +331,13 @@ namespace Infragistics.Win.UltraWinGrid
             _view.AllowUserToDeleteRows = false;
             _view.RowHeadersWidth = 24;
             _view.CellBeginEdit += (s, e) => e.Cancel = !Editable(RowAt(e.RowIndex), ColumnAt(e.ColumnIndex));
-            _view.CellValueChanged += (s, e) => { if (!_syncing && e.RowIndex >= 0) AfterCellUpdate?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex))); };
+            _view.CellValueChanged += (s, e) =>
+            {
+                if (_syncing || e.RowIndex < 0) return;
+                CellChange?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+                AfterCellUpdate?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+            };
+            _filtro.TextChanged += (s, e) => Filtrar(_filtro.Text);
             _view.CurrentCellDirtyStateChanged += (s, e) => { if (_view.CurrentCell is DataGridViewCheckBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             _view.CellContentClick += (s, e) =>
             {
@@ -290,6 +353,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             _view.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(_view);
+            Controls.Add(_filtro);
         }
 
         public UltraGridLayout DisplayLayout { get; }
@@ -300,6 +364,14 @@ namespace Infragistics.Win.UltraWinGrid
         public event CellEventHandler AfterCellUpdate;
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
         public event InitializeLayoutEventHandler InitializeLayout;
+        public event CellEventHandler CellChange;
+        public event FilterCellValueChangedEventHandler FilterCellValueChanged;
+
+        public UpdateMode UpdateMode { get; set; }
+        public object CalcManager { get; set; }
+
+        /// <summary>Binds again to the data source.</summary>
+        public void DataBind() => Bind();
 
         public object DataSource { get => _dataSource; set { _dataSource = value; Bind(); } }
         public string DataMember { get => _dataMember; set { _dataMember = value ?? ""; Bind(); } }
@@ -484,6 +556,18 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private void Rebind(object sender, EventArgs e) => Bind();
+
+        internal void ShowFilterRow() => _filtro.Visible = DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow;
+
+        /// <summary>
+        /// What the user types in the filter row: raises FilterCellValueChanged for the first visible text
+        /// column, as the filter cell of that column.
+        /// </summary>
+        public void Filtrar(string texto)
+        {
+            var column = DisplayLayout.Bands[0].Columns.FirstOrDefault(c => !c.Hidden && c.DataType == typeof(string));
+            if (column != null) FilterCellValueChanged?.Invoke(this, new FilterCellValueChangedEventArgs(new FilterCell(column, texto)));
+        }
 
         private void ListChanged(object sender, ListChangedEventArgs e) => Sync();
 

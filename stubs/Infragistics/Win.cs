@@ -11,6 +11,20 @@ namespace Infragistics.Win
     public enum UIElementBorderStyle { Default, None, Solid, Inset, Raised, Dotted, Dashed, Etched, RaisedSoft, InsetSoft, Rounded1, Rounded4, WindowsVista, TwoColor }
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
+    public enum GradientAlignment { Default, Element, Client, Container, Form }
+    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
+    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }
+
+    /// <summary>An item of an option set or value list: the value stored and the text shown.</summary>
+    public class ValueListItem
+    {
+        public ValueListItem() { }
+        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
+        public object DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public override string ToString() => DisplayText ?? System.Convert.ToString(DataValue);
+    }
 
     public class FontData
     {
@@ -28,6 +42,9 @@ namespace Infragistics.Win
         public Color BackColor2 { get; set; }
         public Color BackColorDisabled { get; set; }
         public Color BorderColor { get; set; }
+        public Color BorderColor3DBase { get; set; }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public TextTrimming TextTrimming { get; set; }
         public Color ForeColor { get; set; }
         public Color ForeColorDisabled { get; set; }
         public GradientStyle BackGradientStyle { get; set; }

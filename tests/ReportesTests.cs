@@ -1,0 +1,133 @@
+using System;
+using System.Data;
+using System.Linq;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using MdlCuentasPorCobrar.Reporte;
+using Xunit;
+
+namespace MdlCuentasPorCobrar.Tests
+{
+    /// <summary>Los reportes con las fechas por omisión (hoy) sobre los datos semilla, fechados respecto a hoy.</summary>
+    public class ReportesTests
+    {
+        [Fact]
+        public void Cobranzas_ImprimeYExportaLosPagosDelPeriodo()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
+                forma.metImprimirFormaBase();
+                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                Assert.Equal(2, filas.Count);
+                Assert.Equal(900m, Sesion.Suma(filas, "ValorPagado"));
+
+                ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
+                forma.metImprimirFormaBase();
+                Assert.Equal(new[] { 400m }, Sesion.Reporte().PrintingSystem.Filas.Select(f => Convert.ToDecimal(f["ValorPagado"])));
+
+                forma.metExportarFormaBase();
+                var excel = Sesion.Excel("ReporteCobranzas");
+                Assert.Single(excel);
+                Assert.Contains("400", excel[0]);
+            }
+        }
+
+        [Fact]
+        public void Cobranzas_SinBrokersMuestraElMensaje()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
+                ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbETodos")).Checked = false;
+                forma.metImprimirFormaBase();
+                Assert.Contains("Debe escoger uno o varios Brokers", sesion.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void Vencimientos_ImpagasYEmitidasDelPeriodo()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<CXCListadoVencimientos>("Reportes", "Listado de vencimientos");
+                forma.metImprimirFormaBase();
+                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                Assert.Equal(2, filas.Count);
+                Assert.Equal(950m, Sesion.Suma(filas, "Saldo"));
+
+                ((UltraOptionSet)Sesion.Campo(forma, "uosEstados")).Value = "P";
+                forma.metExportarFormaBase();
+                Assert.Equal(3, Sesion.Excel("ReporteVencimientos").Count);
+            }
+        }
+
+        [Fact]
+        public void Saldos_PorTipoDeCobranzaYAgrupadosPorSucursal()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<CXCListadoSaldos>("Reportes", "Listado de saldos");
+                ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbSucursal")).Checked = true;
+                forma.metImprimirFormaBase();
+                var reporte = Sesion.Reporte();
+                Assert.Equal(12, reporte.PrintingSystem.Filas.Count);
+                Assert.Equal(7085.50m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo"));
+                Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Total MATRIZ:") && l.Contains("Saldo 2.885,50"));
+
+                ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
+                forma.metImprimirFormaBase();
+                Assert.Equal(4885.50m, Sesion.Suma(Sesion.Reporte().PrintingSystem.Filas, "Saldo"));
+                ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = true;
+                ((UltraCheckEditor)Sesion.Campo(forma, "uceContado")).Checked = false;
+                forma.metImprimirFormaBase();
+                Assert.Equal(3885.50m, Sesion.Suma(Sesion.Reporte().PrintingSystem.Filas, "Saldo"));
+            }
+        }
+
+        [Fact]
+        public void PerfilDeCartera_SaldosPorRangoDeMontos()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<FrmPerfilCartera>("Reportes", "Perfil de cartera");
+                ((UltraNumericEditor)Sesion.Campo(forma, "txtIntervalo")).Value = 1000;
+                ((UltraNumericEditor)Sesion.Campo(forma, "txtMaximo")).Value = 3000;
+                ((UltraNumericEditor)Sesion.Campo(forma, "txtMinimo")).Value = 0;
+                forma.metImprimirFormaBase();
+                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                Assert.Equal(4, filas.Count);
+                Assert.Equal(new[] { 11L, 1L, 0L, 0L }, filas.Select(f => Convert.ToInt64(f["Documentos"])));
+                Assert.Equal(5085.50m, Convert.ToDecimal(filas[0]["Saldo"]));
+                Assert.Equal(1001d, Convert.ToDouble(filas[1]["Desde"]));
+            }
+        }
+
+        [Fact]
+        public void AnalisisDeVencimiento_SaldosPorRangoDeDias()
+        {
+            using (var sesion = new Sesion())
+            {
+                var forma = sesion.Abrir<FrmCarteraVencidaRangos>("Reportes", "Análisis de vencimiento");
+                forma.metImprimirFormaBase();
+                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                Assert.Equal(12, filas.Count);
+                Assert.Equal(new[] { 2190m, 2045.50m, 250m, 600m, 2000m },
+                    new[] { "PorVencer", "De0a30", "De31a60", "De61a90", "Mas90" }.Select(c => Sesion.Suma(filas, c)));
+
+                ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbClientes")).Checked = false;
+                forma.metExportarFormaBase();
+                Assert.Contains("Debe escoger uno o varios Clientes", sesion.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void Saldos_UnPagoPosteriorAlCorteNoReduceElSaldo()
+        {
+            decimal Saldo(DateTime corte) => Sesion.Suma(Bd.Datos.TraerFiltrado("CXC_SALDOS", "01", 1, corte, true, true, true, true, "", "", "", "", "1005")
+                .Tables[0].Rows.Cast<DataRow>(), "Saldo");
+            Assert.Equal(960m, Saldo(DateTime.Today.AddDays(-1)));
+            Assert.Equal(560m, Saldo(DateTime.Today));
+        }
+    }
+}
