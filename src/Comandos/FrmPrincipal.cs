@@ -13,12 +13,14 @@ namespace MdlCuentasPorCobrar.Comandos
         private readonly Acceso _acceso;
         private readonly Traer_FiltradoHandler _traerFiltrado;
         private readonly TransactionHandler _transaction;
+        private readonly EjecutaString _ejecutaString;
 
         public FrmPrincipal(Acceso acceso, AccesoDatos datos)
         {
             _acceso = acceso;
             _traerFiltrado = datos.TraerFiltrado;
             _transaction = datos.Transaccion;
+            _ejecutaString = datos.EjecutarSentencia;
             Text = "Cuentas por Cobrar - " + acceso.Nombresuc + " - " + acceso.Usuario;
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1200, 800);
@@ -34,6 +36,13 @@ namespace MdlCuentasPorCobrar.Comandos
             Entrada(reportes, "Listado de saldos", () => new CXCListadoSaldos(_acceso, _traerFiltrado));
             Entrada(reportes, "Perfil de cartera", () => new FrmPerfilCartera(new ConnectionInformation { TraerFiltrado = _traerFiltrado, SeguroAcceso = new SeguroAcceso { Acceso = _acceso } }));
             Entrada(reportes, "Análisis de vencimiento", () => new FrmCarteraVencidaRangos(_acceso, _traerFiltrado));
+            Entrada(reportes, "Estado de cuenta", () => new CXC_EstadoCuenta(_acceso, _traerFiltrado, _ejecutaString));
+            Entrada(reportes, "Estado de cuenta cobranza", () => new CXC_EstadoCuentaCobranza(_acceso, _traerFiltrado, _ejecutaString));
+            Entrada(reportes, "Pólizas por broker", () => new CXC_PolizasBroker(_acceso.Empresa, _acceso.Metodo, _acceso, _traerFiltrado));
+            Entrada(reportes, "Cartera por broker", () => new CXC_CarteraBroker(_acceso, _traerFiltrado));
+            Entrada(reportes, "Histórico de pólizas", () => new frmHistoricoPolizas(_acceso, _traerFiltrado, _transaction));
+            Entrada(reportes, "Perfil proyectado", () => new FrmPerfilCarteraProyeccion(_acceso, _traerFiltrado));
+            Entrada(reportes, "Reporte dinámico", () => new frmReporteDinamico(_traerFiltrado));
             menu.Items.AddRange(new ToolStripItem[] { parametros, reportes });
             MainMenuStrip = menu;
             Controls.Add(menu);

@@ -12,6 +12,9 @@ namespace Common
     /// <summary>Por cada tabla y cada fila, llama al procedimiento del nombre de la tabla, en una sola transacción.</summary>
     public delegate DataSet TransactionHandler(DataSet datos);
 
+    /// <summary>Ejecuta una sentencia SQL y devuelve sus resultados.</summary>
+    public delegate DataSet EjecutaString(string sentencia);
+
     /// <summary>Acceso a la base de datos del ERP (MariaDB) que el sistema entrega a cada pantalla.</summary>
     public class AccesoDatos
     {
@@ -32,6 +35,14 @@ namespace Common
                 Ejecutar(conexion, null, procedimiento, parametros ?? new object[0], resultado);
                 return resultado;
             }
+        }
+
+        public DataSet EjecutarSentencia(string sentencia)
+        {
+            var resultado = new DataSet();
+            using (var conexion = new MySqlConnection(_cadenaConexion))
+                new MySqlDataAdapter(sentencia, conexion).Fill(resultado);
+            return resultado;
         }
 
         public DataSet Transaccion(DataSet datos)

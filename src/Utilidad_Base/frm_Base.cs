@@ -150,6 +150,21 @@ namespace Utilidad_Base
             mensaje(texto);
         }
 
+        /// <summary>Vacía los cuadros de texto de la pantalla (texto y dato asociado) y fija si son de solo lectura.</summary>
+        public void LimpiarControlesEditables(Control.ControlCollection controles, bool soloLectura)
+        {
+            foreach (Control control in controles)
+            {
+                if (control is TextBoxBase || control is Infragistics.Win.UltraWinEditors.UltraTextEditor)
+                {
+                    control.Text = "";
+                    control.Tag = null;
+                    if (control is TextBoxBase caja) caja.ReadOnly = soloLectura;
+                }
+                else LimpiarControlesEditables(control.Controls, soloLectura);
+            }
+        }
+
         /// <summary>Muestra el panel de espera sobre la forma indicada mientras dura un proceso.</summary>
         public void MostrarSplash(Form forma)
         {

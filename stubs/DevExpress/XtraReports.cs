@@ -109,17 +109,21 @@ namespace DevExpress.XtraReports.UI
                 var pies = grupos.Select(g => Bands.IndexOf(g) + 1 < Bands.Count ? Bands[Bands.IndexOf(g) + 1] as GroupFooterBand : null).ToList();
                 var filas = tabla.Rows.Cast<DataRow>().ToList();
                 documento.Lineas.Add(string.Join(" | ", campos));
-                Escribir(documento, filas, grupos, pies, 0, campos);
-                var total = Bands.OfType<ReportFooterBand>().FirstOrDefault(b => b.Visible);
-                if (total != null) documento.Lineas.Add("Total: " + Sumar(filas, total.Sumas));
+                Escribir(documento, filas, grupos, pies, 0, campos, detalle);
+                foreach (var total in Bands.OfType<ReportFooterBand>().Where(b => b.Visible))
+                {
+                    if (total.Sumas.Count > 0) documento.Lineas.Add("Total: " + Sumar(filas, total.Sumas));
+                    documento.Lineas.AddRange(total.Controls.Where(c => c.Visible).Select(c => c.Text));
+                }
             }
             PrintingSystem = documento;
         }
 
-        private static void Escribir(PrintingSystem documento, List<DataRow> filas, List<GroupHeaderBand> grupos, List<GroupFooterBand> pies, int nivel, List<string> campos)
+        private static void Escribir(PrintingSystem documento, List<DataRow> filas, List<GroupHeaderBand> grupos, List<GroupFooterBand> pies, int nivel, List<string> campos, DetailBand detalle)
         {
             if (nivel == grupos.Count)
             {
+                if (!detalle.Visible) return;
                 foreach (var fila in filas)
                 {
                     documento.Filas.Add(fila);
@@ -130,7 +134,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var grupo in filas.GroupBy(f => string.Join(" - ", grupos[nivel].GroupFields.Select(c => Texto(f[c])))))
             {
                 documento.Lineas.Add(new string(' ', nivel * 2) + grupo.Key);
-                Escribir(documento, grupo.ToList(), grupos, pies, nivel + 1, campos);
+                Escribir(documento, grupo.ToList(), grupos, pies, nivel + 1, campos, detalle);
                 if (pies[nivel] != null && pies[nivel].Visible) documento.Lineas.Add(new string(' ', nivel * 2) + "Total " + grupo.Key + ": " + Sumar(grupo, pies[nivel].Sumas));
             }
         }
@@ -167,5 +171,6 @@ namespace DevExpress.XtraReports.UI
         public ReportPrintTool(XtraReport report) { _report = report; }
         public bool AutoShowParametersPanel { get; set; }
         public void ShowPreview() => new VistaPrevia(_report).Show();
+        public void ShowPreviewDialog() => new VistaPrevia(_report).ShowDialog();
     }
 }

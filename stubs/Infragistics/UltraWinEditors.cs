@@ -12,9 +12,89 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth }
 }
 
+namespace Infragistics.Win.UltraWinSchedule.CalendarCombo
+{
+    public enum DateButtonType { Today, None }
+
+    public class DateButton
+    {
+        public DateButtonType Type { get; set; }
+        public string Caption { get; set; }
+    }
+}
+
+namespace Infragistics.Win.UltraWinSchedule
+{
+    /// <summary>A calendar drop-down: Value is the date picked.</summary>
+    public class UltraCalendarCombo : DateTimePicker, ISupportInitialize
+    {
+        public UltraCalendarCombo() { Format = DateTimePickerFormat.Short; }
+        public List<CalendarCombo.DateButton> DateButtons { get; } = new List<CalendarCombo.DateButton>();
+        public int NonAutoSizeHeight { get; set; }
+        public new object Value { get => base.Value; set => base.Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
 namespace Infragistics.Win.UltraWinEditors
 {
     public enum NumericType { Integer, Double, Decimal }
+
+    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(string key) { Key = key; }
+        public string Key { get; set; }
+        public Appearance Appearance { get; set; }
+    }
+
+    public class EditorButtonEventArgs : EventArgs
+    {
+        public EditorButtonEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+
+    public class EditorButtonsCollection : List<EditorButton>
+    {
+        internal UltraTextEditor Owner;
+        public new void Add(EditorButton button) { base.Add(button); Owner.Mostrar(button); }
+    }
+
+    /// <summary>A text box with buttons on its right; a click on one raises EditorButtonClick.</summary>
+    public class UltraTextEditor : UserControl, ISupportInitialize
+    {
+        private readonly TextBox _texto = new TextBox { Dock = DockStyle.Fill };
+
+        public UltraTextEditor()
+        {
+            ButtonsRight = new EditorButtonsCollection { Owner = this };
+            Controls.Add(_texto);
+            Height = 21;
+        }
+
+        public EditorButtonsCollection ButtonsRight { get; }
+        public Appearance Appearance { get; set; }
+        public bool ReadOnly { get => _texto.ReadOnly; set => _texto.ReadOnly = value; }
+        [Browsable(true)]
+        public override string Text { get => _texto.Text; set => _texto.Text = value; }
+        public event EditorButtonEventHandler EditorButtonClick;
+
+        /// <summary>What a click on the button does.</summary>
+        public void PerformClick(EditorButton button) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button));
+
+        internal void Mostrar(EditorButton button)
+        {
+            var boton = new Button { Text = "...", Width = 24, Dock = DockStyle.Right };
+            boton.Click += (s, e) => PerformClick(button);
+            Controls.Add(boton);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
@@ -31,6 +111,7 @@ namespace Infragistics.Win.UltraWinEditors
         public string MaskInput { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public DateTime DateTime { get => base.Value; set => base.Value = value; }
+        public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
         public new object Value { get => base.Value; set => base.Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
         public void BeginInit() { }
         public void EndInit() { }
@@ -86,6 +167,9 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListItemsCollection Items { get; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public int ItemSpacingHorizontal { get; set; }
+        public int ItemSpacingVertical { get; set; }
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
         public event EventHandler ValueChanged;
 
         public int CheckedIndex

@@ -27,6 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ScrollStyle { Deferred, Immediate }
     public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus, OnRowChangeOrLostFocusOrRowDeactivate }
     public enum FilterUIType { Default, HeaderIcons, FilterRow }
+    public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
     public delegate void FilterCellValueChangedEventHandler(object sender, FilterCellValueChangedEventArgs e);
 
     /// <summary>The cell of the filter row where the user typed.</summary>
@@ -101,6 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance CellAppearance { get; set; } = new Appearance();
         public string Format { get; set; }
         public object DefaultCellValue { get; set; }
+        public int MaxWidth { get; set; }
         public Type DataType => Band?.Grid?.PropertyOf(Key)?.PropertyType ?? typeof(object);
 
         internal void Refresh() => Band?.Grid?.ShowColumn(this);
@@ -146,6 +148,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; }
         public ColumnsCollection Columns { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public int ColHeaderLines { get; set; } = 1;
         public UltraGridLayout Layout => Grid?.DisplayLayout;
         internal UltraGrid Grid;
 
@@ -193,6 +196,9 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public CellClickAction CellClickAction { get; set; }
+        public AllowColMoving AllowColMoving { get; set; }
+        public DefaultableBoolean CellMultiLine { get; set; }
+        public DefaultableBoolean WrapHeaderText { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
@@ -228,6 +234,7 @@ namespace Infragistics.Win.UltraWinGrid
         public RowConnectorStyle RowConnectorStyle { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
+        public Appearance CaptionAppearance { get; set; }
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }

@@ -23,6 +23,8 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public object DataValue { get; set; }
         public string DisplayText { get; set; }
+        public Appearance Appearance { get; set; }
+        public System.Windows.Forms.CheckState CheckState { get; set; }
         public override string ToString() => DisplayText ?? System.Convert.ToString(DataValue);
     }
 
@@ -49,6 +51,7 @@ namespace Infragistics.Win
         public Color ForeColorDisabled { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public Alpha ThemedElementAlpha { get; set; }
+        public Alpha BorderAlpha { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }

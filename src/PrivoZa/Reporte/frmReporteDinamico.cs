@@ -298,7 +298,7 @@ namespace MdlCuentasPorCobrar.Reporte
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                var fichero = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + $"\\temp{DateTime.Now:yyyyMMddHHmmss}.xlsx";
+                var fichero = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + $"/temp{DateTime.Now:yyyyMMddHHmmss}.xlsx";
                 if (System.IO.File.Exists(fichero))
                     System.IO.File.Delete(fichero);
                 pivotGridControl1.Appearance.FieldHeader.BackColor = Color.SlateGray;

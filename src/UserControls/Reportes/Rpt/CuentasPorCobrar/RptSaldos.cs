@@ -2,14 +2,22 @@ using DevExpress.XtraReports.UI;
 
 namespace UserControls.Reportes.Rpt.CuentasPorCobrar
 {
-    /// <summary>Listado de saldos a una fecha de corte, agrupable por sucursal y broker.</summary>
+    /// <summary>
+    /// Listado de saldos a una fecha de corte: detallado (documentos, agrupables por sucursal y broker)
+    /// o resumido (solo los totales de cada sucursal y broker). Los grupos empiezan ocultos.
+    /// </summary>
     public class RptSaldos : XtraReport
     {
         public XRLabel lblUsuario = new XRLabel();
-        public GroupHeaderBand grpSucursal = new GroupHeaderBand("Sucursal");
-        public GroupFooterBand pieSucursal = new GroupFooterBand("Valor", "Pagado", "Saldo");
-        public GroupHeaderBand grpBroker = new GroupHeaderBand("Broker");
-        public GroupFooterBand pieBroker = new GroupFooterBand("Valor", "Pagado", "Saldo");
+        public GroupHeaderBand grpSucursal = new GroupHeaderBand("Sucursal") { Visible = false };
+        public GroupFooterBand pieSucursal = new GroupFooterBand("Valor", "Pagado", "Saldo") { Visible = false };
+        public GroupHeaderBand grpBroker = new GroupHeaderBand("Broker") { Visible = false };
+        public GroupFooterBand pieBroker = new GroupFooterBand("Valor", "Pagado", "Saldo") { Visible = false };
+        public GroupHeaderBand grpSucursalRes = new GroupHeaderBand("Sucursal") { Visible = false };
+        public GroupFooterBand pieSucursalRes = new GroupFooterBand("Saldo") { Visible = false };
+        public GroupHeaderBand grpBrokerRes = new GroupHeaderBand("Broker") { Visible = false };
+        public GroupFooterBand pieBrokerRes = new GroupFooterBand("Saldo") { Visible = false };
+        public DetailBand Detallado = new DetailBand { Campos = { "Cliente", "Poliza", "Ramo", "TipoCobro", "Documento", "Numero", "Cuota", "Emision", "Vencimiento", "Dias", "Valor", "Pagado", "Saldo" } };
         public ReportFooterBand Resumido = new ReportFooterBand("Valor", "Pagado", "Saldo");
 
         public RptSaldos()
@@ -19,9 +27,8 @@ namespace UserControls.Reportes.Rpt.CuentasPorCobrar
             Bands.AddRange(new Band[]
             {
                 new ReportHeaderBand { Controls = { lblUsuario } },
-                grpSucursal, pieSucursal, grpBroker, pieBroker,
-                new DetailBand { Campos = { "Cliente", "Poliza", "Ramo", "TipoCobro", "Documento", "Numero", "Cuota", "Emision", "Vencimiento", "Dias", "Valor", "Pagado", "Saldo" } },
-                Resumido
+                grpSucursal, pieSucursal, grpBroker, pieBroker, grpSucursalRes, pieSucursalRes, grpBrokerRes, pieBrokerRes,
+                Detallado, Resumido
             });
         }
     }

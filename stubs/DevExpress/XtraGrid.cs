@@ -1,0 +1,212 @@
+// Stand-in for DevExpress XtraGrid (commercial, not served here). The grid shows its data source's rows;
+// when the rows have child rows (a DataRelation), the selected row's children show below it and the main
+// view raises MasterRowExpanded, whose handler configures the detail view got from GetDetailView.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+    }
+
+    public class GridColumn
+    {
+        private bool _visible = true;
+        private int _visibleIndex = -1;
+        private int _width;
+        private string _caption;
+        internal GridView View;
+
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get => _caption ?? FieldName; set { _caption = value; View?.Show(this); } }
+        public bool Visible { get => _visible; set { _visible = value; View?.Show(this); } }
+        public int VisibleIndex { get => _visibleIndex; set { _visibleIndex = value; _visible = value >= 0; View?.Show(this); } }
+        public int Width { get => _width; set { _width = value; View?.Show(this); } }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; }
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
+        private readonly GridView _view;
+        internal GridColumnCollection(GridView view) { _view = view; }
+        public GridColumn this[string fieldName] => Find(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
+        public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var column in columns) { column.View = _view; Add(column); } }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView
+    {
+        public string Name { get; set; }
+        public GridControl GridControl { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
+
+    public class CustomMasterRowEventArgs : EventArgs
+    {
+        public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; }
+        public int RelationIndex { get; }
+    }
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+    }
+
+    public class GridView : BaseView
+    {
+        internal DataGridView Shown;
+        private bool _auto;
+
+        public GridView() { Columns = new GridColumnCollection(this); }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
+
+        public GridColumnCollection Columns { get; }
+        public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
+        public int GroupCount { get; set; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        /// <summary>The rows this view shows (the detail view: the children of the expanded row).</summary>
+        public object DataSource => Shown?.DataSource;
+
+        public event CustomMasterRowEventHandler MasterRowExpanded;
+
+        public BaseView GetDetailView(int rowHandle, int relationIndex) => GridControl.Detalle;
+
+        internal void OnMasterRowExpanded(int rowHandle) => MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
+
+        /// <summary>Builds the shown columns: the view's own, else one per field of the data.</summary>
+        internal void Bind(DataGridView shown, object data)
+        {
+            Shown = shown;
+            shown.AutoGenerateColumns = false;
+            shown.Columns.Clear();
+            var fields = data is DataView view ? view.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList() : new List<string>();
+            if (Columns.Count == 0 || _auto)
+            {
+                Columns.Clear();
+                Columns.AddRange(fields.Select(f => new GridColumn { FieldName = f }));
+                _auto = true;
+            }
+            foreach (var column in Columns)
+                shown.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, Name = column.FieldName, Tag = column });
+            shown.DataSource = data;
+            foreach (var column in Columns) Show(column);
+        }
+
+        internal void Show(GridColumn column)
+        {
+            var shown = Shown?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (shown == null) return;
+            shown.HeaderText = column.Caption;
+            shown.Visible = column.Visible;
+            if (column.VisibleIndex >= 0 && column.VisibleIndex < Shown.Columns.Count) shown.DisplayIndex = column.VisibleIndex;
+            if (column.Width > 0) shown.Width = column.Width;
+            shown.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+            shown.ReadOnly = !column.OptionsColumn.AllowEdit;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class GridLevelNode
+    {
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+    }
+
+    public class GridLevelTree
+    {
+        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
+    }
+
+    public class GridControl : UserControl
+    {
+        private readonly DataGridView _principal = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        private readonly DataGridView _detalle = new DataGridView { Dock = DockStyle.Bottom, Height = 150, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
+        private object _dataSource;
+        private BaseView _mainView;
+
+        public GridControl()
+        {
+            Controls.Add(_principal);
+            Controls.Add(_detalle);
+            _principal.CurrentCellChanged += (s, e) => Expandir(_principal.CurrentCell?.RowIndex ?? -1);
+            _principal.DataError += (s, e) => e.ThrowException = false;
+        }
+
+        public object DataSource { get => _dataSource; set { _dataSource = value; RefreshDataSource(); } }
+        public BaseView MainView { get => _mainView ?? (_mainView = new GridView(this)); set => _mainView = value; }
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        internal GridView Detalle { get; } = new GridView();
+
+        private DataView Vista => _dataSource is DataTable table ? table.DefaultView : _dataSource as DataView;
+
+        public void RefreshDataSource()
+        {
+            Detalle.GridControl = this;
+            _detalle.Visible = false;
+            ((GridView)MainView).Bind(_principal, Vista);
+        }
+
+        /// <summary>Shows the children of the row (through its table's first relation) and raises MasterRowExpanded.</summary>
+        public void Expandir(int rowHandle)
+        {
+            var vista = Vista;
+            if (vista == null || rowHandle < 0 || rowHandle >= vista.Count || vista.Table.ChildRelations.Count == 0) return;
+            Detalle.Bind(_detalle, vista[rowHandle].CreateChildView(vista.Table.ChildRelations[0]));
+            _detalle.Visible = true;
+            ((GridView)MainView).OnMasterRowExpanded(rowHandle);
+        }
+
+        /// <summary>Writes the rows of the data source to a real .xlsx file, a header row first.</summary>
+        public void ExportToXlsx(string path)
+        {
+            var tabla = Vista?.ToTable();
+            using (var libro = new ClosedXML.Excel.XLWorkbook())
+            {
+                var hoja = libro.Worksheets.Add("Hoja1");
+                for (var c = 0; c < tabla.Columns.Count; c++)
+                {
+                    hoja.Cell(1, c + 1).Value = tabla.Columns[c].ColumnName;
+                    for (var f = 0; f < tabla.Rows.Count; f++)
+                        hoja.Cell(f + 2, c + 1).Value = tabla.Rows[f][c] == DBNull.Value ? null : tabla.Rows[f][c];
+                }
+                libro.SaveAs(path);
+            }
+        }
+    }
+}
