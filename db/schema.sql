@@ -141,7 +141,7 @@ CREATE VIEW CXC_DOCUMENTOS_V AS
 SELECT m.MOV_CIA, m.MOV_SUC, m.MOV_DOC, m.MOV_CODIGO, m.MOV_COD_CLIENTE, m.MOV_COD_BROKER, m.MOV_RAMO,
        m.MOV_FORMA_PAGO, m.MOV_CUOTA, m.MOV_FECHA, m.MOV_FECHA_VENCE, m.MOV_TOTAL, m.MOV_NUM_FACT,
        s.NOMBRE AS Sucursal, c.razonSocial AS Cliente, b.razonSocial AS Broker, r.titulo AS Ramo,
-       p.poliza AS Poliza, d.DESCRIPCION AS Documento
+       p.poliza AS Poliza, d.DESCRIPCION AS Documento, m.MOV_POLIZA
   FROM SOL_CXC_MOV m
   JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC AND d.TIPO = 'D'
   LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = m.MOV_CIA AND s.CODIGO = m.MOV_SUC
@@ -150,3 +150,63 @@ SELECT m.MOV_CIA, m.MOV_SUC, m.MOV_DOC, m.MOV_CODIGO, m.MOV_COD_CLIENTE, m.MOV_C
   LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = m.MOV_RAMO
   LEFT JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = m.MOV_POLIZA
  WHERE m.MOV_ANULADO = 0;
+
+-- Reports, part 2 (issue 4).
+
+-- Economic groups (grupos económicos): a group of clients whose statements are consolidated.
+-- A client belongs to one group at most.
+CREATE TABLE SOL_CXC_GRUPO_ECONOMICO (
+  CODIGO INT NOT NULL PRIMARY KEY,
+  NOMBRE VARCHAR(150) NOT NULL
+);
+
+CREATE TABLE SOL_CXC_GRUPO_ECONOMICO_CLIENTE (
+  CLIENTE INT NOT NULL PRIMARY KEY,
+  GRUPO INT NOT NULL
+);
+
+-- Client addresses (the "Direciones" of the account statement).
+CREATE TABLE SOL_SEGURO_ENTIDAD_DIRECCION (
+  codigo INT NOT NULL PRIMARY KEY,
+  direccion VARCHAR(200) NOT NULL,
+  ciudad VARCHAR(50) NOT NULL,
+  telefono VARCHAR(30) NULL,
+  email VARCHAR(100) NULL
+);
+
+-- Commission rate (% of the net premium) agreed with each broker for each ramo; none means 0.
+CREATE TABLE SOL_SEGURO_BROKER_COMISION (
+  codigo_broker INT NOT NULL,
+  ramo INT NOT NULL,
+  porcentaje DECIMAL(5,2) NOT NULL,
+  PRIMARY KEY (codigo_broker, ramo)
+);
+
+-- Policy history: every movement of a policy (EMISION, RENOVACION, ENDOSO, CANCELACION) with its date,
+-- the term it covers, the change in sum insured and the net premium it produces (negative for a
+-- cancellation) and the receivable document that bills it (doc = CXC_DOC code, numero = its number;
+-- NULL while not billed).
+CREATE TABLE SOL_SEGURO_POLIZAS_MOVIMIENTOS (
+  codigo_poliza INT NOT NULL,
+  secuencia INT NOT NULL,
+  movimiento VARCHAR(15) NOT NULL,
+  fecha DATE NOT NULL,
+  vigencia_desde DATE NOT NULL,
+  vigencia_hasta DATE NOT NULL,
+  suma_asegurada DECIMAL(14,2) NOT NULL DEFAULT 0,
+  prima_neta DECIMAL(14,2) NOT NULL DEFAULT 0,
+  doc VARCHAR(6) NULL,
+  numero VARCHAR(20) NULL,
+  observacion VARCHAR(200) NULL,
+  PRIMARY KEY (codigo_poliza, secuencia)
+);
+
+-- Each client's receivable balance today (debit documents less the payments dated up to today).
+CREATE VIEW CXC_SALDO_CLIENTE_V AS
+SELECT v.MOV_COD_CLIENTE AS CLIENTE, SUM(v.MOV_TOTAL - IFNULL(n.Pagado, 0)) AS SALDO
+  FROM CXC_DOCUMENTOS_V v
+  LEFT JOIN (SELECT CIA, SUC, DOCDST, CODDST, SUM(VALOR) AS Pagado FROM SOL_CXC_DNO
+              WHERE FECHA <= CURDATE() GROUP BY CIA, SUC, DOCDST, CODDST) n
+    ON n.CIA = v.MOV_CIA AND n.SUC = v.MOV_SUC AND n.DOCDST = v.MOV_DOC AND n.CODDST = v.MOV_CODIGO
+ WHERE v.MOV_FECHA <= CURDATE()
+ GROUP BY v.MOV_COD_CLIENTE;

@@ -32,7 +32,7 @@ namespace Common
             {
                 conexion.Open();
                 var resultado = new DataSet();
-                Ejecutar(conexion, null, procedimiento, parametros ?? new object[0], resultado);
+                Ejecutar(conexion, null, procedimiento, parametros ?? new object[0], resultado, "Table");
                 return resultado;
             }
         }
@@ -57,7 +57,7 @@ namespace Common
                     {
                         foreach (DataTable tabla in datos.Tables)
                             foreach (DataRow fila in tabla.Rows)
-                                Ejecutar(conexion, transaccion, tabla.TableName, fila.ItemArray, resultado);
+                                Ejecutar(conexion, transaccion, tabla.TableName, fila.ItemArray, resultado, tabla.TableName);
                         transaccion.Commit();
                     }
                     catch
@@ -72,9 +72,10 @@ namespace Common
 
         /// <summary>
         /// Llama al procedimiento con los valores en orden; los parámetros finales que el llamador
-        /// no pasa van como NULL (el procedimiento toma NULL como su valor por omisión).
+        /// no pasa van como NULL (el procedimiento toma NULL como su valor por omisión). Cada resultado
+        /// se agrega al DataSet con el nombre dado (o ese nombre y su posición, si ya existe).
         /// </summary>
-        private void Ejecutar(MySqlConnection conexion, MySqlTransaction transaccion, string procedimiento, object[] valores, DataSet resultado)
+        private void Ejecutar(MySqlConnection conexion, MySqlTransaction transaccion, string procedimiento, object[] valores, DataSet resultado, string nombre)
         {
             var total = Math.Max(valores.Length, NumeroParametros(conexion, transaccion, procedimiento));
             using (var comando = new MySqlCommand { Connection = conexion, Transaction = transaccion })
@@ -87,7 +88,7 @@ namespace Common
                 foreach (var tabla in tablas.Tables.Cast<DataTable>().ToList())
                 {
                     tablas.Tables.Remove(tabla);
-                    tabla.TableName = resultado.Tables.Count == 0 ? "Table" : "Table" + resultado.Tables.Count;
+                    tabla.TableName = resultado.Tables.Contains(nombre) ? nombre + resultado.Tables.Count : nombre;
                     resultado.Tables.Add(tabla);
                 }
             }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
@@ -7,5 +8,10 @@ namespace Utilidad
     public static class Datos
     {
         public static void ChangeCheckbox(UltraGrid grid, string columna, CheckState estado) => ComunCls.ChangeCheckbox(grid, columna, estado);
+
+        /// <summary>La dirección IPv4 de este equipo.</summary>
+        public static string HostIp() =>
+            System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName())
+                .FirstOrDefault(d => d.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)?.ToString() ?? "127.0.0.1";
     }
 }
