@@ -317,4 +317,425 @@ BEGIN
   CALL CXC_IMAGEN(p_cia);
 END$$
 
+-- ---------------------------------------------------------------------------------------------
+-- Reports, part 2 (issue 4): account statements of a client or an economic group, policies and
+-- commissions by broker, policy history, projected portfolio profile, dynamic report.
+
+-- Annual late-payment interest rate (%), charged per day (base 360) on overdue balances.
+DROP FUNCTION IF EXISTS CXC_TASA_MORA$$
+CREATE FUNCTION CXC_TASA_MORA() RETURNS DECIMAL(5,2) DETERMINISTIC
+  RETURN 12.00$$
+
+-- "Facturado": the debit document is an invoice-type document (FACTURA, NOTA DE DEBITO); a LETRA DE
+-- CAMBIO (300001) is not.
+DROP FUNCTION IF EXISTS CXC_FACTURADO$$
+CREATE FUNCTION CXC_FACTURADO(p_doc VARCHAR(6)) RETURNS TINYINT DETERMINISTIC
+  RETURN IFNULL(p_doc, '') <> '300001'$$
+
+-- Fills tmp_estado_cta with the debit documents of the clients in p_clientes (comma list) at the
+-- cut-off p_corte: those issued up to it (p_fecha 'EMI': by the policy's emission date, otherwise by
+-- the document's date), their payments dated up to it and the balance; only balances > 0 unless
+-- p_historico. p_criterio 'FAC' keeps invoiced documents, 'NFAC' the others (letters), anything else
+-- all. Intereses: late interest (CXC_TASA_MORA, base 360) on the balance for the days overdue, on
+-- invoiced documents when p_int_fac, on the others when p_int_nfac. Dias = days past the due date.
+DROP PROCEDURE IF EXISTS CXC_ESTADO_CTA_ARMAR$$
+CREATE PROCEDURE CXC_ESTADO_CTA_ARMAR(
+  IN p_clientes TEXT, IN p_corte DATE, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT, IN p_localidades TEXT, IN p_historico TINYINT)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_estado_cta;
+  CREATE TEMPORARY TABLE tmp_estado_cta AS
+  SELECT x.*,
+         CAST(IF(x.Dias > 0 AND IF(x.Facturado, IFNULL(p_int_fac, 0), IFNULL(p_int_nfac, 0)) <> 0,
+                 ROUND(x.Saldo * CXC_TASA_MORA() * x.Dias / 36000, 2), 0) AS DECIMAL(14,2)) AS Intereses
+    FROM (SELECT v.MOV_COD_CLIENTE AS CodCliente, v.Cliente, v.MOV_SUC AS CodSucursal, v.Sucursal,
+                 v.Ramo, v.Poliza, v.Broker, v.Documento AS TipoDoc, v.MOV_NUM_FACT AS Numero, v.MOV_CUOTA AS Cuota,
+                 v.MOV_FECHA AS Emision, IFNULL(v.MOV_FECHA_VENCE, v.MOV_FECHA) AS Vcto,
+                 IFNULL(p.vigencia_hasta, IFNULL(v.MOV_FECHA_VENCE, v.MOV_FECHA)) AS Fin,
+                 DATEDIFF(p_corte, IFNULL(v.MOV_FECHA_VENCE, v.MOV_FECHA)) AS Dias,
+                 v.MOV_TOTAL AS Valor, CAST(IFNULL(n.Pagado, 0) AS DECIMAL(14,2)) AS Pagado,
+                 CAST(v.MOV_TOTAL - IFNULL(n.Pagado, 0) AS DECIMAL(14,2)) AS Saldo,
+                 CXC_FACTURADO(v.MOV_DOC) AS Facturado
+            FROM CXC_DOCUMENTOS_V v
+            LEFT JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = v.MOV_POLIZA
+            LEFT JOIN (SELECT CIA, SUC, DOCDST, CODDST, SUM(VALOR) AS Pagado FROM SOL_CXC_DNO
+                        WHERE FECHA <= p_corte GROUP BY CIA, SUC, DOCDST, CODDST) n
+              ON n.CIA = v.MOV_CIA AND n.SUC = v.MOV_SUC AND n.DOCDST = v.MOV_DOC AND n.CODDST = v.MOV_CODIGO
+           WHERE CXC_EN_LISTA(v.MOV_COD_CLIENTE, p_clientes)
+             AND IF(p_fecha = 'EMI', IFNULL(p.fecha_emision, v.MOV_FECHA), v.MOV_FECHA) <= p_corte
+             AND (IFNULL(p_historico, 0) <> 0 OR v.MOV_TOTAL - IFNULL(n.Pagado, 0) > 0)
+             AND CASE IFNULL(p_criterio, 'TOD') WHEN 'FAC' THEN CXC_FACTURADO(v.MOV_DOC) = 1
+                                                 WHEN 'NFAC' THEN CXC_FACTURADO(v.MOV_DOC) = 0 ELSE 1 END
+             AND CXC_EN_LISTA(v.MOV_RAMO, p_ramos) AND CXC_EN_LISTA(v.MOV_SUC, p_localidades)) x;
+END$$
+
+-- Comma list of the clients of an economic group ('-1', no client, when it has none).
+DROP FUNCTION IF EXISTS CXC_CLIENTES_GRUPO$$
+CREATE FUNCTION CXC_CLIENTES_GRUPO(p_grupo VARCHAR(20)) RETURNS TEXT READS SQL DATA
+  RETURN IFNULL((SELECT GROUP_CONCAT(CLIENTE ORDER BY CLIENTE) FROM SOL_CXC_GRUPO_ECONOMICO_CLIENTE WHERE GRUPO = p_grupo), '-1')$$
+
+-- The client search of the statements: clients with a balance today (p_todos: every client).
+DROP PROCEDURE IF EXISTS SOL_CXC_ENTIDADES_CON_SALDO$$
+CREATE PROCEDURE SOL_CXC_ENTIDADES_CON_SALDO(IN p_todos TINYINT)
+BEGIN
+  SELECT e.codigo AS CODIGO, e.razonSocial AS CLIENTE, e.num_Id AS RUC,
+         CAST(IFNULL(s.SALDO, 0) AS DECIMAL(14,2)) AS SALDO
+    FROM SOL_SEGURO_ENTIDAD e
+    LEFT JOIN CXC_SALDO_CLIENTE_V s ON s.CLIENTE = e.codigo
+   WHERE e.tipo = 'C' AND (IFNULL(p_todos, 0) <> 0 OR IFNULL(s.SALDO, 0) > 0)
+   ORDER BY e.razonSocial;
+END$$
+
+-- The economic-group search: groups whose clients owe something today (p_todos: every group).
+DROP PROCEDURE IF EXISTS SOL_CXC_GRUPO_ENTIDADES_CON_SALDO$$
+CREATE PROCEDURE SOL_CXC_GRUPO_ENTIDADES_CON_SALDO(IN p_todos TINYINT)
+BEGIN
+  SELECT g.CODIGO, g.NOMBRE AS GRUPO, COUNT(c.CLIENTE) AS CLIENTES,
+         CAST(IFNULL(SUM(s.SALDO), 0) AS DECIMAL(14,2)) AS SALDO
+    FROM SOL_CXC_GRUPO_ECONOMICO g
+    LEFT JOIN SOL_CXC_GRUPO_ECONOMICO_CLIENTE c ON c.GRUPO = g.CODIGO
+    LEFT JOIN CXC_SALDO_CLIENTE_V s ON s.CLIENTE = c.CLIENTE
+   GROUP BY g.CODIGO, g.NOMBRE
+  HAVING IFNULL(p_todos, 0) <> 0 OR SALDO > 0
+   ORDER BY g.NOMBRE;
+END$$
+
+-- Consolidated statement of one client at a cut-off date (p_corte, 'yyyy-MM-dd'); see
+-- CXC_ESTADO_CTA_ARMAR for p_criterio, p_int_fac, p_int_nfac, p_fecha ('FAC'/'EMI') and p_ramos.
+-- Results: dtDetalle (one row per document with balance), dtCabecera (client and totals), IMAGEN.
+DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CONSOLIDADO$$
+CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CONSOLIDADO(
+  IN p_cliente VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
+  CALL CXC_ESTADO_CTA_ARMAR(IFNULL(NULLIF(p_cliente, ''), '-1'), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, NULL, 0);
+  SELECT CodCliente, Cliente, Sucursal, Ramo, Poliza, Broker, TipoDoc AS `Tipo Doc`, Numero, Cuota, Emision, Vcto, Fin,
+         Dias, Valor, Pagado, Saldo AS `Saldo por Pagar`, Intereses, Saldo + Intereses AS Total
+    FROM tmp_estado_cta
+   ORDER BY Cliente, Vcto, Numero;
+  SELECT e.codigo AS CODIGO, e.razonSocial AS CLIENTE, e.num_Id AS RUC, d.direccion AS DIRECCION, d.ciudad AS CIUDAD,
+         v_corte AS FechaCorte, t.Documentos, t.Valor, t.Pagado, t.Saldo, t.Intereses, t.Saldo + t.Intereses AS Total
+    FROM SOL_SEGURO_ENTIDAD e
+    LEFT JOIN SOL_SEGURO_ENTIDAD_DIRECCION d ON d.codigo = e.codigo
+    CROSS JOIN (SELECT COUNT(*) AS Documentos, CAST(IFNULL(SUM(Valor), 0) AS DECIMAL(14,2)) AS Valor,
+                       CAST(IFNULL(SUM(Pagado), 0) AS DECIMAL(14,2)) AS Pagado, CAST(IFNULL(SUM(Saldo), 0) AS DECIMAL(14,2)) AS Saldo,
+                       CAST(IFNULL(SUM(Intereses), 0) AS DECIMAL(14,2)) AS Intereses FROM tmp_estado_cta) t
+   WHERE e.codigo = p_cliente;
+  CALL CXC_IMAGEN(NULL);
+  DROP TEMPORARY TABLE tmp_estado_cta;
+END$$
+
+-- The same for an economic group: its clients' documents together. Results: dtDetalleGrupo,
+-- dtCabecera (group and totals), IMAGEN, dtGrupo (each client of the group with its totals).
+DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO$$
+CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO(
+  IN p_grupo VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
+  CALL CXC_ESTADO_CTA_ARMAR(CXC_CLIENTES_GRUPO(p_grupo), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, NULL, 0);
+  SELECT CodCliente, Cliente, Sucursal, Ramo, Poliza, Broker, TipoDoc AS `Tipo Doc`, Numero, Cuota, Emision, Vcto, Fin,
+         Dias, Valor, Pagado, Saldo AS `Saldo por Pagar`, Intereses, Saldo + Intereses AS Total
+    FROM tmp_estado_cta
+   ORDER BY Cliente, Vcto, Numero;
+  SELECT g.CODIGO, g.NOMBRE AS GRUPO, v_corte AS FechaCorte,
+         (SELECT COUNT(*) FROM SOL_CXC_GRUPO_ECONOMICO_CLIENTE c WHERE c.GRUPO = g.CODIGO) AS Clientes,
+         t.Documentos, t.Valor, t.Pagado, t.Saldo, t.Intereses, t.Saldo + t.Intereses AS Total
+    FROM SOL_CXC_GRUPO_ECONOMICO g
+    CROSS JOIN (SELECT COUNT(*) AS Documentos, CAST(IFNULL(SUM(Valor), 0) AS DECIMAL(14,2)) AS Valor,
+                       CAST(IFNULL(SUM(Pagado), 0) AS DECIMAL(14,2)) AS Pagado, CAST(IFNULL(SUM(Saldo), 0) AS DECIMAL(14,2)) AS Saldo,
+                       CAST(IFNULL(SUM(Intereses), 0) AS DECIMAL(14,2)) AS Intereses FROM tmp_estado_cta) t
+   WHERE g.CODIGO = p_grupo;
+  CALL CXC_IMAGEN(NULL);
+  SELECT c.CLIENTE AS CODIGO, e.razonSocial AS CLIENTE, e.num_Id AS RUC, IFNULL(t.Documentos, 0) AS Documentos,
+         CAST(IFNULL(t.Saldo, 0) AS DECIMAL(14,2)) AS Saldo, CAST(IFNULL(t.Intereses, 0) AS DECIMAL(14,2)) AS Intereses,
+         CAST(IFNULL(t.Saldo, 0) + IFNULL(t.Intereses, 0) AS DECIMAL(14,2)) AS Total
+    FROM SOL_CXC_GRUPO_ECONOMICO_CLIENTE c
+    JOIN SOL_SEGURO_ENTIDAD e ON e.codigo = c.CLIENTE
+    LEFT JOIN (SELECT CodCliente, COUNT(*) AS Documentos, SUM(Saldo) AS Saldo, SUM(Intereses) AS Intereses
+                 FROM tmp_estado_cta GROUP BY CodCliente) t ON t.CodCliente = c.CLIENTE
+   WHERE c.GRUPO = p_grupo
+   ORDER BY e.razonSocial;
+  DROP TEMPORARY TABLE tmp_estado_cta;
+END$$
+
+-- The collections screen's consolidated statements (Estado de cuenta cobranza): the same figures.
+DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO$$
+CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO(
+  IN p_cliente VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+BEGIN
+  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO(p_cliente, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos);
+END$$
+
+DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO_GRUPO$$
+CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO_GRUPO(
+  IN p_grupo VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+BEGIN
+  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO(p_grupo, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos);
+END$$
+
+-- Account statement of the clients in p_clientes at p_corte (by document date), for ramos and
+-- localidades (comma lists); p_historico 'SI' (Histórico) also lists the documents already paid,
+-- 'NO' only those with a balance. Results: the documents, Direciones, Clientes (totals), IMAGEN.
+DROP PROCEDURE IF EXISTS CXC_ESTADO_CTA_LISTAR$$
+CREATE PROCEDURE CXC_ESTADO_CTA_LISTAR(
+  IN p_clientes TEXT, IN p_grupo VARCHAR(150), IN p_corte DATETIME, IN p_ramos TEXT, IN p_localidades TEXT,
+  IN p_historico VARCHAR(5), IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
+  CALL CXC_ESTADO_CTA_ARMAR(p_clientes, v_corte, p_criterio, p_int_fac, p_int_nfac, 'FAC', p_ramos, p_localidades,
+                            IFNULL(p_historico, 'NO') = 'SI');
+  SELECT CodCliente AS codigo, Cliente, p_grupo AS Grupo, Sucursal, Ramo, Poliza, Broker, TipoDoc AS Documento, Numero, Cuota,
+         Emision AS mov_fecha, Vcto AS `Fcha. Vcmto`, Dias, Valor, Pagado, Saldo AS `Saldo Act.`, Intereses,
+         Saldo + Intereses AS Total
+    FROM tmp_estado_cta
+   ORDER BY Cliente, Emision, Vcto, Numero;
+  SELECT e.codigo, e.razonSocial AS Cliente, d.direccion AS Direccion, d.ciudad AS Ciudad, d.telefono AS Telefono, d.email AS Email
+    FROM SOL_SEGURO_ENTIDAD e
+    LEFT JOIN SOL_SEGURO_ENTIDAD_DIRECCION d ON d.codigo = e.codigo
+   WHERE e.tipo = 'C' AND FIND_IN_SET(e.codigo, p_clientes) > 0
+   ORDER BY e.razonSocial;
+  SELECT e.codigo, e.razonSocial AS Cliente, e.num_Id AS RUC, p_grupo AS Grupo, v_corte AS FechaCorte,
+         IFNULL(t.Documentos, 0) AS Documentos, CAST(IFNULL(t.Valor, 0) AS DECIMAL(14,2)) AS Valor,
+         CAST(IFNULL(t.Pagado, 0) AS DECIMAL(14,2)) AS Pagado, CAST(IFNULL(t.Saldo, 0) AS DECIMAL(14,2)) AS Saldo,
+         CAST(IFNULL(t.Intereses, 0) AS DECIMAL(14,2)) AS Intereses,
+         CAST(IFNULL(t.Saldo, 0) + IFNULL(t.Intereses, 0) AS DECIMAL(14,2)) AS Total
+    FROM SOL_SEGURO_ENTIDAD e
+    LEFT JOIN (SELECT CodCliente, COUNT(*) AS Documentos, SUM(Valor) AS Valor, SUM(Pagado) AS Pagado, SUM(Saldo) AS Saldo,
+                      SUM(Intereses) AS Intereses FROM tmp_estado_cta GROUP BY CodCliente) t ON t.CodCliente = e.codigo
+   WHERE e.tipo = 'C' AND FIND_IN_SET(e.codigo, p_clientes) > 0
+   ORDER BY e.razonSocial;
+  CALL CXC_IMAGEN(NULL);
+  DROP TEMPORARY TABLE tmp_estado_cta;
+END$$
+
+-- Estado de cuenta / Histórico of one client (p_cliente = its code).
+DROP PROCEDURE IF EXISTS CXC_ESTADO_CTA_CLIENTE$$
+CREATE PROCEDURE CXC_ESTADO_CTA_CLIENTE(
+  IN p_corte DATETIME, IN p_ramos TEXT, IN p_localidades TEXT, IN p_cliente VARCHAR(20), IN p_historico VARCHAR(5),
+  IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT)
+BEGIN
+  CALL CXC_ESTADO_CTA_LISTAR(IFNULL(NULLIF(p_cliente, ''), '-1'), NULL, p_corte, p_ramos, p_localidades, p_historico,
+                             p_criterio, p_int_fac, p_int_nfac);
+END$$
+
+-- The same for the clients of an economic group (p_grupo = its code); column Grupo holds its name.
+DROP PROCEDURE IF EXISTS CXC_ESTADO_CTA_CLIENTE_GRUPO$$
+CREATE PROCEDURE CXC_ESTADO_CTA_CLIENTE_GRUPO(
+  IN p_corte DATETIME, IN p_ramos TEXT, IN p_localidades TEXT, IN p_grupo VARCHAR(20), IN p_historico VARCHAR(5),
+  IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT)
+BEGIN
+  CALL CXC_ESTADO_CTA_LISTAR(CXC_CLIENTES_GRUPO(p_grupo), (SELECT NOMBRE FROM SOL_CXC_GRUPO_ECONOMICO WHERE CODIGO = p_grupo),
+                             p_corte, p_ramos, p_localidades, p_historico, p_criterio, p_int_fac, p_int_nfac);
+END$$
+
+-- Entity search (SegurosBusqueda) of Histórico de pólizas: p_campo '1' searches the name, any other
+-- value the code, for p_valor; p_solo_clientes 'True' (or NULL) lists clients only, otherwise every
+-- entity. TIENE DEUDA: 'SI' when the entity owes something today.
+DROP PROCEDURE IF EXISTS SOL_CXC_ENTIDAD_C$$
+CREATE PROCEDURE SOL_CXC_ENTIDAD_C(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_campo VARCHAR(10), IN p_valor VARCHAR(150), IN p_solo_clientes VARCHAR(10))
+BEGIN
+  SELECT e.codigo AS CODIGO, IF(IFNULL(s.SALDO, 0) > 0, 'SI', 'NO') AS `TIENE DEUDA`, e.num_Id AS `CEDULA/RUC`,
+         e.razonSocial AS `CLIENTE/PROVEEDOR/BENFICIARIO`
+    FROM SOL_SEGURO_ENTIDAD e
+    LEFT JOIN CXC_SALDO_CLIENTE_V s ON s.CLIENTE = e.codigo
+   WHERE (IFNULL(p_solo_clientes, 'True') NOT IN ('True', '1', 'SI') OR e.tipo = 'C')
+     AND IF(p_campo = '1', e.razonSocial, CAST(e.codigo AS CHAR)) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY e.razonSocial;
+END$$
+
+-- Policy history of a client (p_cliente; -1: every client) of company p_cia up to p_hasta: cabecera,
+-- one row per policy issued by then (Saldo = its documents' balance at p_hasta; Tasa % = prima neta /
+-- suma asegurada as a fraction), detalle, its movements dated up to p_hasta (codigo = the policy),
+-- and IMAGEN. p_solo_saldo 'SI' keeps only policies with a balance; p_suc is not used.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_HISTORICO$$
+CREATE PROCEDURE SOL_SEGURO_POLIZAS_HISTORICO(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_hasta DATETIME, IN p_cliente VARCHAR(20), IN p_solo_saldo VARCHAR(5))
+BEGIN
+  DECLARE v_hasta DATE DEFAULT DATE(IFNULL(p_hasta, CURDATE()));
+  DROP TEMPORARY TABLE IF EXISTS tmp_hist_pol;
+  CREATE TEMPORARY TABLE tmp_hist_pol AS
+  SELECT p.codigo_poliza, CAST(IFNULL(x.Saldo, 0) AS DECIMAL(14,2)) AS Saldo
+    FROM SOL_SEGURO_POLIZAS p
+    LEFT JOIN (SELECT v.MOV_POLIZA, SUM(v.MOV_TOTAL - IFNULL(n.Pagado, 0)) AS Saldo
+                 FROM CXC_DOCUMENTOS_V v
+                 LEFT JOIN (SELECT CIA, SUC, DOCDST, CODDST, SUM(VALOR) AS Pagado FROM SOL_CXC_DNO
+                             WHERE FECHA <= v_hasta GROUP BY CIA, SUC, DOCDST, CODDST) n
+                   ON n.CIA = v.MOV_CIA AND n.SUC = v.MOV_SUC AND n.DOCDST = v.MOV_DOC AND n.CODDST = v.MOV_CODIGO
+                WHERE v.MOV_FECHA <= v_hasta
+                GROUP BY v.MOV_POLIZA) x ON x.MOV_POLIZA = p.codigo_poliza
+   WHERE p.ciaId = p_cia
+     AND (IFNULL(p_cliente, '-1') IN ('-1', '') OR p.codigo_cliente = p_cliente)
+     AND (p.fecha_emision <= v_hasta
+          OR EXISTS (SELECT 1 FROM SOL_SEGURO_POLIZAS_MOVIMIENTOS m WHERE m.codigo_poliza = p.codigo_poliza AND m.fecha <= v_hasta))
+     AND (IFNULL(p_solo_saldo, 'NO') <> 'SI' OR IFNULL(x.Saldo, 0) > 0);
+  SELECT p.codigo_poliza AS codigo, s.NOMBRE AS Sucursal, r.titulo AS Ramo, p.poliza AS Poliza, p.anexo AS Anexo,
+         p.codigo_cliente AS CodCliente, c.razonSocial AS Afianzado, c.razonSocial AS Beneficiario, b.razonSocial AS Broker,
+         p.fecha_emision AS `Fec. Emision`, p.vigencia_desde AS `Vigencia Desde`, p.vigencia_hasta AS `Vigencia Hasta`,
+         CAST(IF(p.suma_asegurada = 0, 0, p.prima_neta / p.suma_asegurada) AS DECIMAL(12,6)) AS `Tasa %`,
+         p.suma_asegurada AS `Suma Asegurada`, p.prima_neta AS `Prima Neta`, h.Saldo, p.codigo_poliza
+    FROM tmp_hist_pol h
+    JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = h.codigo_poliza
+    LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = p.ciaId AND s.CODIGO = p.sucursal
+    LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = p.ramo
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = p.codigo_cliente
+    LEFT JOIN SOL_SEGURO_ENTIDAD b ON b.codigo = p.codigo_broker
+   ORDER BY r.titulo, p.poliza;
+  SELECT m.codigo_poliza AS codigo, m.secuencia AS `No.`, m.movimiento AS Movimiento, m.fecha AS Fecha,
+         IFNULL(d.DESCRIPCION, 'SIN FACTURAR') AS `Tip. Doc.`, m.numero AS `No. Factura`, m.vigencia_desde AS `Vigencia Desde`,
+         m.vigencia_hasta AS `Fcha. Vcmto`, m.suma_asegurada AS `Suma Asegurada`, m.prima_neta, m.observacion AS Observacion
+    FROM tmp_hist_pol h
+    JOIN SOL_SEGURO_POLIZAS_MOVIMIENTOS m ON m.codigo_poliza = h.codigo_poliza
+    LEFT JOIN CXC_DOC d ON d.CODIGO = m.doc
+   WHERE m.fecha <= v_hasta
+   ORDER BY m.codigo_poliza, m.secuencia;
+  CALL CXC_IMAGEN(p_cia);
+  DROP TEMPORARY TABLE tmp_hist_pol;
+END$$
+
+-- Pólizas en producción por broker: the policy movements (production) dated between p_desde and
+-- p_hasta of company p_cia, for the branches, ramos and brokers in the comma lists, with the broker's
+-- commission: PorcentajeComision from SOL_SEGURO_BROKER_COMISION (broker, ramo) and Comision =
+-- PrimaNeta * PorcentajeComision / 100. p_opcion ('OD') and p_estado ('TD') are not used.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_BROKERS_IMP$$
+CREATE PROCEDURE SOL_SEGURO_POLIZAS_BROKERS_IMP(
+  IN p_cia VARCHAR(10), IN p_sucursales TEXT, IN p_ramos TEXT, IN p_opcion VARCHAR(5), IN p_desde DATETIME,
+  IN p_hasta DATETIME, IN p_brokers TEXT, IN p_estado VARCHAR(5))
+BEGIN
+  DECLARE v_desde DATE DEFAULT DATE(IFNULL(p_desde, DATE_FORMAT(CURDATE(), '%Y-%m-01')));
+  DECLARE v_hasta DATE DEFAULT DATE(IFNULL(p_hasta, CURDATE()));
+  SELECT p.codigo_broker AS CodBroker, b.razonSocial AS Broker, s.NOMBRE AS Sucursal, r.titulo AS Ramo,
+         p.poliza AS Poliza, p.anexo AS Anexo, p.codigo_cliente AS CodCliente, c.razonSocial AS Cliente,
+         m.movimiento AS Movimiento, m.fecha AS Fecha, m.vigencia_desde AS VigenciaDesde, m.vigencia_hasta AS VigenciaHasta,
+         m.numero AS Factura, m.suma_asegurada AS SumaAsegurada, m.prima_neta AS PrimaNeta,
+         CAST(IFNULL(k.porcentaje, 0) AS DECIMAL(5,2)) AS PorcentajeComision,
+         CAST(ROUND(m.prima_neta * IFNULL(k.porcentaje, 0) / 100, 2) AS DECIMAL(14,2)) AS Comision
+    FROM SOL_SEGURO_POLIZAS_MOVIMIENTOS m
+    JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = m.codigo_poliza
+    LEFT JOIN SOL_SEGURO_BROKER_COMISION k ON k.codigo_broker = p.codigo_broker AND k.ramo = p.ramo
+    LEFT JOIN SOL_SEGURO_ENTIDAD b ON b.codigo = p.codigo_broker
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = p.codigo_cliente
+    LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = p.ciaId AND s.CODIGO = p.sucursal
+    LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = p.ramo
+   WHERE p.ciaId = p_cia AND m.fecha BETWEEN v_desde AND v_hasta
+     AND CXC_EN_LISTA(p.sucursal, p_sucursales) AND CXC_EN_LISTA(p.ramo, p_ramos)
+     AND CXC_EN_LISTA(IFNULL(p.codigo_broker, 0), p_brokers)
+   ORDER BY b.razonSocial, p.sucursal, r.titulo, p.poliza, m.secuencia;
+  CALL CXC_IMAGEN(p_cia);
+END$$
+
+-- Pick lists of the Tablas class: branches of the company, ramos, brokers (p_suc not used).
+DROP PROCEDURE IF EXISTS SOL_SEGURO_SUCURSALES_C$$
+CREATE PROCEDURE SOL_SEGURO_SUCURSALES_C(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10))
+BEGIN
+  SELECT CODIGO AS seguri_codigo, NOMBRE AS seguri_descripcion, CIUDAD AS seguri_ciudad
+    FROM GEN_SUCURSAL WHERE EMPRESA = p_cia ORDER BY CODIGO;
+END$$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_C$$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_C(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10))
+BEGIN
+  SELECT id, titulo FROM SOL_SEGURO_RAMOS ORDER BY titulo;
+END$$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_BROKERS_C$$
+CREATE PROCEDURE SOL_SEGURO_BROKERS_C(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10))
+BEGIN
+  SELECT codigo AS CODIGO, razonSocial AS Nombre, num_Id AS RUC FROM SOL_SEGURO_ENTIDAD WHERE tipo = 'B' ORDER BY razonSocial;
+END$$
+
+-- Ramos of the projected profile (p_opcion 'A': all; the only one the code passes).
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_DETALLE_C$$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_DETALLE_C(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_opcion VARCHAR(5))
+BEGIN
+  SELECT id, titulo AS TITULO FROM SOL_SEGURO_RAMOS ORDER BY titulo;
+END$$
+
+-- Projected portfolio profile of company p_cia for the ramos in p_ramos between p_desde and p_hasta.
+-- p_tipo 'E' (emitidas): the policies issued in the period, with their sum insured and net premium;
+-- 'P' (producción): the policy movements dated in the period, summed per policy. PrimaProyectada =
+-- PrimaNeta * (1 + p_crecimiento / 100). Results: CARTERA_IMP (per policy), PERFILES (per ramo
+-- ticked, with its share of the premium), IMAGEN. p_suc is not used.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_CARTERA_IMP$$
+CREATE PROCEDURE SOL_SEGURO_CARTERA_IMP(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_ramos TEXT, IN p_tipo VARCHAR(5), IN p_desde DATETIME,
+  IN p_hasta DATETIME, IN p_crecimiento DOUBLE)
+BEGIN
+  DECLARE v_desde DATE DEFAULT DATE(IFNULL(p_desde, DATE_FORMAT(CURDATE(), '%Y-%m-01')));
+  DECLARE v_hasta DATE DEFAULT DATE(IFNULL(p_hasta, CURDATE()));
+  DECLARE v_factor DECIMAL(12,6) DEFAULT 1 + IFNULL(p_crecimiento, 0) / 100;
+  DECLARE v_total DECIMAL(16,2);
+  DROP TEMPORARY TABLE IF EXISTS tmp_cartera_imp;
+  CREATE TEMPORARY TABLE tmp_cartera_imp AS
+  SELECT p.codigo_poliza, p.ramo, x.Fecha, CAST(x.SumaAsegurada AS DECIMAL(14,2)) AS SumaAsegurada,
+         CAST(x.PrimaNeta AS DECIMAL(14,2)) AS PrimaNeta
+    FROM SOL_SEGURO_POLIZAS p
+    JOIN (SELECT codigo_poliza, fecha_emision AS Fecha, suma_asegurada AS SumaAsegurada, prima_neta AS PrimaNeta
+            FROM SOL_SEGURO_POLIZAS
+           WHERE IFNULL(p_tipo, 'E') <> 'P' AND fecha_emision BETWEEN v_desde AND v_hasta
+          UNION ALL
+          SELECT codigo_poliza, MAX(fecha), SUM(suma_asegurada), SUM(prima_neta)
+            FROM SOL_SEGURO_POLIZAS_MOVIMIENTOS
+           WHERE p_tipo = 'P' AND fecha BETWEEN v_desde AND v_hasta
+           GROUP BY codigo_poliza) x ON x.codigo_poliza = p.codigo_poliza
+   WHERE p.ciaId = p_cia AND CXC_EN_LISTA(p.ramo, p_ramos);
+  SELECT IFNULL(SUM(PrimaNeta), 0) INTO v_total FROM tmp_cartera_imp;
+  SELECT r.id AS CodRamo, r.titulo AS Ramo, s.NOMBRE AS Sucursal, p.poliza AS Poliza, c.razonSocial AS Cliente,
+         b.razonSocial AS Broker, t.Fecha, t.SumaAsegurada, t.PrimaNeta,
+         CAST(ROUND(t.PrimaNeta * v_factor, 2) AS DECIMAL(14,2)) AS PrimaProyectada
+    FROM tmp_cartera_imp t
+    JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = t.codigo_poliza
+    LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = p.ramo
+    LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = p.ciaId AND s.CODIGO = p.sucursal
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = p.codigo_cliente
+    LEFT JOIN SOL_SEGURO_ENTIDAD b ON b.codigo = p.codigo_broker
+   ORDER BY r.titulo, p.poliza;
+  SELECT r.id AS CodRamo, r.titulo AS Ramo, COUNT(t.codigo_poliza) AS Polizas,
+         CAST(IFNULL(SUM(t.SumaAsegurada), 0) AS DECIMAL(16,2)) AS SumaAsegurada,
+         CAST(IFNULL(SUM(t.PrimaNeta), 0) AS DECIMAL(16,2)) AS PrimaNeta,
+         CAST(IF(v_total = 0, 0, 100 * IFNULL(SUM(t.PrimaNeta), 0) / v_total) AS DECIMAL(7,2)) AS Participacion,
+         CAST(IFNULL(p_crecimiento, 0) AS DECIMAL(7,2)) AS Crecimiento,
+         CAST(ROUND(IFNULL(SUM(t.PrimaNeta), 0) * v_factor, 2) AS DECIMAL(16,2)) AS PrimaProyectada,
+         CAST(ROUND(IFNULL(SUM(t.PrimaNeta), 0) * v_factor, 2) - IFNULL(SUM(t.PrimaNeta), 0) AS DECIMAL(16,2)) AS Incremento
+    FROM SOL_SEGURO_RAMOS r
+    LEFT JOIN tmp_cartera_imp t ON t.ramo = r.id
+   WHERE CXC_EN_LISTA(r.id, p_ramos)
+   GROUP BY r.id, r.titulo
+   ORDER BY r.titulo;
+  CALL CXC_IMAGEN(p_cia);
+  DROP TEMPORARY TABLE tmp_cartera_imp;
+END$$
+
+-- Dynamic report (pivot): every receivable movement (debits and credits, not annulled) dated between
+-- p_desde and p_hasta, with its balance at p_hasta (debit: less the payments applied to it; credit:
+-- less what it has applied); Aplicado 'SI' when that balance is 0. Options 1 and 2 give the same
+-- list (1: the screen's first load, 2: Consultar). Columns are named by type prefix for the pivot.
+DROP PROCEDURE IF EXISTS SOL_CXC_REPORTE_DINAMICO$$
+CREATE PROCEDURE SOL_CXC_REPORTE_DINAMICO(IN p_opcion INT, IN p_desde DATETIME, IN p_hasta DATETIME)
+BEGIN
+  DECLARE v_desde DATE DEFAULT DATE(IFNULL(p_desde, DATE_FORMAT(CURDATE(), '%Y-%m-01')));
+  DECLARE v_hasta DATE DEFAULT DATE(IFNULL(p_hasta, CURDATE()));
+  SELECT d.DESCRIPCION AS str_Documento, IF(d.TIPO = 'D', 'DEBITO', 'CREDITO') AS str_Movimiento,
+         CAST(m.MOV_COD_CLIENTE AS CHAR) AS str_Codigo, c.razonSocial AS str_Beneficiario,
+         m.MOV_NUM_FACT AS `str_Num Documento`, m.MOV_FECHA AS dat_Fecha,
+         IF(m.MOV_TOTAL - IFNULL(IF(d.TIPO = 'D', a.Valor, f.Valor), 0) = 0, 'SI', 'NO') AS str_Aplicado,
+         YEAR(m.MOV_FECHA) AS `int_Año`, MONTH(m.MOV_FECHA) AS int_Mes, m.MOV_TOTAL AS dec_Monto,
+         CAST(m.MOV_TOTAL - IFNULL(IF(d.TIPO = 'D', a.Valor, f.Valor), 0) AS DECIMAL(14,2)) AS dec_Saldo
+    FROM SOL_CXC_MOV m
+    JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = m.MOV_COD_CLIENTE
+    LEFT JOIN (SELECT CIA, SUC, DOCDST, CODDST, SUM(VALOR) AS Valor FROM SOL_CXC_DNO
+                WHERE FECHA <= v_hasta GROUP BY CIA, SUC, DOCDST, CODDST) a
+      ON a.CIA = m.MOV_CIA AND a.SUC = m.MOV_SUC AND a.DOCDST = m.MOV_DOC AND a.CODDST = m.MOV_CODIGO
+    LEFT JOIN (SELECT CIA, SUC, DOCFNT, CODFNT, SUM(VALOR) AS Valor FROM SOL_CXC_DNO
+                WHERE FECHA <= v_hasta GROUP BY CIA, SUC, DOCFNT, CODFNT) f
+      ON f.CIA = m.MOV_CIA AND f.SUC = m.MOV_SUC AND f.DOCFNT = m.MOV_DOC AND f.CODFNT = m.MOV_CODIGO
+   WHERE m.MOV_ANULADO = 0 AND m.MOV_FECHA BETWEEN v_desde AND v_hasta
+   ORDER BY m.MOV_FECHA, d.DESCRIPCION, m.MOV_NUM_FACT;
+END$$
+
 DELIMITER ;
