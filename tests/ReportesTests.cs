@@ -18,13 +18,13 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
                 forma.metImprimirFormaBase();
-                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2, filas.Count);
                 Assert.Equal(900m, Sesion.Suma(filas, "ValorPagado"));
 
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
                 forma.metImprimirFormaBase();
-                Assert.Equal(new[] { 400m }, Sesion.Reporte().PrintingSystem.Filas.Select(f => Convert.ToDecimal(f["ValorPagado"])));
+                Assert.Equal(new[] { 400m }, sesion.Reporte().PrintingSystem.Filas.Select(f => Convert.ToDecimal(f["ValorPagado"])));
 
                 forma.metExportarFormaBase();
                 var excel = Sesion.Excel("ReporteCobranzas");
@@ -52,7 +52,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<CXCListadoVencimientos>("Reportes", "Listado de vencimientos");
                 forma.metImprimirFormaBase();
-                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2, filas.Count);
                 Assert.Equal(950m, Sesion.Suma(filas, "Saldo"));
 
@@ -70,18 +70,18 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXCListadoSaldos>("Reportes", "Listado de saldos");
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbSucursal")).Checked = true;
                 forma.metImprimirFormaBase();
-                var reporte = Sesion.Reporte();
+                var reporte = sesion.Reporte();
                 Assert.Equal(12, reporte.PrintingSystem.Filas.Count);
                 Assert.Equal(7085.50m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo"));
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Total MATRIZ:") && l.Contains("Saldo 2.885,50"));
 
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
                 forma.metImprimirFormaBase();
-                Assert.Equal(4885.50m, Sesion.Suma(Sesion.Reporte().PrintingSystem.Filas, "Saldo"));
+                Assert.Equal(4885.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = true;
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceContado")).Checked = false;
                 forma.metImprimirFormaBase();
-                Assert.Equal(3885.50m, Sesion.Suma(Sesion.Reporte().PrintingSystem.Filas, "Saldo"));
+                Assert.Equal(3885.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
             }
         }
 
@@ -95,7 +95,7 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraNumericEditor)Sesion.Campo(forma, "txtMaximo")).Value = 3000;
                 ((UltraNumericEditor)Sesion.Campo(forma, "txtMinimo")).Value = 0;
                 forma.metImprimirFormaBase();
-                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(4, filas.Count);
                 Assert.Equal(new[] { 11L, 1L, 0L, 0L }, filas.Select(f => Convert.ToInt64(f["Documentos"])));
                 Assert.Equal(5085.50m, Convert.ToDecimal(filas[0]["Saldo"]));
@@ -110,7 +110,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<FrmCarteraVencidaRangos>("Reportes", "Análisis de vencimiento");
                 forma.metImprimirFormaBase();
-                var filas = Sesion.Reporte().PrintingSystem.Filas;
+                var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(12, filas.Count);
                 Assert.Equal(new[] { 2190m, 2045.50m, 250m, 600m, 2000m },
                     new[] { "PorVencer", "De0a30", "De31a60", "De61a90", "Mas90" }.Select(c => Sesion.Suma(filas, c)));

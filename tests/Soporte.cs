@@ -51,6 +51,9 @@ namespace MdlCuentasPorCobrar.Tests
     public class Sesion : IDisposable
     {
         public readonly List<string> Mensajes = new List<string>();
+        public readonly List<DevExpress.XtraReports.UI.XtraReport> Reportes = new List<DevExpress.XtraReports.UI.XtraReport>();
+        /// <summary>Lo que el usuario hace en una ventana modal (que no sea un mensaje ni una vista previa) al abrirse.</summary>
+        public Action<Form> AlMostrar;
         public DialogResult Respuesta = DialogResult.Yes;
         public readonly FrmPrincipal Principal;
         private readonly Timer _reloj = new Timer { Interval = 50 };
@@ -64,6 +67,12 @@ namespace MdlCuentasPorCobrar.Tests
             Principal.Show();
             _reloj.Tick += (s, e) =>
             {
+                Registrar();
+                foreach (var modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
+                {
+                    if (modal is DevExpress.XtraReports.UI.VistaPrevia) modal.Close();
+                    else AlMostrar?.Invoke(modal);
+                }
                 foreach (var caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     Mensajes.Add((string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
@@ -87,9 +96,14 @@ namespace MdlCuentasPorCobrar.Tests
         public static void Llamar(object objeto, string metodo, params object[] argumentos) =>
             objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
 
-        /// <summary>La vista previa que abrió el último Imprimir.</summary>
-        public static DevExpress.XtraReports.UI.XtraReport Reporte() =>
-            Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().Last().Report;
+        private void Registrar() => Reportes.AddRange(Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().Select(v => v.Report).Where(r => !Reportes.Contains(r)).ToList());
+
+        /// <summary>El reporte de la última vista previa abierta.</summary>
+        public DevExpress.XtraReports.UI.XtraReport Reporte()
+        {
+            Registrar();
+            return Reportes.Last();
+        }
 
         public static decimal Suma(IEnumerable<DataRow> filas, string columna) => filas.Sum(f => Convert.ToDecimal(f[columna]));
 

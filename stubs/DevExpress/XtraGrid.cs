@@ -61,10 +61,12 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public abstract class BaseView
+    public abstract class BaseView : System.ComponentModel.ISupportInitialize
     {
         public string Name { get; set; }
         public GridControl GridControl { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
 
@@ -151,7 +153,7 @@ namespace DevExpress.XtraGrid
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
 
-    public class GridControl : UserControl
+    public class GridControl : UserControl, System.ComponentModel.ISupportInitialize
     {
         private readonly DataGridView _principal = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         private readonly DataGridView _detalle = new DataGridView { Dock = DockStyle.Bottom, Height = 150, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
@@ -191,6 +193,9 @@ namespace DevExpress.XtraGrid
             _detalle.Visible = true;
             ((GridView)MainView).OnMasterRowExpanded(rowHandle);
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         /// <summary>Writes the rows of the data source to a real .xlsx file, a header row first.</summary>
         public void ExportToXlsx(string path)
