@@ -738,4 +738,396 @@ BEGIN
    ORDER BY m.MOV_FECHA, d.DESCRIPCION, m.MOV_NUM_FACT;
 END$$
 
+-- ---------------------------------------------------------------------------------------------
+-- Data model screens (issue 5): write-off of bad receivables (Castigo de cartera) and provisions.
+-- A write-off save is one transaction on one connection calling, in order, BCOCAJ_RECIBO_AME,
+-- BCOCAJ_OPAG_AME, CXC_APLICAR_RECCAJ (per document), SOL_CON_ASI_AME, CON_MOV_AME (per line),
+-- CXC_CARTERA_CASTIGADA_AME and CXC_CARTERA_CASTIGADA_DET_AME (per document). Numbers the caller leaves
+-- empty are taken from the session variables the earlier calls leave: @ultimo_recibo (and
+-- @ultimo_recibo_doc), @ultimo_asiento, @ultima_castigada. Receipts, entries and write-offs are
+-- numbered per company (MAX + 1; receipts and entries as 7-digit text, '0000001').
+
+-- Next accounting-entry number of a company.
+DROP FUNCTION IF EXISTS CXC_SIGUIENTE_ASIENTO$$
+CREATE FUNCTION CXC_SIGUIENTE_ASIENTO(p_cia VARCHAR(10)) RETURNS VARCHAR(20) READS SQL DATA
+  RETURN LPAD(IFNULL((SELECT MAX(CAST(ASI_COD AS UNSIGNED)) FROM CON_ASI WHERE ASI_CIA = p_cia), 0) + 1, 7, '0')$$
+
+-- Accounting parameters of the entry control: T0 chart of accounts (MOV 1 = movement account, as INT;
+-- "MAN. COS." 'SI' when it takes a cost centre), T1 document types, T2 cost centres, T3 branches,
+-- T4 the fiscal year (PCON_ANONATNAC = the current year). p_filtro: code prefix ('' or NULL: all).
+DROP PROCEDURE IF EXISTS CON_ASI_DECO$$
+CREATE PROCEDURE CON_ASI_DECO(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_filtro VARCHAR(30))
+BEGIN
+  DECLARE v_anio INT DEFAULT YEAR(CURDATE());
+  SELECT CODIGO, DESCRIPCION, CAST(IF(MOVIMIENTO = 'SI', 1, 0) AS INT) AS MOV, COSTO AS `MAN. COS.`, NIVEL
+    FROM CON_CXA
+   WHERE CIA = p_cia AND CODIGO LIKE CONCAT(IFNULL(p_filtro, ''), '%')
+   ORDER BY CODIGO;
+  SELECT CODIGO, DESCRIPCION, TIPO FROM CXC_DOC ORDER BY CODIGO;
+  SELECT CODIGO, DESCRIPCION FROM CON_CENTRO_COSTO WHERE CIA = p_cia ORDER BY CODIGO;
+  SELECT CODIGO, NOMBRE, MATRIZ FROM GEN_SUCURSAL WHERE EMPRESA = p_cia ORDER BY CODIGO;
+  SELECT p_cia AS CIA, v_anio AS PCON_ANONATNAC;
+END$$
+
+-- Documents of a client with a balance (MOV_SALDO > 0), per policy, for the write-off grid. cuenta:
+-- the receivable account of the document (letters 1.1.02.01.002, the others 1.1.02.01.001).
+DROP PROCEDURE IF EXISTS ConsultaPolizasCarteraCastigada$$
+CREATE PROCEDURE ConsultaPolizasCarteraCastigada(IN p_cia VARCHAR(10), IN p_cliente VARCHAR(20))
+BEGIN
+  DECLARE v_no TINYINT(1) DEFAULT 0;   -- TINYINT(1): read as a boolean
+  DECLARE v_cero DECIMAL(14,2) DEFAULT 0;
+  DECLARE v_entero INT DEFAULT 0;
+  SELECT IFNULL(p.poliza, m.MOV_NUM_FACT) AS codigoPoliza, m.MOV_FECHA AS fechaEmision, m.MOV_NUM_FACT AS factura,
+         m.MOV_SALDO AS saldo, v_cero AS castigo, v_no AS marcar,
+         IFNULL(m.MOV_RAMO, v_entero) AS ramo, IFNULL(m.MOV_POLIZA, v_entero) AS poliza,
+         IFNULL(p.anexo, v_entero) AS anexo, CAST('' AS CHAR(10)) AS subseccion,
+         IF(m.MOV_DOC = '300001', '1.1.02.01.002', '1.1.02.01.001') AS cuenta,
+         m.MOV_DOC AS doc, m.MOV_CODIGO AS codigo, m.MOV_SUC AS suc
+    FROM SOL_CXC_MOV m
+    JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC AND d.TIPO = 'D'
+    LEFT JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = m.MOV_POLIZA
+   WHERE m.MOV_CIA = p_cia AND m.MOV_COD_CLIENTE = p_cliente AND m.MOV_ANULADO = 0 AND m.MOV_SALDO > 0
+   ORDER BY m.MOV_POLIZA, m.MOV_FECHA_VENCE, m.MOV_CODIGO;
+END$$
+
+-- Cash receipt header. p_cod '' or NULL: next number of the company and document type. Also records
+-- the receipt as a credit movement in SOL_CXC_MOV (client = p_entidad). Returns COD.
+DROP PROCEDURE IF EXISTS BCOCAJ_RECIBO_AME$$
+CREATE PROCEDURE BCOCAJ_RECIBO_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_cod VARCHAR(20), IN p_tipopagador VARCHAR(5),
+  IN p_pagador VARCHAR(150), IN p_entidad VARCHAR(20), IN p_observacion VARCHAR(200), IN p_fecha VARCHAR(30),
+  IN p_efectivo DECIMAL(14,2), IN p_cheques DECIMAL(14,2), IN p_tarjetas DECIMAL(14,2), IN p_otros DECIMAL(14,2),
+  IN p_transferencias DECIMAL(14,2), IN p_aplic_nc DECIMAL(14,2), IN p_aplic_dev DECIMAL(14,2),
+  IN p_utilidad DECIMAL(14,2), IN p_nueva_nc DECIMAL(14,2), IN p_devolucion DECIMAL(14,2), IN p_accion VARCHAR(20),
+  IN p_aplicado TINYINT, IN p_contabilizado TINYINT, IN p_anulado TINYINT)
+BEGIN
+  DECLARE v_cod VARCHAR(20) DEFAULT NULLIF(TRIM(p_cod), '');
+  DECLARE v_fecha DATETIME DEFAULT IFNULL(CAST(NULLIF(p_fecha, '') AS DATETIME), NOW());
+  DECLARE v_total DECIMAL(14,2) DEFAULT IFNULL(p_efectivo, 0) + IFNULL(p_cheques, 0) + IFNULL(p_tarjetas, 0)
+    + IFNULL(p_otros, 0) + IFNULL(p_transferencias, 0) + IFNULL(p_aplic_nc, 0) + IFNULL(p_aplic_dev, 0);
+  IF NOT EXISTS (SELECT 1 FROM CXC_DOC WHERE CODIGO = p_doc) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El tipo de documento del recibo no existe';
+  END IF;
+  IF v_cod IS NULL THEN
+    SET v_cod = LPAD(IFNULL((SELECT MAX(CAST(COD AS UNSIGNED)) FROM BCOCAJ_RECIBO WHERE CIA = p_cia AND DOC = p_doc), 0) + 1, 7, '0');
+  END IF;
+  INSERT INTO BCOCAJ_RECIBO (CIA, DOC, COD, SUC, TIPOPAGADOR, PAGADOR, ENTIDAD, OBSERVACION, FECHA, MntoEfectivo,
+    MntoCheques, MntoTarjCred, MntoOTipPagos, MntoTransferenciaDep, MntoAplicacionNC, MntoAplicacionDev,
+    MntoUtilidadEmpresa, ValorNuevaNotaCredito, ValorPorDevolucion, TOTAL, Aplicado, Contabilizado, Anulado, USUARIO)
+  VALUES (p_cia, p_doc, v_cod, p_suc, p_tipopagador, p_pagador, NULLIF(p_entidad, ''), p_observacion, v_fecha,
+    IFNULL(p_efectivo, 0), IFNULL(p_cheques, 0), IFNULL(p_tarjetas, 0), IFNULL(p_otros, 0), IFNULL(p_transferencias, 0),
+    IFNULL(p_aplic_nc, 0), IFNULL(p_aplic_dev, 0), IFNULL(p_utilidad, 0), IFNULL(p_nueva_nc, 0), IFNULL(p_devolucion, 0),
+    v_total, IFNULL(p_aplicado, 0), IFNULL(p_contabilizado, 0), IFNULL(p_anulado, 0), SUBSTRING_INDEX(USER(), '@', 1));
+  INSERT INTO SOL_CXC_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_CODIGO, MOV_NUM_FACT, MOV_COD_CLIENTE, MOV_FECHA, MOV_TOTAL,
+    MOV_ANULADO, MOV_OBSERVACION)
+  VALUES (p_cia, p_suc, p_doc, v_cod, v_cod, IFNULL(NULLIF(p_entidad, ''), 0), DATE(v_fecha), v_total,
+    IFNULL(p_anulado, 0), p_observacion);
+  SET @ultimo_recibo = v_cod, @ultimo_recibo_doc = p_doc;
+  SELECT v_cod AS COD;
+END$$
+
+-- A receipt's "other payment form" line (p_cod '' : the receipt just created; p_ind 0: next line).
+DROP PROCEDURE IF EXISTS BCOCAJ_OPAG_AME$$
+CREATE PROCEDURE BCOCAJ_OPAG_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_cod VARCHAR(20), IN p_ind INT, IN p_totr INT,
+  IN p_valor DECIMAL(14,2), IN p_descripcion VARCHAR(200), IN p_dato VARCHAR(20))
+BEGIN
+  DECLARE v_cod VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_cod), ''), @ultimo_recibo);
+  DECLARE v_doc VARCHAR(6) DEFAULT IFNULL(NULLIF(p_doc, ''), @ultimo_recibo_doc);
+  DECLARE v_ind INT DEFAULT NULLIF(p_ind, 0);
+  IF NOT EXISTS (SELECT 1 FROM BCOCAJ_RECIBO WHERE CIA = p_cia AND DOC = v_doc AND COD = v_cod) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La forma de pago no corresponde a un recibo existente';
+  END IF;
+  IF v_ind IS NULL THEN
+    SET v_ind = IFNULL((SELECT MAX(IND) FROM BCOCAJ_OPAG WHERE CIA = p_cia AND DOC = v_doc AND COD = v_cod), 0) + 1;
+  END IF;
+  INSERT INTO BCOCAJ_OPAG (CIA, DOC, COD, IND, SUC, TOTR, VALOR, DESCRIPCION)
+  VALUES (p_cia, v_doc, v_cod, v_ind, p_suc, p_totr, IFNULL(p_valor, 0), p_descripcion);
+END$$
+
+-- Applies p_valor of a receipt (p_docgen/p_codgen; '' : the receipt just created) to the debit document
+-- p_doctipo/p_doccod of branch p_docsuc: a SOL_CXC_DNO row (SUC = the document's branch, dated as the
+-- receipt) and MOV_SALDO reduced. p_valor 0 does nothing; more than the balance is refused.
+DROP PROCEDURE IF EXISTS CXC_APLICAR_RECCAJ$$
+CREATE PROCEDURE CXC_APLICAR_RECCAJ(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doctipo VARCHAR(6), IN p_doccod VARCHAR(20), IN p_docsuc VARCHAR(10),
+  IN p_valor DECIMAL(14,2), IN p_observacion VARCHAR(200), IN p_docgen VARCHAR(6), IN p_codgen VARCHAR(20), IN p_sisgen INT)
+BEGIN
+  DECLARE v_doc VARCHAR(6) DEFAULT IFNULL(NULLIF(p_docgen, ''), @ultimo_recibo_doc);
+  DECLARE v_cod VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_codgen), ''), @ultimo_recibo);
+  DECLARE v_suc INT DEFAULT IFNULL(NULLIF(p_docsuc, ''), p_suc);
+  DECLARE v_saldo DECIMAL(14,2);
+  DECLARE v_fecha DATE;
+  IF IFNULL(p_valor, 0) <> 0 THEN
+    IF p_valor < 0 THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El valor a aplicar no puede ser negativo';
+    END IF;
+    SET v_saldo = (SELECT m.MOV_SALDO FROM SOL_CXC_MOV m JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC AND d.TIPO = 'D'
+                    WHERE m.MOV_CIA = p_cia AND m.MOV_SUC = v_suc AND m.MOV_DOC = p_doctipo AND m.MOV_CODIGO = p_doccod
+                      AND m.MOV_ANULADO = 0);
+    IF v_saldo IS NULL THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento a aplicar no existe';
+    END IF;
+    IF p_valor > v_saldo THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El valor a aplicar excede el saldo del documento';
+    END IF;
+    SET v_fecha = IFNULL((SELECT DATE(FECHA) FROM BCOCAJ_RECIBO WHERE CIA = p_cia AND DOC = v_doc AND COD = v_cod),
+                         (SELECT MOV_FECHA FROM SOL_CXC_MOV WHERE MOV_CIA = p_cia AND MOV_DOC = v_doc AND MOV_CODIGO = v_cod LIMIT 1));
+    IF v_fecha IS NULL THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El recibo que se aplica no existe';
+    END IF;
+    INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA)
+    VALUES (p_cia, v_suc, v_doc, v_cod, p_doctipo, p_doccod, p_valor, v_fecha)
+    ON DUPLICATE KEY UPDATE VALOR = VALOR + p_valor;
+    UPDATE SOL_CXC_MOV SET MOV_SALDO = MOV_SALDO - p_valor
+     WHERE MOV_CIA = p_cia AND MOV_SUC = v_suc AND MOV_DOC = p_doctipo AND MOV_CODIGO = p_doccod;
+  END IF;
+END$$
+
+-- Accounting-entry header. p_cod '' : next number of the company; p_codrecibo '' : the receipt just
+-- created (marked Contabilizado). Returns COD.
+DROP PROCEDURE IF EXISTS SOL_CON_ASI_AME$$
+CREATE PROCEDURE SOL_CON_ASI_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cod VARCHAR(20), IN p_des VARCHAR(300), IN p_fecha VARCHAR(30),
+  IN p_debe DECIMAL(14,2), IN p_haber DECIMAL(14,2), IN p_doc VARCHAR(6), IN p_modulo INT, IN p_codrecibo VARCHAR(20),
+  IN p_usuario VARCHAR(30), IN p_host_ip VARCHAR(50), IN p_suc_movimiento VARCHAR(10))
+BEGIN
+  DECLARE v_cod VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_cod), ''), CXC_SIGUIENTE_ASIENTO(p_cia));
+  DECLARE v_recibo VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_codrecibo), ''), @ultimo_recibo);
+  INSERT INTO CON_ASI (ASI_CIA, ASI_COD, ASI_SUC, ASI_DES, ASI_FECHA, ASI_DEBE, ASI_HABER, ASI_DOC, ASI_MODULO,
+    ASI_CODRECIBO, ASI_USUARIO, ASI_HOST_IP, ASI_SUC_MOV)
+  VALUES (p_cia, v_cod, p_suc, p_des, IFNULL(CAST(NULLIF(p_fecha, '') AS DATETIME), NOW()), IFNULL(p_debe, 0),
+    IFNULL(p_haber, 0), p_doc, p_modulo, v_recibo, p_usuario, p_host_ip, NULLIF(p_suc_movimiento, ''));
+  UPDATE BCOCAJ_RECIBO SET Contabilizado = 1, USUARIO = IFNULL(NULLIF(p_usuario, ''), USUARIO)
+   WHERE CIA = p_cia AND DOC = p_doc AND COD = v_recibo;
+  SET @ultimo_asiento = v_cod;
+  SELECT v_cod AS COD;
+END$$
+
+-- An entry line. p_asi '' : the entry just created; p_indice 0: next line. The account must be a
+-- movement account of the company; a line with neither debit nor credit is skipped. p_coddocgen 0:
+-- the receipt just created.
+DROP PROCEDURE IF EXISTS CON_MOV_AME$$
+CREATE PROCEDURE CON_MOV_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_aniofis INT, IN p_asi VARCHAR(20), IN p_indice INT, IN p_cta VARCHAR(30),
+  IN p_sec INT, IN p_gas VARCHAR(10), IN p_des VARCHAR(300), IN p_fecha VARCHAR(30), IN p_debito DECIMAL(14,2),
+  IN p_credito DECIMAL(14,2), IN p_tipdocgen VARCHAR(6), IN p_coddocgen VARCHAR(20), IN p_dato VARCHAR(20))
+BEGIN
+  DECLARE v_asi VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_asi), ''), @ultimo_asiento);
+  DECLARE v_ind INT DEFAULT NULLIF(p_indice, 0);
+  DECLARE v_msg VARCHAR(200);
+  IF IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0 THEN
+    IF NOT EXISTS (SELECT 1 FROM CON_ASI WHERE ASI_CIA = p_cia AND ASI_COD = v_asi) THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La línea no corresponde a un asiento existente';
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM CON_CXA WHERE CIA = p_cia AND CODIGO = p_cta AND MOVIMIENTO = 'SI') THEN
+      SET v_msg = CONCAT('La cuenta ', IFNULL(p_cta, ''), ' no es una cuenta de movimiento');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    IF v_ind IS NULL THEN
+      SET v_ind = IFNULL((SELECT MAX(MOV_INDICE) FROM CON_MOV WHERE MOV_CIA = p_cia AND MOV_ASI = v_asi), 0) + 1;
+    END IF;
+    INSERT INTO CON_MOV (MOV_CIA, MOV_ASI, MOV_INDICE, MOV_SUC, MOV_ANIOFIS, MOV_CTA, MOV_SEC, MOV_GAS, MOV_DES, MOV_FECHA,
+      MOV_DEBITO, MOV_CREDITO, MOV_TIPDOCGEN, MOV_CODDOCGEN)
+    VALUES (p_cia, v_asi, v_ind, p_suc, IFNULL(p_aniofis, YEAR(CURDATE())), p_cta, p_sec, NULLIF(p_gas, ''), p_des,
+      IFNULL(CAST(NULLIF(p_fecha, '') AS DATETIME), NOW()), IFNULL(p_debito, 0), IFNULL(p_credito, 0), p_tipdocgen,
+      IFNULL(NULLIF(NULLIF(p_coddocgen, ''), '0'), @ultimo_recibo));
+  END IF;
+END$$
+
+-- Write-off header. p_id '' : next id of the company; p_asiento '' : the entry just created, which must
+-- have lines and balance; the receipt just created is linked (recibo). Returns ID.
+DROP PROCEDURE IF EXISTS CXC_CARTERA_CASTIGADA_AME$$
+CREATE PROCEDURE CXC_CARTERA_CASTIGADA_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_id VARCHAR(20), IN p_cliente VARCHAR(20), IN p_fecha VARCHAR(30),
+  IN p_asiento VARCHAR(20), IN p_asiento_anula VARCHAR(20), IN p_estado TINYINT, IN p_usuario VARCHAR(30),
+  IN p_host_ip VARCHAR(50))
+BEGIN
+  DECLARE v_id INT DEFAULT NULLIF(TRIM(p_id), '');
+  DECLARE v_asi VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(p_asiento), ''), @ultimo_asiento);
+  DECLARE v_debe DECIMAL(14,2);
+  DECLARE v_haber DECIMAL(14,2);
+  SELECT SUM(MOV_DEBITO), SUM(MOV_CREDITO) INTO v_debe, v_haber FROM CON_MOV WHERE MOV_CIA = p_cia AND MOV_ASI = v_asi;
+  IF v_debe IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El asiento del castigo no tiene líneas';
+  END IF;
+  IF v_debe <> v_haber THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El asiento del castigo no cuadra (debe <> haber)';
+  END IF;
+  IF v_id IS NULL THEN
+    SET v_id = IFNULL((SELECT MAX(id) FROM CXC_CARTERA_CASTIGADA WHERE cia = p_cia), 0) + 1;
+  END IF;
+  INSERT INTO CXC_CARTERA_CASTIGADA (cia, id, suc, cliente, fecha, recibo, asiento, asientoAnula, estado, usuario, host_ip)
+  VALUES (p_cia, v_id, p_suc, p_cliente, IFNULL(CAST(NULLIF(p_fecha, '') AS DATETIME), NOW()), @ultimo_recibo, v_asi,
+    NULLIF(p_asiento_anula, ''), IFNULL(p_estado, 1), p_usuario, p_host_ip);
+  SET @ultima_castigada = v_id;
+  SELECT v_id AS ID;
+END$$
+
+-- Write-off line (p_id '' : the write-off just created).
+DROP PROCEDURE IF EXISTS CXC_CARTERA_CASTIGADA_DET_AME$$
+CREATE PROCEDURE CXC_CARTERA_CASTIGADA_DET_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_id VARCHAR(20), IN p_codigo_poliza VARCHAR(20), IN p_monto DECIMAL(14,2),
+  IN p_cod VARCHAR(20), IN p_doc VARCHAR(6))
+BEGIN
+  DECLARE v_id INT DEFAULT IFNULL(NULLIF(TRIM(p_id), ''), @ultima_castigada);
+  IF NOT EXISTS (SELECT 1 FROM CXC_CARTERA_CASTIGADA WHERE cia = p_cia AND id = v_id) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La línea no corresponde a un castigo existente';
+  END IF;
+  INSERT INTO CXC_CARTERA_CASTIGADA_DET (cia, id, linea, suc, codigoPoliza, monto, doc, cod)
+  VALUES (p_cia, v_id, IFNULL((SELECT MAX(linea) FROM CXC_CARTERA_CASTIGADA_DET WHERE cia = p_cia AND id = v_id), 0) + 1,
+    p_suc, p_codigo_poliza, IFNULL(p_monto, 0), p_doc, p_cod);
+END$$
+
+-- Printout of a receipt (company, branch - not used: codes are per company -, document type, code):
+-- header, documents applied, credit cards, other payment forms, client, NC applications, refund
+-- applications, balance distribution, transfers, IMAGEN. Cards, NC, refunds, distribution and
+-- transfers are not recorded by this module: empty results with their columns.
+DROP PROCEDURE IF EXISTS BCOCAJ_MOV_IMPRIMIR$$
+CREATE PROCEDURE BCOCAJ_MOV_IMPRIMIR(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_cod VARCHAR(20))
+BEGIN
+  SELECT r.CIA, r.SUC, s.NOMBRE AS Sucursal, r.DOC, d.DESCRIPCION AS Documento, r.COD, r.FECHA, r.ENTIDAD AS CodCliente,
+         IFNULL(c.razonSocial, r.PAGADOR) AS Cliente, c.num_Id AS RUC, r.OBSERVACION, r.MntoEfectivo, r.MntoCheques,
+         r.MntoTarjCred, r.MntoOTipPagos, r.MntoTransferenciaDep, r.MntoAplicacionNC, r.MntoAplicacionDev, r.TOTAL,
+         r.Aplicado, r.Contabilizado, r.Anulado, a.ASI_COD AS Asiento, IFNULL(a.ASI_USUARIO, r.USUARIO) AS ElaboradoPor
+    FROM BCOCAJ_RECIBO r
+    LEFT JOIN CXC_DOC d ON d.CODIGO = r.DOC
+    LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = r.CIA AND s.CODIGO = r.SUC
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = r.ENTIDAD
+    LEFT JOIN CON_ASI a ON a.ASI_CIA = r.CIA AND a.ASI_DOC = r.DOC AND a.ASI_CODRECIBO = r.COD
+   WHERE r.CIA = p_cia AND r.DOC = p_doc AND r.COD = p_cod
+   LIMIT 1;
+  SELECT n.SUC AS CodSucursal, v.Sucursal, v.Documento, n.DOCDST AS DOC, n.CODDST AS CODIGO, v.MOV_NUM_FACT AS Numero,
+         v.Ramo, v.Poliza, v.MOV_CUOTA AS Cuota, v.MOV_FECHA AS Emision, v.MOV_FECHA_VENCE AS Vencimiento,
+         v.MOV_TOTAL AS ValorDocumento, n.VALOR AS Valor, m.MOV_SALDO AS Saldo
+    FROM SOL_CXC_DNO n
+    JOIN CXC_DOCUMENTOS_V v ON v.MOV_CIA = n.CIA AND v.MOV_SUC = n.SUC AND v.MOV_DOC = n.DOCDST AND v.MOV_CODIGO = n.CODDST
+    JOIN SOL_CXC_MOV m ON m.MOV_CIA = n.CIA AND m.MOV_SUC = n.SUC AND m.MOV_DOC = n.DOCDST AND m.MOV_CODIGO = n.CODDST
+   WHERE n.CIA = p_cia AND n.DOCFNT = p_doc AND n.CODFNT = p_cod
+   ORDER BY v.MOV_POLIZA, v.MOV_FECHA_VENCE, n.CODDST;
+  SELECT CAST(NULL AS CHAR(50)) AS Tarjeta, CAST(NULL AS CHAR(30)) AS Numero, CAST(NULL AS CHAR(30)) AS Autorizacion,
+         CAST(NULL AS DECIMAL(14,2)) AS Valor FROM DUAL WHERE FALSE;
+  SELECT o.IND, o.TOTR, o.DESCRIPCION, o.VALOR
+    FROM BCOCAJ_OPAG o
+   WHERE o.CIA = p_cia AND o.DOC = p_doc AND o.COD = p_cod
+   ORDER BY o.IND;
+  SELECT e.codigo AS CODIGO, e.razonSocial AS Cliente, e.num_Id AS RUC, dir.direccion AS Direccion, dir.ciudad AS Ciudad,
+         dir.telefono AS Telefono
+    FROM BCOCAJ_RECIBO r
+    JOIN SOL_SEGURO_ENTIDAD e ON e.codigo = r.ENTIDAD
+    LEFT JOIN SOL_SEGURO_ENTIDAD_DIRECCION dir ON dir.codigo = e.codigo
+   WHERE r.CIA = p_cia AND r.DOC = p_doc AND r.COD = p_cod;
+  SELECT CAST(NULL AS CHAR(6)) AS DOC, CAST(NULL AS CHAR(50)) AS Documento, CAST(NULL AS CHAR(20)) AS Numero,
+         CAST(NULL AS DECIMAL(14,2)) AS Valor FROM DUAL WHERE FALSE;
+  SELECT CAST(NULL AS CHAR(6)) AS DOC, CAST(NULL AS CHAR(50)) AS Documento, CAST(NULL AS CHAR(20)) AS Numero,
+         CAST(NULL AS DECIMAL(14,2)) AS Valor FROM DUAL WHERE FALSE;
+  SELECT CAST(NULL AS CHAR(30)) AS Cuenta, CAST(NULL AS CHAR(150)) AS Descripcion, CAST(NULL AS DECIMAL(14,2)) AS Valor
+    FROM DUAL WHERE FALSE;
+  SELECT CAST(NULL AS CHAR(50)) AS Banco, CAST(NULL AS CHAR(30)) AS Cuenta, CAST(NULL AS CHAR(30)) AS Numero,
+         CAST(NULL AS DATE) AS Fecha, CAST(NULL AS DECIMAL(14,2)) AS Valor FROM DUAL WHERE FALSE;
+  CALL CXC_IMAGEN(p_cia);
+END$$
+
+-- Provisions. Three steps rebuild the work tables for a cut-off date (CORTE); they return nothing.
+-- 1. SOL_CXC_PAGOS_TEMP: payments (SOL_CXC_DNO) dated up to the cut-off, per document.
+DROP PROCEDURE IF EXISTS SOL_CXC_PAGOS_A$$
+CREATE PROCEDURE SOL_CXC_PAGOS_A(IN p_fecha DATETIME)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DELETE FROM SOL_CXC_PAGOS_TEMP;
+  INSERT INTO SOL_CXC_PAGOS_TEMP (CORTE, CIA, SUC, DOC, CODIGO, PAGADO)
+  SELECT v_corte, CIA, SUC, DOCDST, CODDST, SUM(VALOR) FROM SOL_CXC_DNO WHERE FECHA <= v_corte
+   GROUP BY CIA, SUC, DOCDST, CODDST;
+END$$
+
+-- 2. SOL_CXC_MOV_TEMP: debit documents issued up to the cut-off with a balance there (p_tipo not used;
+-- the screen passes 'P'). Run after step 1 for the same date.
+DROP PROCEDURE IF EXISTS SOL_CXC_MOV_TEMP_A$$
+CREATE PROCEDURE SOL_CXC_MOV_TEMP_A(IN p_tipo VARCHAR(5), IN p_fecha DATETIME)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DELETE FROM SOL_CXC_MOV_TEMP;
+  INSERT INTO SOL_CXC_MOV_TEMP (CORTE, CIA, SUC, DOC, CODIGO, CLIENTE, RAMO, POLIZA, FORMA_PAGO, FECHA, VENCE, TOTAL, PAGADO, SALDO)
+  SELECT v_corte, v.MOV_CIA, v.MOV_SUC, v.MOV_DOC, v.MOV_CODIGO, v.MOV_COD_CLIENTE, v.MOV_RAMO, v.MOV_POLIZA,
+         v.MOV_FORMA_PAGO, v.MOV_FECHA, v.MOV_FECHA_VENCE, v.MOV_TOTAL, IFNULL(p.PAGADO, 0), v.MOV_TOTAL - IFNULL(p.PAGADO, 0)
+    FROM CXC_DOCUMENTOS_V v
+    LEFT JOIN SOL_CXC_PAGOS_TEMP p ON p.CORTE = v_corte AND p.CIA = v.MOV_CIA AND p.SUC = v.MOV_SUC
+                                  AND p.DOC = v.MOV_DOC AND p.CODIGO = v.MOV_CODIGO
+   WHERE v.MOV_FECHA <= v_corte AND v.MOV_TOTAL - IFNULL(p.PAGADO, 0) > 0;
+END$$
+
+-- 3. SOL_SEGURO_ANT_DEUDA: age of each of those documents (days past its due date at the cut-off) and
+-- its provision: the SOL_CXC_TPROVISIONES bracket of company 'POR' with TPR_RDINI <= days <= TPR_RDFIN
+-- (none, e.g. not yet due: 0 %), PROVISION = ROUND(balance * TPR_TFIANZAS / 100, 2). COMPANIA is 'VIDA'
+-- for the ramos VIDA..., 'GENERALES' for the others; FINANCIAMIENTO the form of payment; GRUPO_RAMO the
+-- ramo. p_tipo not used. Run after step 2 for the same date.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_ANT_DEUDA_A$$
+CREATE PROCEDURE SOL_SEGURO_ANT_DEUDA_A(IN p_tipo VARCHAR(5), IN p_fecha DATETIME)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DELETE FROM SOL_SEGURO_ANT_DEUDA;
+  INSERT INTO SOL_SEGURO_ANT_DEUDA (CORTE, CIA, SUC, DOC, CODIGO, CLIENTE, POLIZA, COMPANIA, FINANCIAMIENTO, GRUPO_RAMO,
+    DIAS, SALDO, INDICE, PORCENTAJE, PROVISION)
+  SELECT v_corte, m.CIA, m.SUC, m.DOC, m.CODIGO, m.CLIENTE, m.POLIZA,
+         IF(IFNULL(r.titulo, '') LIKE 'VIDA%', 'VIDA', 'GENERALES'), IFNULL(m.FORMA_PAGO, 'OTROS'), IFNULL(r.titulo, 'SIN RAMO'),
+         DATEDIFF(v_corte, IFNULL(m.VENCE, m.FECHA)), m.SALDO, t.TPR_INDICE, IFNULL(t.TPR_TFIANZAS, 0),
+         ROUND(m.SALDO * IFNULL(t.TPR_TFIANZAS, 0) / 100, 2)
+    FROM SOL_CXC_MOV_TEMP m
+    LEFT JOIN SOL_SEGURO_RAMOS r ON r.id = m.RAMO
+    LEFT JOIN SOL_CXC_TPROVISIONES t ON t.TPR_CIA = 'POR'
+          AND DATEDIFF(v_corte, IFNULL(m.VENCE, m.FECHA)) BETWEEN t.TPR_RDINI AND t.TPR_RDFIN
+   WHERE m.CORTE = v_corte;
+END$$
+
+-- Totals and provisions at the cut-off by company, financing and ramo group, from the work tables.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_TOTAL_ANTIGUEDAD$$
+CREATE PROCEDURE SOL_SEGURO_TOTAL_ANTIGUEDAD(IN p_fecha DATETIME)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  SELECT COMPANIA AS Compania, FINANCIAMIENTO AS Financiamiento, GRUPO_RAMO AS `Grupo Ramo`,
+         CAST(SUM(SALDO) AS DECIMAL(16,2)) AS Total, CAST(SUM(PROVISION) AS DECIMAL(16,2)) AS `Provisión`
+    FROM SOL_SEGURO_ANT_DEUDA
+   WHERE CORTE = v_corte
+   GROUP BY COMPANIA, FINANCIAMIENTO, GRUPO_RAMO
+   ORDER BY COMPANIA, FINANCIAMIENTO, GRUPO_RAMO;
+END$$
+
+-- The provision entry of company p_cia at the cut-off: runs the three steps for that date, then posts
+-- the total provision: debit the template-44 line 3 account ("pérdidas varias"), credit the line 2
+-- account (provision allowance). One entry per company and date (ASI_DOC 'PROV'): generating it again
+-- replaces it under the same number; a zero total leaves none. Returns no result set.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_GEN_ASIENTO_ANTIGUEDAD$$
+CREATE PROCEDURE SOL_SEGURO_GEN_ASIENTO_ANTIGUEDAD(IN p_cia VARCHAR(10), IN p_fecha DATETIME)
+BEGIN
+  DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DECLARE v_total DECIMAL(16,2);
+  DECLARE v_gasto VARCHAR(30) DEFAULT (SELECT cuenta FROM SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE WHERE codigoP = 44 AND secuencial = 3);
+  DECLARE v_prov VARCHAR(30) DEFAULT (SELECT cuenta FROM SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE WHERE codigoP = 44 AND secuencial = 2);
+  DECLARE v_suc INT DEFAULT IFNULL((SELECT MIN(CODIGO) FROM GEN_SUCURSAL WHERE EMPRESA = p_cia AND MATRIZ = 1), 1);
+  DECLARE v_cod VARCHAR(20) DEFAULT (SELECT MIN(ASI_COD) FROM CON_ASI WHERE ASI_CIA = p_cia AND ASI_DOC = 'PROV'
+                                        AND DATE(ASI_FECHA) = v_corte);
+  DECLARE v_des VARCHAR(300) DEFAULT CONCAT('PROVISION CUENTAS INCOBRABLES AL ', DATE_FORMAT(v_corte, '%d/%m/%Y'));
+  IF v_gasto IS NULL OR v_prov IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Falta la plantilla de asiento 44 (cuentas de provisión)';
+  END IF;
+  CALL SOL_CXC_PAGOS_A(v_corte);
+  CALL SOL_CXC_MOV_TEMP_A('P', v_corte);
+  CALL SOL_SEGURO_ANT_DEUDA_A('P', v_corte);
+  SET v_total = IFNULL((SELECT SUM(PROVISION) FROM SOL_SEGURO_ANT_DEUDA WHERE CIA = p_cia AND CORTE = v_corte), 0);
+  IF v_cod IS NOT NULL THEN
+    DELETE FROM CON_MOV WHERE MOV_CIA = p_cia AND MOV_ASI = v_cod;
+    DELETE FROM CON_ASI WHERE ASI_CIA = p_cia AND ASI_COD = v_cod;
+  END IF;
+  IF v_total > 0 THEN
+    SET v_cod = IFNULL(v_cod, CXC_SIGUIENTE_ASIENTO(p_cia));
+    INSERT INTO CON_ASI (ASI_CIA, ASI_COD, ASI_SUC, ASI_DES, ASI_FECHA, ASI_DEBE, ASI_HABER, ASI_DOC, ASI_MODULO, ASI_USUARIO,
+      ASI_SUC_MOV)
+    VALUES (p_cia, v_cod, v_suc, v_des, v_corte, v_total, v_total, 'PROV', 0, SUBSTRING_INDEX(USER(), '@', 1), v_suc);
+    INSERT INTO CON_MOV (MOV_CIA, MOV_ASI, MOV_INDICE, MOV_SUC, MOV_ANIOFIS, MOV_CTA, MOV_SEC, MOV_DES, MOV_FECHA,
+      MOV_DEBITO, MOV_CREDITO, MOV_TIPDOCGEN)
+    VALUES (p_cia, v_cod, 1, v_suc, YEAR(v_corte), v_gasto, 1, v_des, v_corte, v_total, 0, 'PROV'),
+           (p_cia, v_cod, 2, v_suc, YEAR(v_corte), v_prov, 2, v_des, v_corte, 0, v_total, 'PROV');
+  END IF;
+END$$
+
 DELIMITER ;

@@ -211,3 +211,46 @@ INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA)
 ('01', 2, '100001', '0000101', '140002', '0000120', 2300.00, CURDATE() - INTERVAL 470 DAY),
 ('01', 1, '100001', '0000102', '140002', '0000950', 300.00, CURDATE() - INTERVAL 280 DAY),
 ('01', 1, '220006', '0000021', '140002', '0000950', 500.00, CURDATE() - INTERVAL 250 DAY);
+
+-- Data model screens (issue 5). None of these rows changes the figures of the earlier reports.
+INSERT INTO CXC_DOC (CODIGO, DESCRIPCION, TIPO) VALUES
+('210002', 'RECIBO CARTERA CASTIGADA', 'C');
+
+INSERT INTO CON_CXA (CIA, CODIGO, DESCRIPCION, NIVEL, MOVIMIENTO, COSTO) VALUES
+('01', '1.1.02.99', 'PROVISIONES CUENTAS POR COBRAR', 4, 'NO', 'NO'),
+('01', '1.1.02.99.001', 'PROVISION CUENTAS INCOBRABLES', 5, 'SI', 'NO'),
+('01', '5.1.01.02', 'PROVISIONES Y CASTIGOS', 4, 'NO', 'NO'),
+('01', '5.1.01.02.001', 'PERDIDAS VARIAS', 5, 'SI', 'NO');
+
+INSERT INTO CON_CENTRO_COSTO (CIA, CODIGO, DESCRIPCION) VALUES
+('01', '01', 'ADMINISTRACION'),
+('01', '02', 'COMERCIAL'),
+('01', '03', 'SINIESTROS');
+
+INSERT INTO SOL_SEGURO_REFGENERICAS (tipo, codigo, descrip_Larga) VALUES
+(30, 'A', 'ACTIVO'),
+(30, 'I', 'INACTIVO'),
+(971, 'N', 'NUMERICO'),
+(971, 'T', 'TEXTO'),
+(971, 'F', 'FECHA'),
+(971, 'B', 'BOOLEANO');
+
+-- Write-off entry template: 1 receivable, 2 provisions allowance, 3 "pérdidas varias".
+INSERT INTO SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE (codigoP, secuencial, cuenta) VALUES
+(44, 1, '1.1.02.01.001'),
+(44, 2, '1.1.02.99.001'),
+(44, 3, '5.1.01.02.001');
+
+INSERT INTO SOL_CXC_TPROVISIONES (TPR_CIA, TPR_INDICE, TPR_RDINI, TPR_RDFIN, TPR_TFIANZAS) VALUES
+('POR', 1, 0, 90, 0.00),
+('POR', 2, 91, 180, 25.00),
+('POR', 3, 181, 360, 50.00),
+('POR', 4, 361, 99999, 100.00);
+
+INSERT INTO SOL_CXC_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_descripcion, gen_tipo, gen_contenido1,
+  gen_contenido2, gen_mensaje, gen_fechaingreso, gen_usuarioingreso, gen_estado, gen_identificador) VALUES
+('01', 1, 1, 'TASA ANUAL DE INTERES POR MORA', 'N', '12.00', '', 'PORCENTAJE ANUAL, BASE 360 DIAS', '2024-01-02 09:00:00', 'admin', 'A', 1),
+('01', 1, 2, 'DIAS DE GRACIA PARA MORA', 'N', '5', '', 'DIAS DESPUES DEL VENCIMIENTO', '2024-01-02 09:00:00', 'admin', 'A', 0),
+('01', 1, 3, 'CUENTA DE CASTIGO DE CARTERA', 'T', '5.1.01.02.001', '', 'CUENTA DE PERDIDAS VARIAS', '2024-01-02 09:00:00', 'admin', 'A', 0),
+('01', 1, 4, 'FECHA INICIO DE OPERACIONES', 'F', '2024-01-01', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0),
+('01', 1, 5, 'GENERAR ASIENTO DE PROVISION AUTOMATICO', 'B', 'NO', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0);

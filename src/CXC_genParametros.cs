@@ -271,7 +271,7 @@ namespace MdlCuentasPorCobrar.Parametros
                     gen_estado = parametrogenerales.Cells["gen_estado"].Value.ToString(),
                     gen_identificador = (bool?)parametrogenerales.Cells["gen_identificador"].Value
                 };
-                _context.SOL_CXC_GEN_PARAMETROS.Add(parametroActualizar);
+                _context.SOL_CXC_GEN_PARAMETROS.AddOrUpdate(parametroActualizar);
                 _context.SaveChanges();
 
                 metLimpiarFormaBase();

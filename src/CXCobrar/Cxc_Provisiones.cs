@@ -220,7 +220,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             DataTable copia = datos.Copy();
             string ruta = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string fecha = udteFechacorte.DateTime.Day.ToString() + "-" + udteFechacorte.DateTime.Month.ToString() + "-" + udteFechacorte.DateTime.Year.ToString();
-            ruta = ruta + "\\Provisión_" + fecha + ".xls";
+            ruta = ruta + "/Provisión_" + fecha + ".xls";
             try
             {
                 ubtnExport.Enabled = false;

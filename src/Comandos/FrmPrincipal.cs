@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Common;
+using MdlCuentasPorCobrar.Movimiento;
 using MdlCuentasPorCobrar.Parametros;
 using MdlCuentasPorCobrar.Reporte;
 using Utilidad_Vo;
@@ -30,6 +31,10 @@ namespace MdlCuentasPorCobrar.Comandos
             var parametros = new ToolStripMenuItem("Parámetros");
             Entrada(parametros, "Tipos de concepto de factura", () => new frmTpoConceptoCXCfac(_acceso, _traerFiltrado, _transaction));
             Entrada(parametros, "Consecutivos", () => new CXC_Consec(_acceso, _traerFiltrado, _transaction));
+            Entrada(parametros, "Parámetros generales", () => new CXC_genParametros(_acceso, _traerFiltrado, _transaction));
+            var movimiento = new ToolStripMenuItem("Movimiento");
+            Entrada(movimiento, "Castigo de cartera", () => new CXC_CastigoCartera(_traerFiltrado, _transaction, _acceso, _transaction));
+            Entrada(movimiento, "Provisiones", () => new CXC_Provisiones(_acceso, _traerFiltrado, _transaction));
             var reportes = new ToolStripMenuItem("Reportes");
             Entrada(reportes, "Listado de cobranzas", () => new CXCListadoCobranzas(_acceso, _traerFiltrado));
             Entrada(reportes, "Listado de vencimientos", () => new CXCListadoVencimientos(_acceso, _traerFiltrado));
@@ -43,7 +48,7 @@ namespace MdlCuentasPorCobrar.Comandos
             Entrada(reportes, "Histórico de pólizas", () => new frmHistoricoPolizas(_acceso, _traerFiltrado, _transaction));
             Entrada(reportes, "Perfil proyectado", () => new FrmPerfilCarteraProyeccion(_acceso, _traerFiltrado));
             Entrada(reportes, "Reporte dinámico", () => new frmReporteDinamico(_traerFiltrado));
-            menu.Items.AddRange(new ToolStripItem[] { parametros, reportes });
+            menu.Items.AddRange(new ToolStripItem[] { parametros, movimiento, reportes });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }

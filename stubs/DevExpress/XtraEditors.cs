@@ -61,6 +61,7 @@ namespace DevExpress.XtraEditors
         private readonly Button _boton;
         internal ImageOptions(Button boton) { _boton = boton; }
         public Image Image { get => _boton.Image; set => _boton.Image = value; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
     }
 
     public class SimpleButton : Button
@@ -178,5 +179,19 @@ namespace DevExpress.XtraBars.Docking
         public void BeginInit() { }
         public void EndInit() { foreach (var panel in RootPanels) if (panel.Parent == null) Form.Controls.Add(panel); }
         private class RootPanelCollection : System.Collections.Generic.List<DockPanel> { }
+    }
+}
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabPage : TabPage
+    {
+    }
+
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -15,6 +15,26 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public abstract class RepositoryItem : System.ComponentModel.ISupportInitialize
+    {
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>The check box of a grid column: CheckedChanged is raised when the user ticks or unticks a cell.</summary>
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public string Caption { get; set; }
+        public event EventHandler CheckedChanged;
+        internal void OnCheckedChanged(object editor) => CheckedChanged?.Invoke(editor, EventArgs.Empty);
+    }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -22,6 +42,7 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
     }
 
     public class GridColumn
@@ -41,6 +62,8 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+        public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
     }
 
     public class GridColumnSortInfo
@@ -61,6 +84,16 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
     public abstract class BaseView : System.ComponentModel.ISupportInitialize
     {
         public string Name { get; set; }
@@ -84,6 +117,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool ShowFooter { get; set; }
     }
 
     public class GridView : BaseView
@@ -102,6 +137,26 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object DataSource => Shown?.DataSource;
 
         public event CustomMasterRowEventHandler MasterRowExpanded;
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        /// <summary>Commits the cell being edited to the data row.</summary>
+        public void PostEditor() => Shown?.EndEdit();
+        public void UpdateCurrentRow() => Shown?.EndEdit();
+
+        /// <summary>What the user does when typing a value (or ticking a check box) in a cell and leaving it.</summary>
+        public void EditarCelda(int rowHandle, string fieldName, object value)
+        {
+            var vista = (DataView)Shown.DataSource;
+            vista[rowHandle][fieldName] = value;
+            vista[rowHandle].EndEdit();
+            Editada(rowHandle, Columns[fieldName], value);
+        }
+
+        internal void Editada(int rowHandle, GridColumn column, object value)
+        {
+            (column?.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)?.OnCheckedChanged(Shown);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
 
         public BaseView GetDetailView(int rowHandle, int relationIndex) => GridControl.Detalle;
 
@@ -121,7 +176,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _auto = true;
             }
             foreach (var column in Columns)
-                shown.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, Name = column.FieldName, Tag = column });
+            {
+                var tipo = data is DataView dv && dv.Table.Columns.Contains(column.FieldName) ? dv.Table.Columns[column.FieldName].DataType : typeof(string);
+                DataGridViewColumn mostrada = tipo == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                mostrada.DataPropertyName = column.FieldName;
+                mostrada.Name = column.FieldName;
+                mostrada.Tag = column;
+                shown.Columns.Add(mostrada);
+            }
             shown.DataSource = data;
             foreach (var column in Columns) Show(column);
         }
@@ -135,13 +197,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column.VisibleIndex >= 0 && column.VisibleIndex < Shown.Columns.Count) shown.DisplayIndex = column.VisibleIndex;
             if (column.Width > 0) shown.Width = column.Width;
             shown.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
-            shown.ReadOnly = !column.OptionsColumn.AllowEdit;
+            shown.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
         }
     }
 }
 
 namespace DevExpress.XtraGrid
 {
+    public abstract class GridSummaryItem
+    {
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
+        }
+    }
+
     public class GridLevelNode
     {
         public BaseView LevelTemplate { get; set; }
@@ -155,7 +233,7 @@ namespace DevExpress.XtraGrid
 
     public class GridControl : UserControl, System.ComponentModel.ISupportInitialize
     {
-        private readonly DataGridView _principal = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        private readonly DataGridView _principal = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
         private readonly DataGridView _detalle = new DataGridView { Dock = DockStyle.Bottom, Height = 150, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
         private object _dataSource;
         private BaseView _mainView;
@@ -166,12 +244,20 @@ namespace DevExpress.XtraGrid
             Controls.Add(_detalle);
             _principal.CurrentCellChanged += (s, e) => Expandir(_principal.CurrentCell?.RowIndex ?? -1);
             _principal.DataError += (s, e) => e.ThrowException = false;
+            _principal.CurrentCellDirtyStateChanged += (s, e) => { if (_principal.CurrentCell is DataGridViewCheckBoxCell) _principal.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            _principal.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex < 0) return;
+                ((DataRowView)_principal.Rows[e.RowIndex].DataBoundItem).EndEdit();
+                ((GridView)MainView).Editada(e.RowIndex, _principal.Columns[e.ColumnIndex].Tag as GridColumn, _principal.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            };
         }
 
         public object DataSource { get => _dataSource; set { _dataSource = value; RefreshDataSource(); } }
         public BaseView MainView { get => _mainView ?? (_mainView = new GridView(this)); set => _mainView = value; }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         internal GridView Detalle { get; } = new GridView();
 

@@ -14,6 +14,8 @@ namespace Infragistics.Win.Misc
         public Appearance HeaderAppearance { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }
+        public UIElementBorderStyle BorderStyleInner { get; set; }
+        public UIElementBorderStyle HeaderBorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -25,5 +27,15 @@ namespace Infragistics.Win.Misc
     {
         public Appearance Appearance { get; set; }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
+        public UIElementBorderStyle BorderStyleInner { get; set; }
+    }
+}
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraButton : Button
+    {
+        public Appearance Appearance { get; set; }
+        public UIElementButtonStyle ButtonStyle { get; set; }
     }
 }

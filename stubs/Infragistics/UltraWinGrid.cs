@@ -28,6 +28,50 @@ namespace Infragistics.Win.UltraWinGrid
     public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus, OnRowChangeOrLostFocusOrRowDeactivate }
     public enum FilterUIType { Default, HeaderIcons, FilterRow }
     public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
+    public enum UltraComboStyle { DropDown, DropDownList }
+    public enum SummaryType { Average, Count, Custom, Formula, Maximum, Minimum, Sum }
+    public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
+    [System.Flags] public enum SummaryDisplayAreas { None = 0, Top = 1, Bottom = 2, InGroupByRows = 4, GroupByRowsFooter = 8, RootRowsFootersOnly = 16 }
+    public enum MergedCellContentArea { Default, VirtualRect, VisibleRect }
+    public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
+
+    /// <summary>A sum (or other summary) of a column's values, shown under the grid.</summary>
+    public class SummarySettings
+    {
+        internal SummarySettings(string key, SummaryType type, UltraGridColumn column) { Key = key; SummaryType = type; SourceColumn = column; }
+        public string Key { get; }
+        public SummaryType SummaryType { get; }
+        public UltraGridColumn SourceColumn { get; }
+        public string DisplayFormat { get; set; }
+        public Appearance Appearance { get; } = new Appearance();
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+    }
+
+    public class SummariesCollection : List<SummarySettings>
+    {
+        public SummarySettings this[string key] => Find(s => s.Key == key);
+        public bool Exists(string key) => this[key] != null;
+        public SummarySettings Add(string key, SummaryType type, UltraGridColumn column, SummaryPosition position)
+        {
+            RemoveAll(s => s.Key == key);
+            var summary = new SummarySettings(key, type, column);
+            Add(summary);
+            return summary;
+        }
+    }
+
+    public class SortedColumnsCollection : List<UltraGridColumn>
+    {
+        private readonly UltraGridBand _band;
+        internal SortedColumnsCollection(UltraGridBand band) { _band = band; }
+        /// <summary>Sorts the rows by the column (after the ones already sorted).</summary>
+        public void Add(string key, bool descending)
+        {
+            if (Exists(c => c.Key == key)) return;
+            Add(_band.Columns[key]);
+            _band.Grid?.Ordenar(this.Select(c => c.Key + (descending ? " DESC" : "")));
+        }
+    }
     public delegate void FilterCellValueChangedEventHandler(object sender, FilterCellValueChangedEventArgs e);
 
     /// <summary>The cell of the filter row where the user typed.</summary>
@@ -103,6 +147,9 @@ namespace Infragistics.Win.UltraWinGrid
         public string Format { get; set; }
         public object DefaultCellValue { get; set; }
         public int MaxWidth { get; set; }
+        public string MaskInput { get; set; }
+        /// <summary>A combo whose list of values (ValueMember) and texts (DisplayMember) the cells take.</summary>
+        public object EditorComponent { get; set; }
         public Type DataType => Band?.Grid?.PropertyOf(Key)?.PropertyType ?? typeof(object);
 
         internal void Refresh() => Band?.Grid?.ShowColumn(this);
@@ -143,12 +190,17 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); }
+        public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); SortedColumns = new SortedColumnsCollection(this); }
 
         public string Key { get; }
         public ColumnsCollection Columns { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public int ColHeaderLines { get; set; } = 1;
+        public bool ColHeadersVisible { get; set; } = true;
+        public BandHeader Header { get; } = new BandHeader();
+        public SummariesCollection Summaries { get; } = new SummariesCollection();
+        public SortedColumnsCollection SortedColumns { get; }
+        public string SummaryFooterCaption { get; set; }
         public UltraGridLayout Layout => Grid?.DisplayLayout;
         internal UltraGrid Grid;
 
@@ -177,6 +229,13 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
+    public class BandHeader
+    {
+        public string Caption { get; set; }
+        public Appearance Appearance { get; set; }
+        public object Editor { get; set; }
+    }
+
     public class UltraGridOverride
     {
         public AllowAddNew AllowAddNew { get; set; }
@@ -193,6 +252,11 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance ActiveCellAppearance { get; set; }
         public Appearance GroupByRowAppearance { get; set; }
         public Appearance TemplateAddRowAppearance { get; set; }
+        public Appearance MergedCellAppearance { get; set; }
+        public MergedCellContentArea MergedCellContentArea { get; set; }
+        public MergedCellStyle MergedCellStyle { get; set; }
+        public Appearance SummaryValueAppearance { get; set; }
+        public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public CellClickAction CellClickAction { get; set; }
@@ -546,7 +610,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var property = PropertyOf(column.Key);
                     DataGridViewColumn shown;
-                    if (column.Style == ColumnStyle.EditButton || column.Style == ColumnStyle.Button) shown = new DataGridViewButtonColumn();
+                    if (column.EditorComponent is UltraCombo combo) shown = Combo(combo);
+                    else if (column.Style == ColumnStyle.EditButton || column.Style == ColumnStyle.Button) shown = new DataGridViewButtonColumn();
                     else if (property != null && (property.PropertyType == typeof(bool) || property.PropertyType == typeof(bool?))) shown = new DataGridViewCheckBoxColumn();
                     else shown = new DataGridViewTextBoxColumn();
                     shown.DataPropertyName = property?.Name;
@@ -560,6 +625,34 @@ namespace Infragistics.Win.UltraWinGrid
             finally { _syncing = false; }
             Sync();
             InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            Enlazado?.Invoke();
+        }
+
+        internal event Action Enlazado;
+        internal IList Lista => _list;
+
+        /// <summary>A column whose cells pick from the combo's list; it follows the combo when that is bound again.</summary>
+        private DataGridViewColumn Combo(UltraCombo combo)
+        {
+            var shown = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            void Llenar()
+            {
+                if (combo.Lista == null) return;
+                shown.ValueMember = null;
+                shown.DisplayMember = null;
+                shown.DataSource = combo.Lista;
+                shown.ValueMember = combo.ValueMember;
+                shown.DisplayMember = combo.DisplayMember;
+            }
+            Llenar();
+            combo.Enlazado += Llenar;
+            return shown;
+        }
+
+        internal void Ordenar(IEnumerable<string> orden)
+        {
+            if (_list is DataView view) view.Sort = string.Join(", ", orden.Select(c => "[" + c.Replace(" DESC", "") + "]" + (c.EndsWith(" DESC") ? " DESC" : "")));
+            Sync();
         }
 
         private void Rebind(object sender, EventArgs e) => Bind();
@@ -606,5 +699,16 @@ namespace Infragistics.Win.UltraWinGrid
     internal static class BandExtensions
     {
         internal static UltraGridColumn Find(this UltraGridBand band, string key) => band.Columns.Find(key);
+    }
+}
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    /// <summary>A drop-down list over a grid: ValueMember is the value, DisplayMember the text shown.</summary>
+    public class UltraCombo : UltraGrid
+    {
+        public string ValueMember { get; set; }
+        public string DisplayMember { get; set; }
+        public UltraComboStyle DropDownStyle { get; set; }
     }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win
     public enum GradientAlignment { Default, Element, Client, Container, Form }
     public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
+    public enum UIElementButtonStyle { Default, Flat, Button, Button3D, WindowsVistaButton, Office2007RibbonButton }
     public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }
 
     /// <summary>An item of an option set or value list: the value stored and the text shown.</summary>
@@ -43,6 +44,8 @@ namespace Infragistics.Win
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color BackColorDisabled { get; set; }
+        public Color BackColorDisabled2 { get; set; }
+        public Color BorderColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Color BorderColor3DBase { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }

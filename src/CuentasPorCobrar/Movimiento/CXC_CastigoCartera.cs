@@ -174,7 +174,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 var castigo = decimal.Parse(row["castigo"].ToString());
 
                 var dias = (fechaAsiento - fechaEmision).TotalDays;
-                var provision = _provisiones.OrderByDescending(c => c.TPR_RDFIN).FirstOrDefault(c => c.TPR_RDFIN >= dias);
+                var provision = _provisiones.OrderBy(c => c.TPR_RDFIN).FirstOrDefault(c => c.TPR_RDFIN >= dias);
                 if (provision != null)
                 {
                     var porcentaje = decimal.Parse(provision.TPR_TFIANZAS.ToString());
