@@ -790,8 +790,8 @@ BEGIN
    ORDER BY m.MOV_POLIZA, m.MOV_FECHA_VENCE, m.MOV_CODIGO;
 END$$
 
--- Cash receipt header. p_cod '' or NULL: next number of the company and document type. Also records
--- the receipt as a credit movement in SOL_CXC_MOV (client = p_entidad). Returns COD.
+-- Cash receipt header (BCOCAJ_RECIBO; TOTAL = the sum of the payment forms). p_cod '' or NULL: next
+-- number of the company and document type. Returns COD.
 DROP PROCEDURE IF EXISTS BCOCAJ_RECIBO_AME$$
 CREATE PROCEDURE BCOCAJ_RECIBO_AME(
   IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_cod VARCHAR(20), IN p_tipopagador VARCHAR(5),
@@ -818,10 +818,6 @@ BEGIN
     IFNULL(p_efectivo, 0), IFNULL(p_cheques, 0), IFNULL(p_tarjetas, 0), IFNULL(p_otros, 0), IFNULL(p_transferencias, 0),
     IFNULL(p_aplic_nc, 0), IFNULL(p_aplic_dev, 0), IFNULL(p_utilidad, 0), IFNULL(p_nueva_nc, 0), IFNULL(p_devolucion, 0),
     v_total, IFNULL(p_aplicado, 0), IFNULL(p_contabilizado, 0), IFNULL(p_anulado, 0), SUBSTRING_INDEX(USER(), '@', 1));
-  INSERT INTO SOL_CXC_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_CODIGO, MOV_NUM_FACT, MOV_COD_CLIENTE, MOV_FECHA, MOV_TOTAL,
-    MOV_ANULADO, MOV_OBSERVACION)
-  VALUES (p_cia, p_suc, p_doc, v_cod, v_cod, IFNULL(NULLIF(p_entidad, ''), 0), DATE(v_fecha), v_total,
-    IFNULL(p_anulado, 0), p_observacion);
   SET @ultimo_recibo = v_cod, @ultimo_recibo_doc = p_doc;
   SELECT v_cod AS COD;
 END$$
