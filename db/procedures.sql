@@ -60,8 +60,18 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS CXC_CONSECUTIVOS_T$$
+-- p_opcion 'SECUENCIAL1': the next number of document p_doc (CON_CONSE + 1) as 'EEE-PPP-NNNNNNNNN'
+-- (ESTAB-PTOEMIS-9 digits), one row, column SECUENCIAL; no row when the branch has no active
+-- consecutive for it. Any other option: the branch's consecutives (all of them when p_doc is '').
 CREATE PROCEDURE CXC_CONSECUTIVOS_T(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(6), IN p_opcion VARCHAR(20))
 BEGIN
+  IF p_opcion = 'SECUENCIAL1' THEN
+    SELECT CONCAT(IFNULL(c.ESTAB, '001'), '-', IFNULL(c.PTOEMIS, '001'), '-', LPAD(c.CON_CONSE + 1, 9, '0')) AS SECUENCIAL,
+           c.CON_CONSE + 1 AS SIGUIENTE, c.CON_DOC
+      FROM CXC_CONSECUTIVOS c
+     WHERE c.CON_CIA = p_cia AND c.CON_SUC = p_suc AND c.CON_DOC = p_doc AND c.CON_ACTIVO = 1
+       AND c.CON_CONSE < c.CON_CONSEMAX;
+  ELSE
   SELECT c.CON_DOC, d.DESCRIPCION AS DOC_DESCRIP, c.CON_CONSE, c.CON_CONSEMAX, c.CON_ACTIVO,
          c.CON_ALIAS, c.ESTAB, c.PTOEMIS
     FROM CXC_CONSECUTIVOS c
@@ -69,6 +79,7 @@ BEGIN
    WHERE c.CON_CIA = p_cia AND c.CON_SUC = p_suc
      AND (IFNULL(p_doc, '') = '' OR c.CON_DOC = p_doc)
    ORDER BY c.CON_DOC;
+  END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS SOL_CXC_CONSECUTIVOS_AME$$

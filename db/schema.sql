@@ -422,3 +422,75 @@ CREATE TABLE SOL_SEGURO_ANT_DEUDA (
   PROVISION DECIMAL(14,2) NOT NULL,
   PRIMARY KEY (CIA, SUC, DOC, CODIGO)
 );
+
+-- Billing screens (issue 6): debit notes and the pieces the billing screens share.
+
+-- Movement types (motivos) of each document (CXC_DOC code): the "tipo de movimiento" combo.
+CREATE TABLE SOL_CXC_TMOV (
+  CIA VARCHAR(10) NOT NULL,
+  DOC VARCHAR(6) NOT NULL,
+  CODIGO VARCHAR(6) NOT NULL,
+  DESCRIPCION VARCHAR(100) NOT NULL,
+  ACTIVO TINYINT(1) NOT NULL DEFAULT 1,
+  PRIMARY KEY (CIA, DOC, CODIGO)
+);
+
+-- Tax rates (TIPO 'IVA', CODIGO '000000') with the account they are posted to; the rate in force
+-- at a date is the row with the latest DESDE up to that date. PORCENTAJE is a whole percent.
+CREATE TABLE FACT_IMPUESTO (
+  CIA VARCHAR(10) NOT NULL,
+  CODIGO VARCHAR(6) NOT NULL,
+  TIPO VARCHAR(10) NOT NULL,
+  DESDE DATE NOT NULL,
+  PORCENTAJE INT NOT NULL,
+  CUENTA VARCHAR(30) NOT NULL,
+  PRIMARY KEY (CIA, CODIGO, TIPO, DESDE)
+);
+
+-- Header of the billing documents (debit notes, invoices, credit notes) saved by SOL_CXC_FACT_INGRESO:
+-- one row per company, branch, document and number. CXC_MovCodigo is the SOL_CXC_MOV row it created
+-- (MOV_CODIGO), CXC_Asiento its accounting entry, CXC_AsientoReverso the entry that reversed it when
+-- annulled (CXC_Anulado 1). CXC_DocumentoNDyNC/CXC_FacturaNDyNC: the document the note applies to.
+CREATE TABLE SOL_CXC_FACTURACION (
+  CXC_Empresa VARCHAR(10) NOT NULL,
+  CXC_Sucursal BIGINT NOT NULL,
+  CXC_Documento VARCHAR(6) NOT NULL,
+  CXC_NumeroFactura VARCHAR(20) NOT NULL,
+  CXC_Cliente INT NOT NULL,
+  CXC_Movimiento VARCHAR(6) NULL,
+  CXC_Fecha DATE NOT NULL,
+  CXC_Excento DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Gravado DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Subtotal DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Impuesto DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Monto DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Saldo DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_PorcentajeIva INT NULL,
+  CXC_DocumentoNDyNC VARCHAR(6) NULL,
+  CXC_FacturaNDyNC VARCHAR(20) NULL,
+  CXC_Comentario VARCHAR(300) NULL,
+  CXC_MovCodigo VARCHAR(20) NOT NULL,
+  CXC_Asiento VARCHAR(20) NULL,
+  CXC_AsientoReverso VARCHAR(20) NULL,
+  CXC_Anulado TINYINT(1) NOT NULL DEFAULT 0,
+  TX_CLAVEACCESO VARCHAR(49) NULL,
+  CXC_FechaInserta DATETIME NULL,
+  CXC_UsuarioInserta VARCHAR(30) NULL,
+  CXC_FechaAnula DATETIME NULL,
+  CXC_UsuarioAnula VARCHAR(30) NULL,
+  PRIMARY KEY (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura)
+);
+
+-- Concept lines of those documents (CXC_Concepto = SOL_CXC_TIPCONCEPTO code, CXC_Cuenta its account).
+CREATE TABLE SOL_CXC_FACTURACION_DET (
+  CXC_Empresa VARCHAR(10) NOT NULL,
+  CXC_Sucursal BIGINT NOT NULL,
+  CXC_Documento VARCHAR(6) NOT NULL,
+  CXC_NumeroFactura VARCHAR(20) NOT NULL,
+  CXC_Secuencia INT NOT NULL,
+  CXC_Concepto VARCHAR(10) NOT NULL,
+  CXC_Valor DECIMAL(14,2) NOT NULL DEFAULT 0,
+  CXC_Excento TINYINT(1) NOT NULL DEFAULT 0,
+  CXC_Cuenta VARCHAR(30) NULL,
+  PRIMARY KEY (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Secuencia)
+);

@@ -20,15 +20,17 @@ namespace MdlCuentasPorCobrar.Tests
     public static class Bd
     {
         public const string CadenaConexion = "Server=127.0.0.1;Port=3307;Database=cxc_test;User ID=cxc;Password=cxc;Allow User Variables=true";
-        private static readonly Lazy<bool> Creada = new Lazy<bool>(() =>
+        private static readonly Lazy<bool> Creada = new Lazy<bool>(() => { Reiniciar(); return true; });
+
+        /// <summary>Crea de nuevo cxc_test desde db/*.sql (las pruebas que cambian saldos lo dejan como estaba).</summary>
+        public static void Reiniciar()
         {
             var dir = new FileInfo(typeof(Bd).Assembly.Location).Directory;
             while (!File.Exists(Path.Combine(dir.FullName, "CuentasPorCobrar.sln"))) dir = dir.Parent;
             var proceso = Process.Start(new ProcessStartInfo("bash", "db/start.sh --fresh cxc_test") { WorkingDirectory = dir.FullName, UseShellExecute = false });
             proceso.WaitForExit();
             if (proceso.ExitCode != 0) throw new InvalidOperationException("db/start.sh falló");
-            return true;
-        });
+        }
 
         public static AccesoDatos Datos { get { _ = Creada.Value; return new AccesoDatos(CadenaConexion); } }
 

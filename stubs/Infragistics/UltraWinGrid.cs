@@ -458,7 +458,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var column = _view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                 if (column == null) return;
                 _syncing = true;
-                try { _view.CurrentCell = _view.Rows[index].Cells[column.Index]; } catch (InvalidOperationException) { }
+                try { _view.CurrentCell = _view.Rows[index].Cells[column.Index]; } catch (SystemException) { /* the view may lag behind a plain list */ }
                 finally { _syncing = false; }
             }
         }
@@ -491,6 +491,11 @@ namespace Infragistics.Win.UltraWinGrid
                 Selected.Rows.List.Remove(row);
                 if (_activeRow == row) _activeRow = null;
             }
+            if (!(_list is IBindingList))
+            {
+                _view.DataSource = null;
+                _view.DataSource = _list;
+            }
             Sync();
             return true;
         }
@@ -515,7 +520,7 @@ namespace Infragistics.Win.UltraWinGrid
             var index = _rows.IndexOf(row);
             if (index < 0 || index >= _view.Rows.Count) return;
             _syncing = true;
-            try { _view.Rows[index].Selected = selected; } finally { _syncing = false; }
+            try { _view.Rows[index].Selected = selected; } catch (SystemException) { } finally { _syncing = false; }
         }
 
         internal object GetValue(UltraGridRow row, UltraGridColumn column)
