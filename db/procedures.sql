@@ -1137,4 +1137,441 @@ BEGIN
   END IF;
 END$$
 
+-- ---------------------------------------------------------------------------------------------
+-- Billing screens (issue 6): debit notes (CXC_Nota_Debito, document 240003) and the pieces the
+-- billing screens share. A saved document is a SOL_CXC_FACTURACION header with its concept lines
+-- (SOL_CXC_FACTURACION_DET), its receivable movement (SOL_CXC_MOV, MOV_CODIGO = MOV_NUM_FACT = the
+-- number 'EEE-PPP-NNNNNNNNN') and its accounting entry (CON_ASI/CON_MOV, numbered per company as
+-- CXC_SIGUIENTE_ASIENTO). Search procedures (SegurosBusqueda): p_campo '1' (or 1) searches the name or
+-- description, any other value the code or number; p_valor is matched as LIKE '%valor%' (NULL, '' or
+-- '%': all); p_top limits the rows (NULL: no limit).
+
+-- A document number as stored: '001001000000086' (the masked editor without its literals) becomes
+-- '001-001-000000086'; anything else is only trimmed.
+DROP FUNCTION IF EXISTS CXC_NUMERO_DOC$$
+CREATE FUNCTION CXC_NUMERO_DOC(p_numero VARCHAR(30)) RETURNS VARCHAR(30) DETERMINISTIC
+  RETURN IF(TRIM(IFNULL(p_numero, '')) REGEXP '^[0-9]{15}$',
+            CONCAT(SUBSTRING(TRIM(p_numero), 1, 3), '-', SUBSTRING(TRIM(p_numero), 4, 3), '-', SUBSTRING(TRIM(p_numero), 7)),
+            TRIM(IFNULL(p_numero, '')))$$
+
+-- A number read from the DETALLE_XML (DataSet.GetXml: '.' decimal point; missing element: NULL).
+DROP FUNCTION IF EXISTS CXC_XML_NUM$$
+CREATE FUNCTION CXC_XML_NUM(p_xml LONGTEXT, p_ruta VARCHAR(200)) RETURNS DECIMAL(18,6) DETERMINISTIC
+  RETURN CAST(NULLIF(TRIM(ExtractValue(p_xml, p_ruta)), '') AS DECIMAL(18,6))$$
+
+-- Movement types of a document. p_opcion 'COMBOXTMOV': the active types of document p_doc of the
+-- company (CODIGO, DESCRIPCION). The other parameters are not used.
+DROP PROCEDURE IF EXISTS SOL_CXC_TMOV_AME$$
+CREATE PROCEDURE SOL_CXC_TMOV_AME(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_codigo VARCHAR(20), IN p_descripcion VARCHAR(100),
+  IN p_activo TINYINT, IN p_fecha DATETIME, IN p_usuario VARCHAR(30), IN p_reservado VARCHAR(50), IN p_opcion VARCHAR(20))
+BEGIN
+  DECLARE v_msg VARCHAR(200);
+  IF p_opcion = 'COMBOXTMOV' THEN
+    SELECT CODIGO, DESCRIPCION
+      FROM SOL_CXC_TMOV
+     WHERE CIA = p_cia AND DOC = p_doc AND ACTIVO = 1
+     ORDER BY CODIGO;
+  ELSE
+    SET v_msg = CONCAT('Opción no válida: ', IFNULL(p_opcion, 'NULL'));
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+END$$
+
+-- The tax rate in force at p_fecha (NULL: today): column 0 the percent (INT), CUENTA the account it is
+-- posted to. p_codigo '' or NULL: '000000'; p_tipo NULL: 'IVA'. p_suc is not used.
+DROP PROCEDURE IF EXISTS FACT_IMPTO_T$$
+CREATE PROCEDURE FACT_IMPTO_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_codigo VARCHAR(6), IN p_tipo VARCHAR(10),
+  IN p_fecha DATETIME)
+BEGIN
+  SELECT PORCENTAJE, CUENTA, DESDE
+    FROM FACT_IMPUESTO
+   WHERE CIA = p_cia AND CODIGO = IFNULL(NULLIF(p_codigo, ''), '000000') AND TIPO = IFNULL(p_tipo, 'IVA')
+     AND DESDE <= DATE(IFNULL(p_fecha, CURDATE()))
+   ORDER BY DESDE DESC
+   LIMIT 1;
+END$$
+
+-- Client search of the billing screens: CODIGO, RAZON SOCIAL, RUC/CEDULA, CUENTA (the receivable
+-- account the note debits), TIPO. By code (or RUC) unless p_campo '1' (name). p_activo not used.
+DROP PROCEDURE IF EXISTS SOL_CXC_BUSCA_ENTIDAD_FACTURA$$
+CREATE PROCEDURE SOL_CXC_BUSCA_ENTIDAD_FACTURA(
+  IN p_campo VARCHAR(10), IN p_valor VARCHAR(150), IN p_activo VARCHAR(10), IN p_top INT, IN p_cia VARCHAR(10))
+BEGIN
+  SET p_top = IFNULL(p_top, 2147483647);
+  SELECT e.codigo AS CODIGO, e.razonSocial AS `RAZON SOCIAL`, e.num_Id AS `RUC/CEDULA`,
+         CAST('1.1.02.01.001' AS CHAR(30)) AS CUENTA, CAST('CLIENTE' AS CHAR(10)) AS TIPO
+    FROM SOL_SEGURO_ENTIDAD e
+   WHERE e.tipo = 'C'
+     AND IF(p_campo = '1', e.razonSocial LIKE CONCAT('%', IFNULL(p_valor, ''), '%'),
+            CAST(e.codigo AS CHAR) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+            OR IFNULL(e.num_Id, '') LIKE CONCAT('%', IFNULL(p_valor, ''), '%'))
+   ORDER BY e.razonSocial
+   LIMIT p_top;
+END$$
+
+-- Saves a billing document (debit note ...) in one go: header, concept lines, receivable movement
+-- (MOV_TOTAL = p_monto, MOV_SALDO = p_saldo, MOV_FORMA_PAGO 'OTROS', due the same day; broker, ramo and
+-- policy taken from the applied document when there is one) and accounting entry, from p_xml
+-- (DataSet "Detalle": AsientoCabecera, DETALLEASIENTO lines MOV_SUC/MOV_CTA/MOV_GAS/MOV_DEBITO/
+-- MOV_CREDITO/MOV_DES, DETALLEFACTURA lines Detalle = concept code/Valor/ValExcento). Lines without
+-- concept or value and entry lines without debit and credit are skipped. Refused: no number, a number
+-- already used for the document in the company and branch, an unknown client, document, movement type
+-- or concept, no lines, an entry without lines, not balanced or on an account that is not a movement
+-- account. When the number is of the branch's consecutive (same ESTAB-PTOEMIS) and beyond CON_CONSE,
+-- CON_CONSE becomes it (the next CXC_CONSECUTIVOS_T 'SECUENCIAL1' gives the following one).
+-- Returns FACTURA (the number) and ASIENTO (the entry).
+DROP PROCEDURE IF EXISTS SOL_CXC_FACT_INGRESO$$
+CREATE PROCEDURE SOL_CXC_FACT_INGRESO(
+  IN p_empresa VARCHAR(10), IN p_suc BIGINT, IN p_documento VARCHAR(6), IN p_factura VARCHAR(30), IN p_cliente BIGINT,
+  IN p_movimiento VARCHAR(20), IN p_excento DOUBLE, IN p_gravado DOUBLE, IN p_subtotal DOUBLE, IN p_impuesto DOUBLE,
+  IN p_monto DOUBLE, IN p_saldo DOUBLE, IN p_documentondync VARCHAR(6), IN p_facturandync VARCHAR(30),
+  IN p_comentario VARCHAR(300), IN p_fecha DATETIME, IN p_iva INT, IN p_date_inserta DATETIME, IN p_user_inserta VARCHAR(30),
+  IN p_xml LONGTEXT)
+BEGIN
+  DECLARE v_num VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_factura);
+  DECLARE v_aplica VARCHAR(30) DEFAULT NULLIF(CXC_NUMERO_DOC(p_facturandync), '');
+  DECLARE v_fecha DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DECLARE v_doc_des VARCHAR(100) DEFAULT (SELECT DESCRIPCION FROM CXC_DOC WHERE CODIGO = p_documento);
+  DECLARE v_nasi INT DEFAULT IFNULL(ExtractValue(p_xml, 'count(/Detalle/DETALLEASIENTO)'), 0);
+  DECLARE v_ndet INT DEFAULT IFNULL(ExtractValue(p_xml, 'count(/Detalle/DETALLEFACTURA)'), 0);
+  DECLARE v_des VARCHAR(300) DEFAULT NULLIF(TRIM(ExtractValue(p_xml, '/Detalle/AsientoCabecera[1]/Descripcion')), '');
+  DECLARE v_modulo INT DEFAULT CXC_XML_NUM(p_xml, '/Detalle/AsientoCabecera[1]/Modulo');
+  DECLARE v_i INT DEFAULT 1;
+  DECLARE v_ruta VARCHAR(100);
+  DECLARE v_debe DECIMAL(14,2);
+  DECLARE v_haber DECIMAL(14,2);
+  DECLARE v_cta VARCHAR(30);
+  DECLARE v_asi VARCHAR(20);
+  DECLARE v_msg VARCHAR(300);
+  IF v_num = '' OR v_num REGEXP '^[0-9]{3}-[0-9]{3}-0+$' THEN
+    SET v_msg = CONCAT('Debe ingresar el número de ', IFNULL(v_doc_des, 'documento'));
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF v_doc_des IS NULL THEN
+    SET v_msg = CONCAT('El documento ', IFNULL(p_documento, ''), ' no existe');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF IFNULL(p_cliente, 0) = 0 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Debe ingresar un Cliente';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM SOL_SEGURO_ENTIDAD WHERE codigo = p_cliente) THEN
+    SET v_msg = CONCAT('El cliente ', p_cliente, ' no existe');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF IFNULL(p_movimiento, '') = '' THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Debe seleccionar el tipo de movimiento';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM SOL_CXC_TMOV WHERE CIA = p_empresa AND DOC = p_documento AND CODIGO = p_movimiento) THEN
+    SET v_msg = CONCAT('El tipo de movimiento ', p_movimiento, ' no existe para ', v_doc_des);
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION WHERE CXC_Empresa = p_empresa AND CXC_Sucursal = p_suc
+                AND CXC_Documento = p_documento AND CXC_NumeroFactura = v_num)
+     OR EXISTS (SELECT 1 FROM SOL_CXC_MOV WHERE MOV_CIA = p_empresa AND MOV_SUC = p_suc AND MOV_DOC = p_documento
+                AND (MOV_NUM_FACT = v_num OR MOV_CODIGO = v_num)) THEN
+    SET v_msg = CONCAT('El número ', v_num, ' de ', v_doc_des, ' ya fue registrado');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_fact_det;
+  DROP TEMPORARY TABLE IF EXISTS tmp_fact_asi;
+  CREATE TEMPORARY TABLE tmp_fact_det (sec INT PRIMARY KEY, concepto VARCHAR(10), valor DECIMAL(14,2), excento TINYINT(1));
+  CREATE TEMPORARY TABLE tmp_fact_asi (idx INT PRIMARY KEY, suc INT, cta VARCHAR(30), gas VARCHAR(10), des VARCHAR(300),
+                                       sec INT, debito DECIMAL(14,2), credito DECIMAL(14,2));
+  WHILE v_i <= v_ndet DO
+    SET v_ruta = CONCAT('/Detalle/DETALLEFACTURA[', v_i, ']/');
+    INSERT INTO tmp_fact_det
+    SELECT v_i, TRIM(ExtractValue(p_xml, CONCAT(v_ruta, 'Detalle'))),
+           ROUND(IFNULL(CXC_XML_NUM(p_xml, CONCAT(v_ruta, 'Valor')), 0), 2),
+           LOWER(TRIM(ExtractValue(p_xml, CONCAT(v_ruta, 'ValExcento')))) IN ('true', '1');
+    SET v_i = v_i + 1;
+  END WHILE;
+  DELETE FROM tmp_fact_det WHERE concepto = '' OR valor = 0;
+  IF NOT EXISTS (SELECT 1 FROM tmp_fact_det) THEN
+    SET v_msg = CONCAT('Verifique que haya registro del detalle de ', v_doc_des);
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  SET v_cta = (SELECT MIN(d.concepto) FROM tmp_fact_det d
+                WHERE NOT EXISTS (SELECT 1 FROM SOL_CXC_TIPCONCEPTO t WHERE t.CIA = p_empresa AND t.CODIGO = d.concepto));
+  IF v_cta IS NOT NULL THEN
+    SET v_msg = CONCAT('El concepto ', v_cta, ' no existe');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+
+  SET v_i = 1;
+  WHILE v_i <= v_nasi DO
+    SET v_ruta = CONCAT('/Detalle/DETALLEASIENTO[', v_i, ']/');
+    INSERT INTO tmp_fact_asi
+    SELECT v_i, IFNULL(CXC_XML_NUM(p_xml, CONCAT(v_ruta, 'MOV_SUC')), p_suc), TRIM(ExtractValue(p_xml, CONCAT(v_ruta, 'MOV_CTA'))),
+           NULLIF(TRIM(ExtractValue(p_xml, CONCAT(v_ruta, 'MOV_GAS'))), ''),
+           LEFT(NULLIF(TRIM(ExtractValue(p_xml, CONCAT(v_ruta, 'MOV_DES'))), ''), 300),
+           IFNULL(CXC_XML_NUM(p_xml, CONCAT(v_ruta, 'Sec')), v_i),
+           ROUND(IFNULL(CXC_XML_NUM(p_xml, CONCAT(v_ruta, 'MOV_DEBITO')), 0), 2),
+           ROUND(IFNULL(CXC_XML_NUM(p_xml, CONCAT(v_ruta, 'MOV_CREDITO')), 0), 2);
+    SET v_i = v_i + 1;
+  END WHILE;
+  DELETE FROM tmp_fact_asi WHERE debito = 0 AND credito = 0;
+  SELECT SUM(debito), SUM(credito) INTO v_debe, v_haber FROM tmp_fact_asi;
+  IF v_debe IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Verifique que haya ingresado el asiento contable';
+  END IF;
+  IF v_debe <> v_haber THEN
+    SET v_msg = CONCAT('El asiento contable no cuadra: debe ', v_debe, ', haber ', v_haber);
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  SET v_cta = (SELECT MIN(a.cta) FROM tmp_fact_asi a
+                WHERE NOT EXISTS (SELECT 1 FROM CON_CXA c WHERE c.CIA = p_empresa AND c.CODIGO = a.cta AND c.MOVIMIENTO = 'SI'));
+  IF v_cta IS NOT NULL THEN
+    SET v_msg = CONCAT('La cuenta ', v_cta, ' no es una cuenta de movimiento');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+
+  -- The entry.
+  SET v_asi = CXC_SIGUIENTE_ASIENTO(p_empresa);
+  SET v_des = IFNULL(v_des, CONCAT(v_doc_des, ' ', v_num));
+  INSERT INTO CON_ASI (ASI_CIA, ASI_COD, ASI_SUC, ASI_DES, ASI_FECHA, ASI_DEBE, ASI_HABER, ASI_DOC, ASI_MODULO,
+    ASI_CODRECIBO, ASI_USUARIO, ASI_SUC_MOV)
+  VALUES (p_empresa, v_asi, p_suc, v_des, v_fecha, v_debe, v_haber, p_documento, v_modulo, v_num,
+    IFNULL(p_user_inserta, SUBSTRING_INDEX(USER(), '@', 1)), p_suc);
+  INSERT INTO CON_MOV (MOV_CIA, MOV_ASI, MOV_INDICE, MOV_SUC, MOV_ANIOFIS, MOV_CTA, MOV_SEC, MOV_GAS, MOV_DES, MOV_FECHA,
+    MOV_DEBITO, MOV_CREDITO, MOV_TIPDOCGEN, MOV_CODDOCGEN)
+  SELECT p_empresa, v_asi, ROW_NUMBER() OVER (ORDER BY idx), suc, YEAR(v_fecha), cta, sec, gas, IFNULL(des, v_des), v_fecha,
+         debito, credito, p_documento, v_num
+    FROM tmp_fact_asi;
+  SET @ultimo_asiento = v_asi;
+
+  -- Header, lines and receivable movement.
+  INSERT INTO SOL_CXC_FACTURACION (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Cliente, CXC_Movimiento,
+    CXC_Fecha, CXC_Excento, CXC_Gravado, CXC_Subtotal, CXC_Impuesto, CXC_Monto, CXC_Saldo, CXC_PorcentajeIva,
+    CXC_DocumentoNDyNC, CXC_FacturaNDyNC, CXC_Comentario, CXC_MovCodigo, CXC_Asiento, CXC_FechaInserta, CXC_UsuarioInserta)
+  VALUES (p_empresa, p_suc, p_documento, v_num, p_cliente, p_movimiento, v_fecha, ROUND(IFNULL(p_excento, 0), 2),
+    ROUND(IFNULL(p_gravado, 0), 2), ROUND(IFNULL(p_subtotal, 0), 2), ROUND(IFNULL(p_impuesto, 0), 2), ROUND(IFNULL(p_monto, 0), 2),
+    ROUND(IFNULL(p_saldo, p_monto), 2), p_iva, NULLIF(p_documentondync, ''), v_aplica, NULLIF(p_comentario, ''), v_num, v_asi,
+    IFNULL(p_date_inserta, NOW()), p_user_inserta);
+  INSERT INTO SOL_CXC_FACTURACION_DET (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Secuencia, CXC_Concepto,
+    CXC_Valor, CXC_Excento, CXC_Cuenta)
+  SELECT p_empresa, p_suc, p_documento, v_num, ROW_NUMBER() OVER (ORDER BY d.sec), d.concepto, d.valor, d.excento, t.CUENTA_CONTABLE
+    FROM tmp_fact_det d
+    JOIN SOL_CXC_TIPCONCEPTO t ON t.CIA = p_empresa AND t.CODIGO = d.concepto;
+  INSERT INTO SOL_CXC_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_CODIGO, MOV_TMOV, MOV_NUM_FACT, MOV_COD_CLIENTE, MOV_COD_BROKER,
+    MOV_RAMO, MOV_POLIZA, MOV_FORMA_PAGO, MOV_CUOTA, MOV_FECHA, MOV_FECHA_VENCE, MOV_TOTAL, MOV_SALDO, MOV_CODASI,
+    MOV_ANULADO, MOV_OBSERVACION)
+  SELECT p_empresa, p_suc, p_documento, v_num, p_movimiento, v_num, p_cliente, a.MOV_COD_BROKER, a.MOV_RAMO, a.MOV_POLIZA,
+         'OTROS', 1, v_fecha, v_fecha, ROUND(IFNULL(p_monto, 0), 2), ROUND(IFNULL(p_saldo, p_monto), 2), v_asi, 0,
+         LEFT(IFNULL(NULLIF(p_comentario, ''), v_des), 200)
+    FROM (SELECT 1 AS uno) x
+    LEFT JOIN (SELECT MOV_COD_BROKER, MOV_RAMO, MOV_POLIZA FROM SOL_CXC_MOV
+                WHERE MOV_CIA = p_empresa AND MOV_DOC = p_documentondync AND MOV_COD_CLIENTE = p_cliente
+                  AND (MOV_NUM_FACT = v_aplica OR MOV_CODIGO = v_aplica)
+                LIMIT 1) a ON TRUE;
+
+  -- The consecutive.
+  IF v_num REGEXP '^[0-9]{3}-[0-9]{3}-[0-9]{1,9}$' THEN
+    UPDATE CXC_CONSECUTIVOS
+       SET CON_CONSE = CAST(SUBSTRING(v_num, 9) AS UNSIGNED)
+     WHERE CON_CIA = p_empresa AND CON_SUC = p_suc AND CON_DOC = p_documento
+       AND IFNULL(ESTAB, '001') = LEFT(v_num, 3) AND IFNULL(PTOEMIS, '001') = SUBSTRING(v_num, 5, 3)
+       AND CON_CONSE < CAST(SUBSTRING(v_num, 9) AS UNSIGNED);
+  END IF;
+
+  DROP TEMPORARY TABLE tmp_fact_det;
+  DROP TEMPORARY TABLE tmp_fact_asi;
+  SELECT v_num AS FACTURA, v_asi AS ASIENTO;
+END$$
+
+-- Saved documents of type p_doc of the company and branch (search window): by number unless p_campo
+-- '1' (client name). Estado 'ACTIVO'/'ANULADO', reverso = the annulment entry (''), CXC_Saldo = today's
+-- balance of its movement. p_activo not used (annulled ones are listed too).
+DROP PROCEDURE IF EXISTS SOL_CXC_FACT_T$$
+CREATE PROCEDURE SOL_CXC_FACT_T(
+  IN p_campo VARCHAR(10), IN p_valor VARCHAR(150), IN p_activo VARCHAR(10), IN p_top INT, IN p_cia VARCHAR(10),
+  IN p_suc VARCHAR(10), IN p_doc VARCHAR(6))
+BEGIN
+  SET p_top = IFNULL(p_top, 2147483647);
+  SELECT e.razonSocial AS NOMBRE, d.DESCRIPCION AS DOCUMENTO, e.num_Id AS `RUC/CEDULA`, h.CXC_NumeroFactura AS FACTURA,
+         h.CXC_Fecha AS FECHA, h.CXC_Monto AS TOTAL, h.CXC_Asiento AS ASIENTO,
+         IF(h.CXC_Anulado = 1, 'ANULADO', 'ACTIVO') AS Estado, IFNULL(h.CXC_AsientoReverso, '') AS reverso,
+         h.CXC_Cliente, h.CXC_Movimiento, IFNULL(h.CXC_Comentario, '') AS CXC_Comentario,
+         IFNULL(h.CXC_FacturaNDyNC, '') AS CXC_FacturaNDyNC, h.CXC_Excento, h.CXC_Gravado, h.CXC_Subtotal, h.CXC_Impuesto,
+         IFNULL(m.MOV_SALDO, h.CXC_Saldo) AS CXC_Saldo, h.CXC_Documento AS COD_DOC, h.CXC_Sucursal
+    FROM SOL_CXC_FACTURACION h
+    LEFT JOIN SOL_SEGURO_ENTIDAD e ON e.codigo = h.CXC_Cliente
+    LEFT JOIN CXC_DOC d ON d.CODIGO = h.CXC_Documento
+    LEFT JOIN SOL_CXC_MOV m ON m.MOV_CIA = h.CXC_Empresa AND m.MOV_SUC = h.CXC_Sucursal AND m.MOV_DOC = h.CXC_Documento
+                           AND m.MOV_CODIGO = h.CXC_MovCodigo
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = p_suc AND h.CXC_Documento = p_doc
+     AND IF(p_campo = '1', IFNULL(e.razonSocial, ''), h.CXC_NumeroFactura) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY h.CXC_Fecha DESC, h.CXC_NumeroFactura DESC
+   LIMIT p_top;
+END$$
+
+-- The concept lines of a saved document (p_movimiento and p_cliente narrow it when given; 0/'' : any).
+DROP PROCEDURE IF EXISTS SOL_CXC_FACT_T_D$$
+CREATE PROCEDURE SOL_CXC_FACT_T_D(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_factura VARCHAR(30), IN p_doc VARCHAR(6), IN p_movimiento VARCHAR(20),
+  IN p_cliente INT)
+BEGIN
+  SELECT l.CXC_Concepto AS CODIGO, t.DESCRIP_LARGA AS CONCEPTO, l.CXC_Valor AS VALOR, l.CXC_Cuenta AS CUENTA,
+         l.CXC_Excento AS EXCENTO
+    FROM SOL_CXC_FACTURACION h
+    JOIN SOL_CXC_FACTURACION_DET l ON l.CXC_Empresa = h.CXC_Empresa AND l.CXC_Sucursal = h.CXC_Sucursal
+                                   AND l.CXC_Documento = h.CXC_Documento AND l.CXC_NumeroFactura = h.CXC_NumeroFactura
+    LEFT JOIN SOL_CXC_TIPCONCEPTO t ON t.CIA = h.CXC_Empresa AND t.CODIGO = l.CXC_Concepto
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = p_suc AND h.CXC_Documento = p_doc
+     AND h.CXC_NumeroFactura = CXC_NUMERO_DOC(p_factura)
+     AND (IFNULL(p_movimiento, '') = '' OR h.CXC_Movimiento = p_movimiento)
+     AND (IFNULL(p_cliente, 0) = 0 OR h.CXC_Cliente = p_cliente)
+   ORDER BY l.CXC_Secuencia;
+END$$
+
+-- The client's documents (not annulled) a note can apply to: those whose document type is in the comma
+-- list p_docs; when the list names no existing document type, the client's invoices (140002). By number
+-- unless p_campo '1' (document name). COD_DOC = the document type. p_activo and p_suc not used.
+DROP PROCEDURE IF EXISTS SOL_CXC_FACT_APLICAR$$
+CREATE PROCEDURE SOL_CXC_FACT_APLICAR(
+  IN p_campo VARCHAR(10), IN p_valor VARCHAR(150), IN p_activo VARCHAR(10), IN p_top INT, IN p_cia VARCHAR(10),
+  IN p_suc VARCHAR(10), IN p_docs VARCHAR(200), IN p_cliente VARCHAR(20))
+BEGIN
+  DECLARE v_lista VARCHAR(200) DEFAULT REPLACE(IFNULL(p_docs, ''), ' ', '');
+  DECLARE v_hay TINYINT DEFAULT EXISTS (SELECT 1 FROM CXC_DOC WHERE FIND_IN_SET(CODIGO, v_lista) > 0);
+  SET p_top = IFNULL(p_top, 2147483647);
+  SELECT e.razonSocial AS NOMBRE, d.DESCRIPCION AS DOCUMENTO, e.num_Id AS `RUC/CEDULA`, m.MOV_NUM_FACT AS FACTURA,
+         m.MOV_FECHA AS FECHA, m.MOV_TOTAL AS TOTAL, IFNULL(m.MOV_CODASI, '') AS ASIENTO, 'ACTIVO' AS Estado,
+         m.MOV_DOC AS COD_DOC, m.MOV_SALDO AS SALDO
+    FROM SOL_CXC_MOV m
+    JOIN CXC_DOC d ON d.CODIGO = m.MOV_DOC
+    LEFT JOIN SOL_SEGURO_ENTIDAD e ON e.codigo = m.MOV_COD_CLIENTE
+   WHERE m.MOV_CIA = p_cia AND m.MOV_COD_CLIENTE = p_cliente AND m.MOV_ANULADO = 0
+     AND IF(v_hay, FIND_IN_SET(m.MOV_DOC, v_lista) > 0, m.MOV_DOC = '140002')
+     AND IF(p_campo = '1', d.DESCRIPCION, IFNULL(m.MOV_NUM_FACT, m.MOV_CODIGO)) LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
+   ORDER BY m.MOV_FECHA DESC, m.MOV_NUM_FACT
+   LIMIT p_top;
+END$$
+
+-- Movements of document p_doc of the company and branch that already carry number p_factura (column 1
+-- = the client). p_reservado and p_opcion ('FACTURASCXC') are not used.
+DROP PROCEDURE IF EXISTS CXP_FACTPROV_T$$
+CREATE PROCEDURE CXP_FACTPROV_T(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_reservado VARCHAR(50), IN p_factura VARCHAR(30),
+  IN p_opcion VARCHAR(20))
+BEGIN
+  SELECT m.MOV_NUM_FACT AS FACTURA, m.MOV_COD_CLIENTE AS CLIENTE, m.MOV_DOC AS DOCUMENTO, m.MOV_FECHA AS FECHA,
+         m.MOV_ANULADO AS ANULADO
+    FROM SOL_CXC_MOV m
+   WHERE m.MOV_CIA = p_cia AND m.MOV_SUC = p_suc AND m.MOV_DOC = p_doc
+     AND (m.MOV_NUM_FACT = CXC_NUMERO_DOC(p_factura) OR m.MOV_CODIGO = CXC_NUMERO_DOC(p_factura));
+END$$
+
+-- The lines of a stored entry of the company (p_suc not used: entries are numbered per company).
+DROP PROCEDURE IF EXISTS SOL_ASI_CONSULTA$$
+CREATE PROCEDURE SOL_ASI_CONSULTA(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_asiento VARCHAR(20))
+BEGIN
+  SELECT m.MOV_INDICE, m.MOV_SUC, m.MOV_CTA, c.DESCRIPCION AS CuentaNombre, m.MOV_GAS, m.MOV_DEBITO, m.MOV_CREDITO,
+         m.MOV_DES, m.MOV_FECHA
+    FROM CON_MOV m
+    LEFT JOIN CON_CXA c ON c.CIA = m.MOV_CIA AND c.CODIGO = m.MOV_CTA
+   WHERE m.MOV_CIA = p_cia AND m.MOV_ASI = p_asiento
+   ORDER BY m.MOV_INDICE;
+END$$
+
+-- The payments applied to a document (debit: SOL_CXC_DNO rows paying it; credit: rows it pays) of the
+-- company and branch with number p_factura (p_cliente narrows it when given). Any row: it cannot be
+-- annulled. p_movimiento not used.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR$$
+CREATE PROCEDURE SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cliente VARCHAR(20), IN p_factura VARCHAR(30), IN p_doc VARCHAR(6),
+  IN p_movimiento VARCHAR(20))
+BEGIN
+  SELECT n.DOCFNT, n.CODFNT, n.DOCDST, n.CODDST, n.VALOR, n.FECHA
+    FROM SOL_CXC_MOV m
+    JOIN SOL_CXC_DNO n ON n.CIA = m.MOV_CIA AND n.SUC = m.MOV_SUC
+                      AND ((n.DOCDST = m.MOV_DOC AND n.CODDST = m.MOV_CODIGO) OR (n.DOCFNT = m.MOV_DOC AND n.CODFNT = m.MOV_CODIGO))
+   WHERE m.MOV_CIA = p_cia AND m.MOV_SUC = p_suc AND m.MOV_DOC = p_doc
+     AND (m.MOV_NUM_FACT = CXC_NUMERO_DOC(p_factura) OR m.MOV_CODIGO = CXC_NUMERO_DOC(p_factura))
+     AND (IFNULL(p_cliente, '') IN ('', '0') OR m.MOV_COD_CLIENTE = p_cliente)
+   ORDER BY n.FECHA;
+END$$
+
+-- Voucher data of a saved debit note: FACTURA (number), ASIENTO (entry), then date, client, movement
+-- type, applied document, amounts, comment, state. p_cliente 0 and p_movimiento '' match any; the
+-- branch p_suc is preferred; p_factura_aplica, p_reservado and p_opcion are not used.
+DROP PROCEDURE IF EXISTS SOL_CXC_ND_COMPROBANTE_RPT$$
+CREATE PROCEDURE SOL_CXC_ND_COMPROBANTE_RPT(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_factura VARCHAR(30), IN p_factura_aplica VARCHAR(30), IN p_doc VARCHAR(6),
+  IN p_movimiento VARCHAR(20), IN p_cliente INT, IN p_reservado VARCHAR(50), IN p_opcion INT)
+BEGIN
+  SELECT h.CXC_NumeroFactura AS FACTURA, h.CXC_Asiento AS ASIENTO, h.CXC_Fecha AS FECHA, h.CXC_Cliente AS CODCLIENTE,
+         e.razonSocial AS CLIENTE, e.num_Id AS `RUC/CEDULA`, t.DESCRIPCION AS MOTIVO, h.CXC_FacturaNDyNC AS FACTURA_APLICA,
+         h.CXC_Excento AS EXCENTO, h.CXC_Gravado AS GRAVADO, h.CXC_Subtotal AS SUBTOTAL, h.CXC_PorcentajeIva AS PORCENTAJE_IVA,
+         h.CXC_Impuesto AS IMPUESTO, h.CXC_Monto AS TOTAL, h.CXC_Comentario AS COMENTARIO,
+         IF(h.CXC_Anulado = 1, 'ANULADO', 'ACTIVO') AS Estado
+    FROM SOL_CXC_FACTURACION h
+    LEFT JOIN SOL_SEGURO_ENTIDAD e ON e.codigo = h.CXC_Cliente
+    LEFT JOIN SOL_CXC_TMOV t ON t.CIA = h.CXC_Empresa AND t.DOC = h.CXC_Documento AND t.CODIGO = h.CXC_Movimiento
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Documento = p_doc AND h.CXC_NumeroFactura = CXC_NUMERO_DOC(p_factura)
+     AND (IFNULL(p_movimiento, '') = '' OR h.CXC_Movimiento = p_movimiento)
+     AND (IFNULL(p_cliente, 0) = 0 OR h.CXC_Cliente = p_cliente)
+   ORDER BY h.CXC_Sucursal = p_suc DESC
+   LIMIT 1;
+END$$
+
+-- Annuls a saved document (document p_documento, number p_numero; client p_cliente when not 0; the
+-- branch p_suc is preferred): refused when already annulled or when it has payments (see
+-- SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR). Posts the reversing entry (debits and credits swapped,
+-- dated today), marks the header annulled with that entry as reverso and balance 0, and its movement
+-- MOV_ANULADO 1 with MOV_SALDO 0. Returns FACTURA and ASIENTO (the reversing entry).
+DROP PROCEDURE IF EXISTS SOL_CXC_FACTURA_E$$
+CREATE PROCEDURE SOL_CXC_FACTURA_E(IN p_cliente INT, IN p_numero VARCHAR(30), IN p_suc INT, IN p_documento VARCHAR(6))
+BEGIN
+  DECLARE v_num VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_numero);
+  DECLARE v_cia VARCHAR(10);
+  DECLARE v_suc BIGINT;
+  DECLARE v_mov VARCHAR(20);
+  DECLARE v_asi VARCHAR(20);
+  DECLARE v_anulado TINYINT;
+  DECLARE v_rev VARCHAR(20);
+  DECLARE v_msg VARCHAR(300);
+  IF NOT EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION WHERE CXC_Documento = p_documento AND CXC_NumeroFactura = v_num
+                    AND (IFNULL(p_cliente, 0) = 0 OR CXC_Cliente = p_cliente)) THEN
+    SET v_msg = CONCAT('No existe el documento ', IFNULL(p_documento, ''), ' número ', v_num);
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  SELECT CXC_Empresa, CXC_Sucursal, CXC_MovCodigo, CXC_Asiento, CXC_Anulado INTO v_cia, v_suc, v_mov, v_asi, v_anulado
+    FROM SOL_CXC_FACTURACION
+   WHERE CXC_Documento = p_documento AND CXC_NumeroFactura = v_num AND (IFNULL(p_cliente, 0) = 0 OR CXC_Cliente = p_cliente)
+   ORDER BY CXC_Anulado, CXC_Sucursal = p_suc DESC
+   LIMIT 1;
+  IF v_anulado = 1 THEN
+    SET v_msg = CONCAT('El documento ', v_num, ' ya está anulado');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF EXISTS (SELECT 1 FROM SOL_CXC_DNO WHERE CIA = v_cia AND SUC = v_suc
+                AND ((DOCDST = p_documento AND CODDST = v_mov) OR (DOCFNT = p_documento AND CODFNT = v_mov))) THEN
+    SET v_msg = CONCAT('El documento ', v_num, ' no puede ser anulado porque ya posee pagos');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF EXISTS (SELECT 1 FROM CON_ASI WHERE ASI_CIA = v_cia AND ASI_COD = v_asi) THEN
+    SET v_rev = CXC_SIGUIENTE_ASIENTO(v_cia);
+    INSERT INTO CON_ASI (ASI_CIA, ASI_COD, ASI_SUC, ASI_DES, ASI_FECHA, ASI_DEBE, ASI_HABER, ASI_DOC, ASI_MODULO,
+      ASI_CODRECIBO, ASI_USUARIO, ASI_HOST_IP, ASI_SUC_MOV)
+    SELECT ASI_CIA, v_rev, ASI_SUC, LEFT(CONCAT('REVERSO ', IFNULL(ASI_DES, '')), 300), CURDATE(), ASI_HABER, ASI_DEBE, ASI_DOC,
+           ASI_MODULO, ASI_CODRECIBO, SUBSTRING_INDEX(USER(), '@', 1), ASI_HOST_IP, ASI_SUC_MOV
+      FROM CON_ASI WHERE ASI_CIA = v_cia AND ASI_COD = v_asi;
+    INSERT INTO CON_MOV (MOV_CIA, MOV_ASI, MOV_INDICE, MOV_SUC, MOV_ANIOFIS, MOV_CTA, MOV_SEC, MOV_GAS, MOV_DES, MOV_FECHA,
+      MOV_DEBITO, MOV_CREDITO, MOV_TIPDOCGEN, MOV_CODDOCGEN)
+    SELECT MOV_CIA, v_rev, MOV_INDICE, MOV_SUC, YEAR(CURDATE()), MOV_CTA, MOV_SEC, MOV_GAS,
+           LEFT(CONCAT('REVERSO ', IFNULL(MOV_DES, '')), 300), CURDATE(), MOV_CREDITO, MOV_DEBITO, MOV_TIPDOCGEN, MOV_CODDOCGEN
+      FROM CON_MOV WHERE MOV_CIA = v_cia AND MOV_ASI = v_asi;
+    SET @ultimo_asiento = v_rev;
+  END IF;
+  UPDATE SOL_CXC_FACTURACION
+     SET CXC_Anulado = 1, CXC_AsientoReverso = v_rev, CXC_Saldo = 0, CXC_FechaAnula = NOW(),
+         CXC_UsuarioAnula = SUBSTRING_INDEX(USER(), '@', 1)
+   WHERE CXC_Empresa = v_cia AND CXC_Sucursal = v_suc AND CXC_Documento = p_documento AND CXC_NumeroFactura = v_num;
+  UPDATE SOL_CXC_MOV SET MOV_ANULADO = 1, MOV_SALDO = 0
+   WHERE MOV_CIA = v_cia AND MOV_SUC = v_suc AND MOV_DOC = p_documento AND MOV_CODIGO = v_mov;
+  SELECT v_num AS FACTURA, v_rev AS ASIENTO;
+END$$
+
 DELIMITER ;

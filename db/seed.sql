@@ -254,3 +254,20 @@ INSERT INTO SOL_CXC_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_d
 ('01', 1, 3, 'CUENTA DE CASTIGO DE CARTERA', 'T', '5.1.01.02.001', '', 'CUENTA DE PERDIDAS VARIAS', '2024-01-02 09:00:00', 'admin', 'A', 0),
 ('01', 1, 4, 'FECHA INICIO DE OPERACIONES', 'F', '2024-01-01', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0),
 ('01', 1, 5, 'GENERAR ASIENTO DE PROVISION AUTOMATICO', 'B', 'NO', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0);
+
+-- Billing screens (issue 6). None of these rows changes the figures above.
+-- Movement types (motivos) of the debit note, the invoice and the credit note.
+INSERT INTO SOL_CXC_TMOV (CIA, DOC, CODIGO, DESCRIPCION, ACTIVO) VALUES
+('01', '240003', 'ND01', 'INTERESES POR MORA', 1),
+('01', '240003', 'ND02', 'GASTOS DE COBRANZA', 1),
+('01', '240003', 'ND03', 'OTROS CARGOS', 1),
+('01', '140002', 'FA01', 'EMISION DE POLIZA', 1),
+('01', '140002', 'FA02', 'ENDOSO DE AUMENTO', 1),
+('01', '220006', 'NC01', 'ANULACION DE POLIZA', 1),
+('01', '220006', 'NC02', 'ENDOSO DE DISMINUCION', 1),
+('01', '220006', 'NC03', 'DEVOLUCION DE PRIMA', 1);
+
+-- IVA: 12 % until March 2024, 15 % since April 2024, posted to IVA POR PAGAR.
+INSERT INTO FACT_IMPUESTO (CIA, CODIGO, TIPO, DESDE, PORCENTAJE, CUENTA) VALUES
+('01', '000000', 'IVA', '2000-01-01', 12, '2.1.03.01.001'),
+('01', '000000', 'IVA', '2024-04-01', 15, '2.1.03.01.001');

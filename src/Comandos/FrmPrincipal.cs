@@ -33,6 +33,7 @@ namespace MdlCuentasPorCobrar.Comandos
             Entrada(parametros, "Consecutivos", () => new CXC_Consec(_acceso, _traerFiltrado, _transaction));
             Entrada(parametros, "Parámetros generales", () => new CXC_genParametros(_acceso, _traerFiltrado, _transaction));
             var movimiento = new ToolStripMenuItem("Movimiento");
+            Entrada(movimiento, "Nota de débito", () => new CXC_Nota_Debito(_acceso, _traerFiltrado, _transaction));
             Entrada(movimiento, "Castigo de cartera", () => new CXC_CastigoCartera(_traerFiltrado, _transaction, _acceso, _transaction));
             Entrada(movimiento, "Provisiones", () => new CXC_Provisiones(_acceso, _traerFiltrado, _transaction));
             var reportes = new ToolStripMenuItem("Reportes");

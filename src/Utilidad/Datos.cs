@@ -9,6 +9,12 @@ namespace Utilidad
     {
         public static void ChangeCheckbox(UltraGrid grid, string columna, CheckState estado) => ComunCls.ChangeCheckbox(grid, columna, estado);
 
+        /// <summary>Vacía las filas del grid.</summary>
+        public static void LimpiarUltraGrid(UltraGrid grid)
+        {
+            foreach (var fila in grid.Rows.ToList()) fila.Delete();
+        }
+
         /// <summary>La dirección IPv4 de este equipo.</summary>
         public static string HostIp() =>
             System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName())

@@ -35,11 +35,12 @@ namespace Utilidad_Base
         protected GridControl gridControl1;
 
         private readonly ToolStrip _barra = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
-        private readonly Dictionary<string, ToolStripButton> _botones = new Dictionary<string, ToolStripButton>();
+        private readonly Dictionary<string, SharedProps> _botones = new Dictionary<string, SharedProps>();
 
         public frm_Base()
         {
             utbm_menu = new UltraToolbarsManager();
+            utbm_menu.Toolbars.Add(new UltraToolbar("Menu"));
             stb_mensages = new UltraStatusBar { Dock = DockStyle.Bottom };
             _frm_Base_Toolbars_Dock_Area_Left = new UltraToolbarsDockArea { Dock = DockStyle.Left, Width = 0 };
             _frm_Base_Toolbars_Dock_Area_Right = new UltraToolbarsDockArea { Dock = DockStyle.Right, Width = 0 };
@@ -76,6 +77,13 @@ namespace Utilidad_Base
 
         /// <summary>Acción en curso de la pantalla.</summary>
         public AccionEnum AccionVar { get; set; }
+
+        /// <summary>El nombre de la acción en curso.</summary>
+        public string Accion => AccionVar.ToString();
+
+        /// <summary>Pregunta al usuario (Sí/No) y devuelve si aceptó.</summary>
+        public bool validar_desicion(Form forma, string pregunta) =>
+            MessageBox.Show(forma, pregunta, forma.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 
         public bool VerBtonNuevo { set => _botones["Nuevo"].Visible = value; }
         public bool VerBtonGuardar { set => _botones["Guardar"].Visible = value; }
@@ -179,11 +187,19 @@ namespace Utilidad_Base
             progressPanel1.Visible = false;
         }
 
+        /// <summary>Un botón de la barra: la herramienta "bton" + nombre del menú, cuyo estado muestra el botón.</summary>
         private void Boton(string texto, System.Action accion)
         {
             var boton = new ToolStripButton(texto);
+            var herramienta = new ButtonTool("bton" + texto.Replace("Í", "I"));
             boton.Click += (s, e) => accion();
-            _botones[texto] = boton;
+            herramienta.SharedProps.Changed += () =>
+            {
+                boton.Enabled = herramienta.SharedProps.Enabled;
+                boton.Visible = herramienta.SharedProps.Visible;
+            };
+            utbm_menu.Toolbars[0].Tools.Add(herramienta);
+            _botones[texto] = herramienta.SharedProps;
             _barra.Items.Add(boton);
         }
     }

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public string Key { get; }
         public Type DataType { get; set; } = typeof(string);
         public object DefaultValue { get; set; }
+        public DefaultableBoolean AllowDBNull { get; set; }
     }
 
     public class UltraDataColumnsCollection : IEnumerable<UltraDataColumn>

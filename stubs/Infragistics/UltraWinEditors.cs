@@ -10,6 +10,104 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth }
+    public enum EditAsType { UseSpecifiedMask, String, Integer, Double, Currency, Date, Time, DateTime }
+
+    /// <summary>A text box with an input mask; Value is the text (a number when it edits as Double/Integer/Currency).</summary>
+    public class UltraMaskedEdit : TextBox, ISupportInitialize
+    {
+        public UltraMaskedEdit() { TextChanged += (s, e) => ValueChanged?.Invoke(this, e); }
+        public Appearance Appearance { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public EditAsType EditAs { get; set; }
+        public string InputMask { get; set; }
+        public string FormatString { get; set; }
+        public char PromptChar { get; set; }
+        public int NonAutoSizeHeight { get; set; }
+        public event EventHandler ValueChanged;
+
+        public object Value
+        {
+            get
+            {
+                if (EditAs == EditAsType.Double || EditAs == EditAsType.Currency || EditAs == EditAsType.Integer)
+                    return decimal.TryParse(Text, out var numero) ? (double)numero : 0d;
+                return Text;
+            }
+            set => Text = value is double || value is decimal ? Convert.ToDecimal(value).ToString("0.00") : Convert.ToString(value);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public enum UltraTabControlStyle { Default, Flat, PropertyPage, Excel, Office2003, VisualStudio, VisualStudio2005, Wizard }
+
+    public class UltraTabPageControl : TabPage
+    {
+    }
+
+    /// <summary>Controls shown on every tab; here it stays out of the tab strip.</summary>
+    public class UltraTabSharedControlsPage : UltraTabPageControl
+    {
+    }
+
+    public class UltraTab
+    {
+        public UltraTab() { }
+        public UltraTab(string key) { Key = key; }
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public UltraTabPageControl TabPage { get; set; }
+    }
+
+    public class UltraTabsCollection : List<UltraTab>
+    {
+        internal UltraTabControl Owner;
+        public new void AddRange(IEnumerable<UltraTab> tabs)
+        {
+            base.AddRange(tabs);
+            Owner.TabPages.Clear();
+            foreach (var tab in this)
+            {
+                tab.TabPage.Text = tab.Text;
+                Owner.TabPages.Add(tab.TabPage);
+            }
+        }
+    }
+
+    public class UltraTabControl : TabControl, ISupportInitialize
+    {
+        public UltraTabControl() { Tabs = new UltraTabsCollection { Owner = this }; }
+        public UltraTabsCollection Tabs { get; }
+        public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+        public UltraTabControlStyle Style { get; set; }
+        public Appearance Appearance { get; set; }
+        public Appearance ActiveTabAppearance { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.UltraWinToolTip
+{
+    public class UltraToolTipInfo
+    {
+        public UltraToolTipInfo(string text, ToolTipImage image, string title, DefaultableBoolean enabled) { ToolTipText = text; }
+        public string ToolTipText { get; set; }
+    }
+
+    /// <summary>Tool tips of a form's controls, shown with a WinForms ToolTip.</summary>
+    public class UltraToolTipManager : Component
+    {
+        private readonly ToolTip _tip = new ToolTip();
+        public UltraToolTipManager() { }
+        public UltraToolTipManager(IContainer container) { container?.Add(this); }
+        public Control ContainingControl { get; set; }
+        public void SetUltraToolTip(Control control, UltraToolTipInfo info) => _tip.SetToolTip(control, info?.ToolTipText);
+    }
 }
 
 namespace Infragistics.Win.UltraWinSchedule.CalendarCombo
@@ -30,6 +128,7 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarCombo() { Format = DateTimePickerFormat.Short; }
         public List<CalendarCombo.DateButton> DateButtons { get; } = new List<CalendarCombo.DateButton>();
+        public Appearance Appearance { get; set; }
         public int NonAutoSizeHeight { get; set; }
         public new object Value { get => base.Value; set => base.Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
         public void BeginInit() { }
@@ -45,10 +144,14 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class EditorButton
     {
+        private bool _enabled = true;
+        internal Button Mostrado;
         public EditorButton() { }
         public EditorButton(string key) { Key = key; }
         public string Key { get; set; }
+        public string Text { get; set; }
         public Appearance Appearance { get; set; }
+        public bool Enabled { get => _enabled; set { _enabled = value; if (Mostrado != null) Mostrado.Enabled = value; } }
     }
 
     public class EditorButtonEventArgs : EventArgs
@@ -61,6 +164,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         internal UltraTextEditor Owner;
         public new void Add(EditorButton button) { base.Add(button); Owner.Mostrar(button); }
+        public EditorButton this[string key] => Find(b => b.Key == key);
     }
 
     /// <summary>A text box with buttons on its right; a click on one raises EditorButtonClick.</summary>
@@ -71,6 +175,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraTextEditor()
         {
             ButtonsRight = new EditorButtonsCollection { Owner = this };
+            _texto.TextChanged += (s, e) => ValueChanged?.Invoke(this, e);
             Controls.Add(_texto);
             Height = 21;
         }
@@ -78,16 +183,26 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonsCollection ButtonsRight { get; }
         public Appearance Appearance { get; set; }
         public bool ReadOnly { get => _texto.ReadOnly; set => _texto.ReadOnly = value; }
+        public int MaxLength { get => _texto.MaxLength; set => _texto.MaxLength = value; }
+        public bool Multiline { get => _texto.Multiline; set => _texto.Multiline = value; }
+        public CharacterCasing CharacterCasing { get => _texto.CharacterCasing; set => _texto.CharacterCasing = value; }
+        /// <summary>The text, or null when it is empty.</summary>
+        public object Value { get => _texto.Text == "" ? null : _texto.Text; set => _texto.Text = Convert.ToString(value); }
+        public event EventHandler ValueChanged;
         [Browsable(true)]
         public override string Text { get => _texto.Text; set => _texto.Text = value; }
         public event EditorButtonEventHandler EditorButtonClick;
 
-        /// <summary>What a click on the button does.</summary>
-        public void PerformClick(EditorButton button) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button));
+        /// <summary>What a click on the button does (nothing while the button is disabled).</summary>
+        public void PerformClick(EditorButton button)
+        {
+            if (button == null || button.Enabled) EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button));
+        }
 
         internal void Mostrar(EditorButton button)
         {
-            var boton = new Button { Text = "...", Width = 24, Dock = DockStyle.Right };
+            var boton = new Button { Text = button.Text ?? "...", Width = 24, Dock = DockStyle.Right, Enabled = button.Enabled };
+            button.Mostrado = boton;
             boton.Click += (s, e) => PerformClick(button);
             Controls.Add(boton);
         }
@@ -126,6 +241,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
         public NumericType NumericType { get; set; } = NumericType.Integer;
         public object MinValue { get; set; }
+        public object MaxValue { get; set; }
         public char PromptChar { get; set; }
         public Color ImageTransparentColor { get; set; }
 

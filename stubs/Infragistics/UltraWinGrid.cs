@@ -31,7 +31,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum UltraComboStyle { DropDown, DropDownList }
     public enum SummaryType { Average, Count, Custom, Formula, Maximum, Minimum, Sum }
     public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
-    [System.Flags] public enum SummaryDisplayAreas { None = 0, Top = 1, Bottom = 2, InGroupByRows = 4, GroupByRowsFooter = 8, RootRowsFootersOnly = 16 }
+    [System.Flags] public enum SummaryDisplayAreas { None = 0, Top = 1, Bottom = 2, InGroupByRows = 4, GroupByRowsFooter = 8, RootRowsFootersOnly = 16, TopFixed = 32, BottomFixed = 64 }
     public enum MergedCellContentArea { Default, VirtualRect, VisibleRect }
     public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
 
@@ -39,16 +39,24 @@ namespace Infragistics.Win.UltraWinGrid
     public class SummarySettings
     {
         internal SummarySettings(string key, SummaryType type, UltraGridColumn column) { Key = key; SummaryType = type; SourceColumn = column; }
+        public SummarySettings(string key, SummaryType type, object formula, string sourceColumnKey, int sourceColumnIndex, bool sourceColumnIsInBand,
+            string bandKey, int bandIndex, SummaryPosition position, string positionColumnKey, int positionColumnIndex, bool positionColumnIsInBand)
+        {
+            Key = key; SummaryType = type; SourceColumnKey = sourceColumnKey;
+        }
+        internal string SourceColumnKey;
         public string Key { get; }
         public SummaryType SummaryType { get; }
         public UltraGridColumn SourceColumn { get; }
         public string DisplayFormat { get; set; }
-        public Appearance Appearance { get; } = new Appearance();
+        public Appearance Appearance { get; set; } = new Appearance();
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
     }
 
     public class SummariesCollection : List<SummarySettings>
     {
+        internal SummariesCollection(UltraGridBand band) { Band = band; }
+        public UltraGridBand Band { get; }
         public SummarySettings this[string key] => Find(s => s.Key == key);
         public bool Exists(string key) => this[key] != null;
         public SummarySettings Add(string key, SummaryType type, UltraGridColumn column, SummaryPosition position)
@@ -91,6 +99,35 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     public delegate void CellEventHandler(object sender, CellEventArgs e);
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
+    public delegate void SummaryValueChangedEventHandler(object sender, SummaryValueChangedEventArgs e);
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; }
+    }
+
+    /// <summary>The current value of a summary.</summary>
+    public class SummaryValue
+    {
+        internal SummaryValue(SummarySettings settings, object value) { SummarySettings = settings; Value = value; }
+        public SummarySettings SummarySettings { get; }
+        public object Value { get; }
+    }
+
+    public class SummaryValueChangedEventArgs : EventArgs
+    {
+        public SummaryValueChangedEventArgs(SummaryValue summaryValue) { SummaryValue = summaryValue; }
+        public SummaryValue SummaryValue { get; }
+    }
+
+    public class SummaryValuesCollection
+    {
+        private readonly UltraGrid _grid;
+        internal SummaryValuesCollection(UltraGrid grid) { _grid = grid; }
+        public SummaryValue this[string key] => _grid.Resumen(_grid.DisplayLayout.Bands[0].Summaries[key]);
+    }
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
 
@@ -147,6 +184,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Format { get; set; }
         public object DefaultCellValue { get; set; }
         public int MaxWidth { get; set; }
+        public string NullText { get; set; }
         public string MaskInput { get; set; }
         /// <summary>A combo whose list of values (ValueMember) and texts (DisplayMember) the cells take.</summary>
         public object EditorComponent { get; set; }
@@ -190,7 +228,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); SortedColumns = new SortedColumnsCollection(this); }
+        public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); SortedColumns = new SortedColumnsCollection(this); Summaries = new SummariesCollection(this); }
 
         public string Key { get; }
         public ColumnsCollection Columns { get; }
@@ -198,9 +236,16 @@ namespace Infragistics.Win.UltraWinGrid
         public int ColHeaderLines { get; set; } = 1;
         public bool ColHeadersVisible { get; set; } = true;
         public BandHeader Header { get; } = new BandHeader();
-        public SummariesCollection Summaries { get; } = new SummariesCollection();
+        public SummariesCollection Summaries { get; }
         public SortedColumnsCollection SortedColumns { get; }
         public string SummaryFooterCaption { get; set; }
+
+        /// <summary>Drops the sort: the rows go back to the data source's order.</summary>
+        public void ResetSortedColumns()
+        {
+            SortedColumns.Clear();
+            Grid?.Ordenar(new string[0]);
+        }
         public UltraGridLayout Layout => Grid?.DisplayLayout;
         internal UltraGrid Grid;
 
@@ -238,7 +283,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridOverride
     {
-        public AllowAddNew AllowAddNew { get; set; }
+        public AllowAddNew AllowAddNew { get => _allowAddNew; set { _allowAddNew = value; Changed?.Invoke(); } }
+        private AllowAddNew _allowAddNew;
         public DefaultableBoolean AllowDelete { get; set; }
         public DefaultableBoolean AllowUpdate { get; set; }
         public Appearance CardAreaAppearance { get; set; }
@@ -357,7 +403,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
         private readonly List<UltraGridRow> _rows;
-        internal RowsCollection(List<UltraGridRow> rows) { _rows = rows; }
+        internal RowsCollection(List<UltraGridRow> rows, UltraGrid grid) { _rows = rows; SummaryValues = new SummaryValuesCollection(grid); }
+        public SummaryValuesCollection SummaryValues { get; }
         public int Count => _rows.Count;
         public UltraGridRow this[int index] => _rows[index];
         public int IndexOf(UltraGridRow row) => _rows.IndexOf(row);
@@ -380,7 +427,12 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
     }
 
-    public class UltraGrid : UserControl, ISupportInitialize
+    public class UltraGridBase : UserControl
+    {
+        public UltraGridLayout DisplayLayout { get; protected set; }
+    }
+
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         private readonly DataGridView _view = new DataGridView();
         private readonly TextBox _filtro = new TextBox { Dock = DockStyle.Top, Visible = false };
@@ -395,7 +447,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid()
         {
             DisplayLayout = new UltraGridLayout(this);
-            Rows = new RowsCollection(_rows);
+            Rows = new RowsCollection(_rows, this);
             _view.Dock = DockStyle.Fill;
             _view.AutoGenerateColumns = false;
             _view.AllowUserToAddRows = false;
@@ -407,6 +459,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_syncing || e.RowIndex < 0) return;
                 CellChange?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
                 AfterCellUpdate?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+                Resumir();
             };
             _filtro.TextChanged += (s, e) => Filtrar(_filtro.Text);
             _view.CurrentCellDirtyStateChanged += (s, e) => { if (_view.CurrentCell is DataGridViewCheckBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -423,11 +476,11 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (DataGridViewRow r in _view.SelectedRows) Selected.Rows.List.Add(RowAt(r.Index));
             };
             _view.DataError += (s, e) => e.ThrowException = false;
+            _view.UserAddedRow += (s, e) => { Sync(); AfterRowInsert?.Invoke(this, new RowEventArgs(RowAt(e.Row.Index - 1))); };
             Controls.Add(_view);
             Controls.Add(_filtro);
         }
 
-        public UltraGridLayout DisplayLayout { get; }
         public RowsCollection Rows { get; }
         public SelectedGridItems Selected { get; } = new SelectedGridItems();
 
@@ -436,6 +489,8 @@ namespace Infragistics.Win.UltraWinGrid
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
         public event InitializeLayoutEventHandler InitializeLayout;
         public event CellEventHandler CellChange;
+        public event RowEventHandler AfterRowInsert;
+        public event SummaryValueChangedEventHandler SummaryValueChanged;
         public event FilterCellValueChangedEventHandler FilterCellValueChanged;
 
         public UpdateMode UpdateMode { get; set; }
@@ -497,6 +552,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.DataSource = _list;
             }
             Sync();
+            Resumir();
             return true;
         }
 
@@ -510,6 +566,8 @@ namespace Infragistics.Win.UltraWinGrid
             Sync();
             var row = _rows.Find(r => Equals(Key(r.ListObject), Key(item))) ?? _rows.LastOrDefault();
             ActiveRow = row;
+            AfterRowInsert?.Invoke(this, new RowEventArgs(row));
+            Resumir();
             return row;
         }
 
@@ -546,6 +604,7 @@ namespace Infragistics.Win.UltraWinGrid
             finally { _syncing = false; }
             _view.Invalidate();
             AfterCellUpdate?.Invoke(this, new CellEventArgs(new UltraGridCell(row, column)));
+            Resumir();
         }
 
         internal PropertyDescriptor PropertyOf(string key) =>
@@ -634,6 +693,36 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal event Action Enlazado;
+        private readonly Dictionary<SummarySettings, object> _resumenes = new Dictionary<SummarySettings, object>();
+
+        /// <summary>The summary computed over the rows (the sum of its column's values, for Sum).</summary>
+        internal SummaryValue Resumen(SummarySettings settings)
+        {
+            var columna = settings.SourceColumn?.Key ?? settings.SourceColumnKey;
+            var valores = _rows.Select(r => GetValue(r, DisplayLayout.Bands[0].Columns[columna])).Where(v => v != null && v != DBNull.Value).Select(Convert.ToDecimal).ToList();
+            object valor;
+            switch (settings.SummaryType)
+            {
+                case SummaryType.Count: valor = valores.Count; break;
+                case SummaryType.Maximum: valor = valores.DefaultIfEmpty().Max(); break;
+                case SummaryType.Minimum: valor = valores.DefaultIfEmpty().Min(); break;
+                case SummaryType.Average: valor = valores.DefaultIfEmpty().Average(); break;
+                default: valor = valores.Sum(); break;
+            }
+            return new SummaryValue(settings, valor);
+        }
+
+        /// <summary>Raises SummaryValueChanged for each summary whose value changed.</summary>
+        private void Resumir()
+        {
+            foreach (var settings in DisplayLayout.Bands[0].Summaries.ToList())
+            {
+                var valor = Resumen(settings);
+                if (_resumenes.TryGetValue(settings, out var antes) && Equals(antes, valor.Value)) continue;
+                _resumenes[settings] = valor.Value;
+                SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs(valor));
+            }
+        }
         internal IList Lista => _list;
 
         /// <summary>A column whose cells pick from the combo's list; it follows the combo when that is bound again.</summary>
@@ -662,7 +751,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void Rebind(object sender, EventArgs e) => Bind();
 
-        internal void ShowFilterRow() => _filtro.Visible = DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow;
+        internal void ShowFilterRow()
+        {
+            _filtro.Visible = DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow;
+            var agregar = DisplayLayout.Override.AllowAddNew;
+            _view.AllowUserToAddRows = agregar != AllowAddNew.Default && agregar != AllowAddNew.No && _list is IBindingList;
+        }
 
         /// <summary>
         /// What the user types in the filter row: raises FilterCellValueChanged for the first visible text
@@ -715,5 +809,22 @@ namespace Infragistics.Win.UltraWinGrid
         public string ValueMember { get; set; }
         public string DisplayMember { get; set; }
         public UltraComboStyle DropDownStyle { get; set; }
+        public Appearance Appearance { get; set; }
+        public bool ReadOnly { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+
+        /// <summary>The ValueMember of the row picked (the active row).</summary>
+        public object Value
+        {
+            get => ActiveRow?.Cells[ValueMember].Value;
+            set => ActiveRow = value == null ? null : Rows.FirstOrDefault(r => Equals(Convert.ToString(r.Cells[ValueMember].Value), Convert.ToString(value)));
+        }
+
+        /// <summary>The DisplayMember of the row picked, or "" when none is.</summary>
+        public override string Text
+        {
+            get => ActiveRow == null || string.IsNullOrEmpty(DisplayMember) ? "" : Convert.ToString(ActiveRow.Cells[DisplayMember].Value);
+            set => ActiveRow = Rows.FirstOrDefault(r => Convert.ToString(r.Cells[DisplayMember].Value) == value);
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win
     public enum GradientAlignment { Default, Element, Client, Container, Form }
     public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
+    public enum ToolTipImage { Default, None, Error, Info, Warning, Custom }
     public enum UIElementButtonStyle { Default, Flat, Button, Button3D, WindowsVistaButton, Office2007RibbonButton }
     public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }
 
