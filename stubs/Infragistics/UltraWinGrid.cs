@@ -436,6 +436,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly DataGridView _view = new DataGridView();
         private readonly TextBox _filtro = new TextBox { Dock = DockStyle.Top, Visible = false };
+        /// <summary>The grid's add row (a fixed add-row): a click adds a row to the data source.</summary>
+        private readonly Button _agregar = new Button { Dock = DockStyle.Top, Text = "Agregar fila", Visible = false, Height = 22 };
         private readonly Dictionary<object, UltraGridRow> _rowsByItem = new Dictionary<object, UltraGridRow>();
         private readonly List<UltraGridRow> _rows = new List<UltraGridRow>();
         private object _dataSource;
@@ -476,8 +478,9 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (DataGridViewRow r in _view.SelectedRows) Selected.Rows.List.Add(RowAt(r.Index));
             };
             _view.DataError += (s, e) => e.ThrowException = false;
-            _view.UserAddedRow += (s, e) => { Sync(); AfterRowInsert?.Invoke(this, new RowEventArgs(RowAt(e.Row.Index - 1))); };
+            _agregar.Click += (s, e) => AddNewRow();
             Controls.Add(_view);
+            Controls.Add(_agregar);
             Controls.Add(_filtro);
         }
 
@@ -755,7 +758,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             _filtro.Visible = DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow;
             var agregar = DisplayLayout.Override.AllowAddNew;
-            _view.AllowUserToAddRows = agregar != AllowAddNew.Default && agregar != AllowAddNew.No && _list is IBindingList;
+            _agregar.Visible = agregar == AllowAddNew.FixedAddRowOnTop || agregar == AllowAddNew.FixedAddRowOnBottom;
         }
 
         /// <summary>
