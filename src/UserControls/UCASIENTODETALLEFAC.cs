@@ -39,10 +39,12 @@ namespace UserControls
         /// <summary>Las líneas del asiento, con su estructura aunque esté vacío.</summary>
         public DataTable tablaContabilidadDataSource => _tabla ?? (_tabla = Estructura());
 
+        /// <summary>Toma las líneas que arma la pantalla y las muestra todas (sin el filtro de vista con que las buscó).</summary>
         public DataTable SetContabilidadDataSource
         {
             set
             {
+                value.DefaultView.RowFilter = "";
                 _tabla = value;
                 uwgContabilidad.DataSource = value;
                 MostrarTotales();
@@ -63,7 +65,7 @@ namespace UserControls
 
         private static DataTable Estructura()
         {
-            var tabla = new DataTable("Contabilidad");
+            var tabla = new DataTable("DETALLEASIENTO");
             foreach (var columna in new[] { "MOV_SUC", "MOV_DOC", "MOV_COD", "MOV_CTA", "CuentaNombre", "MOV_GAS" })
                 tabla.Columns.Add(columna, typeof(string));
             tabla.Columns.Add("MOV_DEBITO", typeof(decimal));

@@ -33,7 +33,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                     return decimal.TryParse(Text, out var numero) ? (double)numero : 0d;
                 return Text;
             }
-            set => Text = value is double || value is decimal ? Convert.ToDecimal(value).ToString("0.00") : Convert.ToString(value);
+            set => Text = value is double || value is decimal ? Convert.ToDecimal(value).ToString("0.00", System.Globalization.CultureInfo.CurrentCulture) : Convert.ToString(value);
         }
 
         public void BeginInit() { }

@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using Common_UI.Busqueda;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinMaskedEdit;
+using MdlCuentasPorCobrar.Movimiento;
+using Xunit;
+
+namespace MdlCuentasPorCobrar.Tests
+{
+    public class NotaDebitoTests
+    {
+        private static void Elegir(Sesion sesion, string columna, string valor)
+        {
+            var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
+            busqueda.Aceptar();
+        }
+
+        /// <summary>Nuevo, cliente, tipo de movimiento y dos conceptos (uno gravado y otro exento), como el usuario.</summary>
+        private static CXC_Nota_Debito Preparar(Sesion sesion)
+        {
+            var forma = sesion.Abrir<CXC_Nota_Debito>("Movimiento", "Nota de débito");
+            forma.metNuevoFormaBase();
+            var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
+            cliente.PerformClick(cliente.ButtonsRight["BUT"]);
+            Elegir(sesion, "CODIGO", "1002");
+            ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "ND01";
+
+            var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
+            grid.DisplayLayout.Bands[0].AddNew();
+            foreach (var (concepto, valor, exento) in new[] { ("000005", 100m, false), ("000002", 50m, true) })
+            {
+                var fila = grid.ActiveRow;
+                Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
+                Elegir(sesion, "CODIGO", concepto);
+                fila.Cells["Excento"].Value = exento;
+                fila.Cells["Valor"].Value = valor;
+                grid.ActiveRow = grid.Rows.Last();
+            }
+            return forma;
+        }
+
+        [Fact]
+        public void NotaDeDebito_GrabaBuscaYAnula()
+        {
+            using (var sesion = new Sesion())
+            try
+            {
+                var forma = Preparar(sesion);
+                Assert.Equal(165d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
+                forma.metGuardarFormaBase();
+                Assert.Contains("Ingreso de Nota de Debito Exitoso", sesion.Mensajes);
+                Assert.Equal("150.00|15.00|165.00|165.00", Bd.Escalar("SELECT CONCAT(f.CXC_Subtotal, '|', f.CXC_Impuesto, '|', f.CXC_Monto, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
+                Assert.Equal("165.00|165.00", Bd.Escalar("SELECT CONCAT(SUM(m.MOV_DEBITO), '|', SUM(m.MOV_CREDITO)) FROM CON_MOV m JOIN SOL_CXC_FACTURACION f ON f.CXC_Asiento = m.MOV_ASI WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
+                Assert.Equal("001-001-000000087", Bd.Datos.TraerFiltrado("CXC_CONSECUTIVOS_T", "01", "1", "240003", "SECUENCIAL1").Tables[0].Rows[0][0]);
+
+                forma.metBuscarFormaBase();
+                Elegir(sesion, "FACTURA", "001-001-000000086");
+                var lineas = ((UltraGrid)Sesion.Campo(forma, "ug_detalle_factura")).Rows.Where(r => r.Cells["Valor"].Value != DBNull.Value).ToList();
+                Assert.Equal(new[] { 100m, 50m }, lineas.Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).OrderByDescending(v => v));
+
+                forma.metEliminarFormaBase();
+                Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
+                Assert.Equal("1|0.00", Bd.Escalar("SELECT CONCAT(f.CXC_Anulado, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
+            }
+            finally
+            {
+                Bd.Reiniciar();
+            }
+        }
+
+        [Fact]
+        public void NotaDeDebito_ConPagosNoSeAnulaYElNumeroUsadoSeRechaza()
+        {
+            using (var sesion = new Sesion())
+            try
+            {
+                var forma = Preparar(sesion);
+                forma.metGuardarFormaBase();
+                using (var conexion = new MySqlConnector.MySqlConnection(Bd.CadenaConexion))
+                {
+                    conexion.Open();
+                    new MySqlConnector.MySqlCommand("INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA) SELECT MOV_CIA, MOV_SUC, '100001', '9999999', MOV_DOC, MOV_CODIGO, 10, CURDATE() FROM SOL_CXC_MOV WHERE MOV_DOC = '240003' AND MOV_CODIGO = '001-001-000000086'", conexion).ExecuteNonQuery();
+                }
+                forma.metBuscarFormaBase();
+                Elegir(sesion, "FACTURA", "001-001-000000086");
+                forma.metEliminarFormaBase();
+                Assert.Contains("Esta Nota de debito no puede ser eliminada porque ya posee pagos", sesion.Mensajes);
+
+                Preparar(sesion);
+                var nueva = sesion.Principal.MdiChildren.OfType<CXC_Nota_Debito>().Last();
+                ((UltraMaskedEdit)Sesion.Campo(nueva, "txtcodigofactura")).Value = "001-001-000000086";
+                Assert.Contains("Esta factura ya fue generada para este Proveedor", sesion.Mensajes);
+            }
+            finally
+            {
+                Bd.Reiniciar();
+            }
+        }
+    }
+}
