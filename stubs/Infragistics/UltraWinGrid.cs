@@ -809,8 +809,27 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A drop-down list over a grid: ValueMember is the value, DisplayMember the text shown.</summary>
     public class UltraCombo : UltraGrid
     {
+        private readonly ComboBox _lista = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+
+        /// <summary>Shown as a drop-down list of the DisplayMember texts; picking one makes its row the active row.</summary>
+        public UltraCombo()
+        {
+            foreach (Control control in Controls) control.Visible = false;
+            Controls.Add(_lista);
+            Enlazado += Llenar;
+            _lista.SelectionChangeCommitted += (s, e) => ActiveRow = _lista.SelectedIndex < 0 ? null : Rows[_lista.SelectedIndex];
+        }
+
+        private string _displayMember;
+
+        private void Llenar()
+        {
+            _lista.Items.Clear();
+            foreach (var fila in Rows) _lista.Items.Add(string.IsNullOrEmpty(DisplayMember) ? "" : Convert.ToString(fila.Cells[DisplayMember].Value));
+        }
+
         public string ValueMember { get; set; }
-        public string DisplayMember { get; set; }
+        public string DisplayMember { get => _displayMember; set { _displayMember = value; Llenar(); } }
         public UltraComboStyle DropDownStyle { get; set; }
         public Appearance Appearance { get; set; }
         public bool ReadOnly { get; set; }
@@ -820,7 +839,11 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value
         {
             get => ActiveRow?.Cells[ValueMember].Value;
-            set => ActiveRow = value == null ? null : Rows.FirstOrDefault(r => Equals(Convert.ToString(r.Cells[ValueMember].Value), Convert.ToString(value)));
+            set
+            {
+                ActiveRow = value == null ? null : Rows.FirstOrDefault(r => Equals(Convert.ToString(r.Cells[ValueMember].Value), Convert.ToString(value)));
+                _lista.SelectedIndex = ActiveRow == null ? -1 : ActiveRow.Index;
+            }
         }
 
         /// <summary>The DisplayMember of the row picked, or "" when none is.</summary>
