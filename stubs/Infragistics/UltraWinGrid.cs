@@ -825,7 +825,8 @@ namespace Infragistics.Win.UltraWinGrid
         private void Llenar()
         {
             _lista.Items.Clear();
-            foreach (var fila in Rows) _lista.Items.Add(string.IsNullOrEmpty(DisplayMember) ? "" : Convert.ToString(fila.Cells[DisplayMember].Value));
+            var mostrar = !string.IsNullOrEmpty(DisplayMember) && DisplayLayout.Bands[0].Columns.Exists(DisplayMember);
+            foreach (var fila in Rows) _lista.Items.Add(mostrar ? Convert.ToString(fila.Cells[DisplayMember].Value) : "");
         }
 
         public string ValueMember { get; set; }
