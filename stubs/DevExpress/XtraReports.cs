@@ -31,6 +31,17 @@ namespace DevExpress.XtraReports.UI
         public bool Visible { get; set; } = true;
     }
 
+    /// <summary>A report inside the report: its lines print where it stands.</summary>
+    public class XRSubreport : XRControl
+    {
+        public XtraReport ReportSource { get; set; }
+        public override string Text
+        {
+            get { if (ReportSource == null) return null; ReportSource.CreateDocument(); return string.Join(Environment.NewLine, ReportSource.PrintingSystem.Lineas); }
+            set { }
+        }
+    }
+
     public class XRLabel : XRControl
     {
         public XRLabel() { }
@@ -68,6 +79,7 @@ namespace DevExpress.XtraReports.UI
     public class ReportFooterBand : GroupFooterBand
     {
         public ReportFooterBand(params string[] sumas) : base(sumas) { }
+        public ReportFooterBand() { }
     }
 
     public class XtraReport : Component
@@ -113,7 +125,7 @@ namespace DevExpress.XtraReports.UI
                 foreach (var total in Bands.OfType<ReportFooterBand>().Where(b => b.Visible))
                 {
                     if (total.Sumas.Count > 0) documento.Lineas.Add("Total: " + Sumar(filas, total.Sumas));
-                    documento.Lineas.AddRange(total.Controls.Where(c => c.Visible).Select(c => c.Text));
+                    documento.Lineas.AddRange(total.Controls.Where(c => c.Visible && c.Text != null).Select(c => c.Text));
                 }
             }
             PrintingSystem = documento;

@@ -142,6 +142,35 @@ namespace Infragistics.Win.UltraWinEditors
 
     public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
 
+    /// <summary>A drop-down list over a data source: ValueMember is the value, DisplayMember the text shown.</summary>
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        public UltraComboEditor()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            SelectedValueChanged += (s, e) => ValueChanged?.Invoke(this, e);
+        }
+
+        public Appearance Appearance { get; set; } = new Appearance();
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
+        public event EventHandler ValueChanged;
+
+        public object Value
+        {
+            get => SelectedIndex < 0 ? null : SelectedValue;
+            set
+            {
+                if (value == null) { SelectedIndex = -1; return; }
+                for (var i = 0; i < Items.Count; i++)
+                    if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == Convert.ToString(value)) { SelectedIndex = i; return; }
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     public class EditorButton
     {
         private bool _enabled = true;

@@ -1355,7 +1355,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 mensaje(ex.Message);
             }
         }
-        private void txtcliente_EditorButtonClick(object sender, EditorButtonEventArgs e)
+        private void txtcliente_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             try
             {
