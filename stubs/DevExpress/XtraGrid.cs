@@ -286,18 +286,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Writes the rows of the data source to a real .xlsx file, a header row first.</summary>
         public void ExportToXlsx(string path)
         {
-            var tabla = Vista?.ToTable();
-            using (var libro = new ClosedXML.Excel.XLWorkbook())
-            {
-                var hoja = libro.Worksheets.Add("Hoja1");
-                for (var c = 0; c < tabla.Columns.Count; c++)
-                {
-                    hoja.Cell(1, c + 1).Value = tabla.Columns[c].ColumnName;
-                    for (var f = 0; f < tabla.Rows.Count; f++)
-                        hoja.Cell(f + 2, c + 1).Value = tabla.Rows[f][c] == DBNull.Value ? null : tabla.Rows[f][c];
-                }
-                libro.SaveAs(path);
-            }
+            DevExpress.Export.Xlsx.Escribir(Vista.ToTable(), path);
         }
     }
 }

@@ -12,6 +12,25 @@ using DevExpress.Utils;
 namespace DevExpress.Export
 {
     public enum ExportType { Default, DataAware, WYSIWYG }
+
+    /// <summary>Writes a table to a real .xlsx file through ClosedXML: a header row, then the rows.</summary>
+    internal static class Xlsx
+    {
+        internal static void Escribir(DataTable tabla, string path)
+        {
+            using (var libro = new ClosedXML.Excel.XLWorkbook())
+            {
+                var hoja = libro.Worksheets.Add("Hoja1");
+                for (var c = 0; c < tabla.Columns.Count; c++)
+                {
+                    hoja.Cell(1, c + 1).Value = tabla.Columns[c].ColumnName;
+                    for (var f = 0; f < tabla.Rows.Count; f++)
+                        hoja.Cell(f + 2, c + 1).Value = tabla.Rows[f][c] == DBNull.Value ? null : tabla.Rows[f][c];
+                }
+                libro.SaveAs(path);
+            }
+        }
+    }
 }
 
 namespace DevExpress.XtraPivotGrid
@@ -96,17 +115,7 @@ namespace DevExpress.XtraPivotGrid
         public void ExportToXlsx(string path, PivotXlsxExportOptions options)
         {
             Calcular();
-            using (var libro = new ClosedXML.Excel.XLWorkbook())
-            {
-                var hoja = libro.Worksheets.Add("Hoja1");
-                for (var c = 0; c < Resultado.Columns.Count; c++)
-                {
-                    hoja.Cell(1, c + 1).Value = Resultado.Columns[c].ColumnName;
-                    for (var f = 0; f < Resultado.Rows.Count; f++)
-                        hoja.Cell(f + 2, c + 1).Value = Resultado.Rows[f][c] == DBNull.Value ? null : Resultado.Rows[f][c];
-                }
-                libro.SaveAs(path);
-            }
+            DevExpress.Export.Xlsx.Escribir(Resultado, path);
         }
 
         private void Calcular()
