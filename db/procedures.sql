@@ -1477,7 +1477,8 @@ END$$
 
 -- The payments applied to a document (debit: SOL_CXC_DNO rows paying it; credit: rows it pays) of the
 -- company and branch with number p_factura (p_cliente narrows it when given). Any row: it cannot be
--- annulled. p_movimiento not used.
+-- annulled. A credit note's own application to the document it names (CXC_FacturaNDyNC, made when it
+-- was saved) is not listed: annulling the note undoes it. p_movimiento not used.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR$$
 CREATE PROCEDURE SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR(
   IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cliente VARCHAR(20), IN p_factura VARCHAR(30), IN p_doc VARCHAR(6),
@@ -1490,6 +1491,13 @@ BEGIN
    WHERE m.MOV_CIA = p_cia AND m.MOV_SUC = p_suc AND m.MOV_DOC = p_doc
      AND (m.MOV_NUM_FACT = CXC_NUMERO_DOC(p_factura) OR m.MOV_CODIGO = CXC_NUMERO_DOC(p_factura))
      AND (IFNULL(p_cliente, '') IN ('', '0') OR m.MOV_COD_CLIENTE = p_cliente)
+     AND NOT EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION h
+                       JOIN CXC_DOC t ON t.CODIGO = h.CXC_Documento AND t.TIPO = 'C'
+                       JOIN SOL_CXC_MOV d ON d.MOV_CIA = n.CIA AND d.MOV_SUC = n.SUC AND d.MOV_DOC = n.DOCDST
+                                         AND d.MOV_CODIGO = n.CODDST
+                      WHERE h.CXC_Empresa = m.MOV_CIA AND h.CXC_Sucursal = m.MOV_SUC AND h.CXC_Documento = m.MOV_DOC
+                        AND h.CXC_MovCodigo = m.MOV_CODIGO AND n.DOCFNT = m.MOV_DOC AND n.CODFNT = m.MOV_CODIGO
+                        AND h.CXC_DocumentoNDyNC = n.DOCDST AND h.CXC_FacturaNDyNC = d.MOV_NUM_FACT)
    ORDER BY n.FECHA;
 END$$
 
@@ -1520,7 +1528,10 @@ END$$
 -- branch p_suc is preferred): refused when already annulled or when it has payments (see
 -- SOL_SEGURO_CONSULTAR_PAGOSANULA_C_COBRAR). Posts the reversing entry (debits and credits swapped,
 -- dated today), marks the header annulled with that entry as reverso and balance 0, and its movement
--- MOV_ANULADO 1 with MOV_SALDO 0. Returns FACTURA and ASIENTO (the reversing entry).
+-- MOV_ANULADO 1 with MOV_SALDO 0. A credit note (CXC_DOC.TIPO 'C') also undoes its own application
+-- to the document it names: the SOL_CXC_DNO row goes and that document's balance (MOV_SALDO and its
+-- header's CXC_Saldo) is restored; refused when that document is annulled (the note annulled it, see
+-- sp_cxc_EliminaFactura). Returns FACTURA and ASIENTO (the reversing entry).
 DROP PROCEDURE IF EXISTS SOL_CXC_FACTURA_E$$
 CREATE PROCEDURE SOL_CXC_FACTURA_E(IN p_cliente INT, IN p_numero VARCHAR(30), IN p_suc INT, IN p_documento VARCHAR(6))
 BEGIN
@@ -1532,12 +1543,19 @@ BEGIN
   DECLARE v_anulado TINYINT;
   DECLARE v_rev VARCHAR(20);
   DECLARE v_msg VARCHAR(300);
+  DECLARE v_docnd VARCHAR(6);
+  DECLARE v_factnd VARCHAR(30);
+  DECLARE v_apl_suc INT;
+  DECLARE v_apl_cod VARCHAR(20);
+  DECLARE v_apl_valor DECIMAL(14,2);
+  DECLARE v_apl_anulado TINYINT;
   IF NOT EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION WHERE CXC_Documento = p_documento AND CXC_NumeroFactura = v_num
                     AND (IFNULL(p_cliente, 0) = 0 OR CXC_Cliente = p_cliente)) THEN
     SET v_msg = CONCAT('No existe el documento ', IFNULL(p_documento, ''), ' número ', v_num);
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
   END IF;
-  SELECT CXC_Empresa, CXC_Sucursal, CXC_MovCodigo, CXC_Asiento, CXC_Anulado INTO v_cia, v_suc, v_mov, v_asi, v_anulado
+  SELECT CXC_Empresa, CXC_Sucursal, CXC_MovCodigo, CXC_Asiento, CXC_Anulado, CXC_DocumentoNDyNC, CXC_FacturaNDyNC
+    INTO v_cia, v_suc, v_mov, v_asi, v_anulado, v_docnd, v_factnd
     FROM SOL_CXC_FACTURACION
    WHERE CXC_Documento = p_documento AND CXC_NumeroFactura = v_num AND (IFNULL(p_cliente, 0) = 0 OR CXC_Cliente = p_cliente)
    ORDER BY CXC_Anulado, CXC_Sucursal = p_suc DESC
@@ -1546,9 +1564,25 @@ BEGIN
     SET v_msg = CONCAT('El documento ', v_num, ' ya está anulado');
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
   END IF;
+  IF (SELECT TIPO FROM CXC_DOC WHERE CODIGO = p_documento) = 'C' AND v_factnd IS NOT NULL THEN
+    SELECT a.SUC, a.CODDST, a.VALOR, a.MOV_ANULADO INTO v_apl_suc, v_apl_cod, v_apl_valor, v_apl_anulado
+      FROM (SELECT 1 AS uno) x
+      LEFT JOIN (SELECT n.SUC, n.CODDST, n.VALOR, d.MOV_ANULADO
+                   FROM SOL_CXC_DNO n
+                   JOIN SOL_CXC_MOV d ON d.MOV_CIA = n.CIA AND d.MOV_SUC = n.SUC AND d.MOV_DOC = n.DOCDST AND d.MOV_CODIGO = n.CODDST
+                  WHERE n.CIA = v_cia AND n.DOCFNT = p_documento AND n.CODFNT = v_mov AND n.DOCDST = v_docnd
+                    AND d.MOV_NUM_FACT = v_factnd
+                  LIMIT 1) a ON TRUE;
+  END IF;
   IF EXISTS (SELECT 1 FROM SOL_CXC_DNO WHERE CIA = v_cia AND SUC = v_suc
-                AND ((DOCDST = p_documento AND CODDST = v_mov) OR (DOCFNT = p_documento AND CODFNT = v_mov))) THEN
+                AND ((DOCDST = p_documento AND CODDST = v_mov) OR (DOCFNT = p_documento AND CODFNT = v_mov))
+                AND NOT (IFNULL(v_apl_cod, '') <> '' AND SUC = v_apl_suc AND DOCFNT = p_documento AND CODFNT = v_mov
+                         AND DOCDST = v_docnd AND CODDST = v_apl_cod)) THEN
     SET v_msg = CONCAT('El documento ', v_num, ' no puede ser anulado porque ya posee pagos');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF v_apl_anulado = 1 THEN
+    SET v_msg = CONCAT('La nota de crédito ', v_num, ' anuló la factura ', v_factnd, ' y no puede ser anulada');
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
   END IF;
   IF EXISTS (SELECT 1 FROM CON_ASI WHERE ASI_CIA = v_cia AND ASI_COD = v_asi) THEN
@@ -1571,7 +1605,461 @@ BEGIN
    WHERE CXC_Empresa = v_cia AND CXC_Sucursal = v_suc AND CXC_Documento = p_documento AND CXC_NumeroFactura = v_num;
   UPDATE SOL_CXC_MOV SET MOV_ANULADO = 1, MOV_SALDO = 0
    WHERE MOV_CIA = v_cia AND MOV_SUC = v_suc AND MOV_DOC = p_documento AND MOV_CODIGO = v_mov;
+  IF v_apl_cod IS NOT NULL THEN
+    DELETE FROM SOL_CXC_DNO
+     WHERE CIA = v_cia AND SUC = v_apl_suc AND DOCFNT = p_documento AND CODFNT = v_mov AND DOCDST = v_docnd AND CODDST = v_apl_cod;
+    UPDATE SOL_CXC_MOV SET MOV_SALDO = MOV_SALDO + v_apl_valor
+     WHERE MOV_CIA = v_cia AND MOV_SUC = v_apl_suc AND MOV_DOC = v_docnd AND MOV_CODIGO = v_apl_cod;
+    UPDATE SOL_CXC_FACTURACION SET CXC_Saldo = CXC_Saldo + v_apl_valor
+     WHERE CXC_Empresa = v_cia AND CXC_Sucursal = v_apl_suc AND CXC_Documento = v_docnd AND CXC_NumeroFactura = v_factnd
+       AND CXC_Anulado = 0;
+  END IF;
   SELECT v_num AS FACTURA, v_rev AS ASIENTO;
+END$$
+
+-- ---------------------------------------------------------------------------------------------
+-- Electronic documents (issue 7): invoices (CXC_Ingreso_Factura, 140002) and credit notes
+-- (CXC_Nota_Credito, 220006), saved like the debit note (SOL_CXC_FACT_INGRESO) and then signed and
+-- sent to the SRI by the EFact classes (which read GEN_EMPRESA, SOL_SEGURO_ENTIDAD, SOL_CXC_FACTURACION
+-- and SOL_DOCELECTRONICOS_PARAMETROS through the EF stand-in).
+
+-- The lines of entry template p_codigo in order (Consultas.ConsultarDetallePlantilla): cuenta (read by
+-- row index or by etiqueta, e.g. 'CLIENTES') and the account's name. Templates: 15 factura, 16 nota de
+-- crédito, 17 financiamiento de prima, 18 finiquito de agenciamiento, 19 carguero (coaseguro), 20 otras
+-- entidades, 21 aumento/disminución de siniestros, 44 castigo de cartera.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_PLANTILLA_ASIENTO_C$$
+CREATE PROCEDURE SOL_SEGURO_PLANTILLA_ASIENTO_C(IN p_codigo INT)
+BEGIN
+  SELECT p.codigoP, p.secuencial, p.cuenta, IFNULL(p.etiqueta, '') AS etiqueta,
+         (SELECT MIN(c.DESCRIPCION) FROM CON_CXA c WHERE c.CODIGO = p.cuenta) AS descripcion
+    FROM SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE p
+   WHERE p.codigoP = p_codigo
+   ORDER BY p.secuencial;
+END$$
+
+-- The authorised sequences (the screens call it without values: every company, branch and document):
+-- tipoDocumentoComercial 'F' factura, 'N' nota de crédito, Secuencial = the next number of its
+-- consecutive ('EEE-PPP-NNNNNNNNN', as CXC_CONSECUTIVOS_T 'SECUENCIAL1'); only active sequences whose
+-- consecutive is active and below its maximum. p_cia, p_suc, p_doc narrow it when given; p_opcion is
+-- not used.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C$$
+CREATE PROCEDURE SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C(
+  IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(6), IN p_opcion VARCHAR(20))
+BEGIN
+  SELECT a.cia, a.sucursal, a.documento, d.DESCRIPCION AS descripcion, a.tipoDocumentoComercial, a.establecimiento,
+         a.puntoEmision, CONCAT(a.establecimiento, '-', a.puntoEmision, '-', LPAD(c.CON_CONSE + 1, 9, '0')) AS Secuencial,
+         c.CON_CONSE + 1 AS siguiente
+    FROM SOL_SEGURO_AUTORIZACIONES_SIB a
+    JOIN CXC_CONSECUTIVOS c ON c.CON_CIA = a.cia AND c.CON_SUC = a.sucursal AND c.CON_DOC = a.documento
+                           AND IFNULL(c.ESTAB, '001') = a.establecimiento AND IFNULL(c.PTOEMIS, '001') = a.puntoEmision
+                           AND c.CON_ACTIVO = 1 AND c.CON_CONSE < c.CON_CONSEMAX
+    LEFT JOIN CXC_DOC d ON d.CODIGO = a.documento
+   WHERE a.activo = 1
+     AND (IFNULL(p_cia, '') = '' OR a.cia = p_cia)
+     AND (IFNULL(p_suc, '') = '' OR a.sucursal = p_suc)
+     AND (IFNULL(p_doc, '') = '' OR a.documento = p_doc)
+   ORDER BY a.cia, a.sucursal, a.tipoDocumentoComercial, a.establecimiento, a.puntoEmision;
+END$$
+
+-- Saves an electronic document (invoice 140002, credit note 220006; p_tipo_doc 'F'/'N' as the screens
+-- send it) as SOL_CXC_FACT_INGRESO does (same parameters, checks, header, lines, movement and entry,
+-- consecutive), then:
+-- * a debit document's movement is MOV_FORMA_PAGO 'CONTADO' (due the same day);
+-- * a credit document (CXC_DOC.TIPO 'C') must name the document it credits (p_documentondync, '140002'
+--   when empty; p_facturandync its number) of the same client, not annulled (the branch p_suc is
+--   preferred), and its total (p_monto) must be above 0 and not above that document's balance. When the
+--   screen sends no concept lines, the note's lines are its taxed and exempt parts (p_gravado,
+--   p_excento) with the concept of the credited invoice's first line of each kind ('000001' when it has
+--   none). The note is applied to the document: a SOL_CXC_DNO row (SUC = the document's branch, dated as
+--   the note) for p_monto, the document's MOV_SALDO (and its header's CXC_Saldo) reduced by it, the
+--   note's own balance (MOV_SALDO, CXC_Saldo) too. Its MOV_FORMA_PAGO is NULL.
+-- Leaves @ultima_factura / @ultima_factura_doc for InsertaDocumentosAdjuntos and the coinsurance row.
+-- Returns two result sets, each FACTURA (the number), ASIENTO (the entry), DOCUMENTO: the credit note
+-- screen reads Tables[0].Rows[0][0], the invoice screen Tables[1].Rows[0][0].
+DROP PROCEDURE IF EXISTS SOL_CXC_FACT_INGRESO_OTRO$$
+CREATE PROCEDURE SOL_CXC_FACT_INGRESO_OTRO(
+  IN p_empresa VARCHAR(10), IN p_suc BIGINT, IN p_documento VARCHAR(6), IN p_factura VARCHAR(30), IN p_cliente BIGINT,
+  IN p_movimiento VARCHAR(20), IN p_excento DOUBLE, IN p_gravado DOUBLE, IN p_subtotal DOUBLE, IN p_impuesto DOUBLE,
+  IN p_monto DOUBLE, IN p_saldo DOUBLE, IN p_documentondync VARCHAR(6), IN p_facturandync VARCHAR(30),
+  IN p_comentario VARCHAR(300), IN p_fecha DATETIME, IN p_iva INT, IN p_date_inserta DATETIME, IN p_user_inserta VARCHAR(30),
+  IN p_xml LONGTEXT, IN p_tipo_doc VARCHAR(5))
+BEGIN
+  DECLARE v_num VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_factura);
+  DECLARE v_credito TINYINT DEFAULT IFNULL((SELECT TIPO FROM CXC_DOC WHERE CODIGO = p_documento), '') = 'C';
+  DECLARE v_aplica VARCHAR(30) DEFAULT NULLIF(CXC_NUMERO_DOC(p_facturandync), '');
+  DECLARE v_docaplica VARCHAR(6) DEFAULT NULLIF(TRIM(IFNULL(p_documentondync, '')), '');
+  DECLARE v_monto DECIMAL(14,2) DEFAULT ROUND(IFNULL(p_monto, 0), 2);
+  DECLARE v_fecha DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
+  DECLARE v_xml LONGTEXT DEFAULT p_xml;
+  DECLARE v_extra TEXT DEFAULT '';
+  DECLARE v_pos INT;
+  DECLARE v_i INT DEFAULT 1;
+  DECLARE v_n INT DEFAULT IFNULL(ExtractValue(p_xml, 'count(/Detalle/DETALLEFACTURA)'), 0);
+  DECLARE v_lineas INT DEFAULT 0;
+  DECLARE v_apl_suc INT;
+  DECLARE v_apl_cod VARCHAR(20);
+  DECLARE v_apl_saldo DECIMAL(14,2);
+  DECLARE v_msg VARCHAR(300);
+  IF v_aplica REGEXP '^[0-9]{3}-[0-9]{3}-0+$' THEN
+    SET v_aplica = NULL;
+  END IF;
+  IF v_credito THEN
+    IF v_aplica IS NULL THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Debe seleccionar la factura';
+    END IF;
+    SET v_docaplica = IFNULL(v_docaplica, '140002');
+    SELECT a.MOV_SUC, a.MOV_CODIGO, a.MOV_SALDO INTO v_apl_suc, v_apl_cod, v_apl_saldo
+      FROM (SELECT 1 AS uno) x
+      LEFT JOIN (SELECT MOV_SUC, MOV_CODIGO, MOV_SALDO FROM SOL_CXC_MOV
+                  WHERE MOV_CIA = p_empresa AND MOV_DOC = v_docaplica AND MOV_COD_CLIENTE = p_cliente
+                    AND MOV_NUM_FACT = v_aplica AND MOV_ANULADO = 0
+                  ORDER BY MOV_SUC = p_suc DESC
+                  LIMIT 1) a ON TRUE;
+    IF v_apl_cod IS NULL THEN
+      SET v_msg = CONCAT('La factura ', v_aplica, ' no existe para el cliente o está anulada');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    IF v_monto <= 0 THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El valor de la nota de crédito debe ser mayor que cero';
+    END IF;
+    IF v_monto > v_apl_saldo THEN
+      SET v_msg = CONCAT('El valor de la nota de crédito (', v_monto, ') excede el saldo de la factura ', v_aplica, ' (', v_apl_saldo, ')');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    WHILE v_i <= v_n DO
+      IF TRIM(ExtractValue(p_xml, CONCAT('/Detalle/DETALLEFACTURA[', v_i, ']/Detalle'))) <> ''
+         AND IFNULL(CXC_XML_NUM(p_xml, CONCAT('/Detalle/DETALLEFACTURA[', v_i, ']/Valor')), 0) <> 0 THEN
+        SET v_lineas = v_lineas + 1;
+      END IF;
+      SET v_i = v_i + 1;
+    END WHILE;
+    IF v_lineas = 0 THEN
+      SET v_extra = CONCAT(
+        IF(ROUND(IFNULL(p_gravado, 0), 2) = 0, '',
+           CONCAT('<DETALLEFACTURA><Sec>', v_n + 1, '</Sec><Detalle>',
+                  IFNULL((SELECT l.CXC_Concepto FROM SOL_CXC_FACTURACION_DET l
+                           WHERE l.CXC_Empresa = p_empresa AND l.CXC_Documento = v_docaplica AND l.CXC_NumeroFactura = v_aplica
+                             AND l.CXC_Excento = 0 ORDER BY l.CXC_Sucursal = v_apl_suc DESC, l.CXC_Secuencia LIMIT 1), '000001'),
+                  '</Detalle><Valor>', CAST(ROUND(p_gravado, 2) AS DECIMAL(14,2)), '</Valor><ValExcento>false</ValExcento></DETALLEFACTURA>')),
+        IF(ROUND(IFNULL(p_excento, 0), 2) = 0, '',
+           CONCAT('<DETALLEFACTURA><Sec>', v_n + 2, '</Sec><Detalle>',
+                  IFNULL((SELECT l.CXC_Concepto FROM SOL_CXC_FACTURACION_DET l
+                           WHERE l.CXC_Empresa = p_empresa AND l.CXC_Documento = v_docaplica AND l.CXC_NumeroFactura = v_aplica
+                             AND l.CXC_Excento = 1 ORDER BY l.CXC_Sucursal = v_apl_suc DESC, l.CXC_Secuencia LIMIT 1), '000001'),
+                  '</Detalle><Valor>', CAST(ROUND(p_excento, 2) AS DECIMAL(14,2)), '</Valor><ValExcento>true</ValExcento></DETALLEFACTURA>')));
+      -- Before the root's closing tag (the last '</Detalle>').
+      SET v_pos = LOCATE(REVERSE('</Detalle>'), REVERSE(IFNULL(p_xml, '')));
+      SET v_xml = IF(v_pos = 0, CONCAT('<Detalle>', v_extra, '</Detalle>'),
+                     CONCAT(LEFT(p_xml, CHAR_LENGTH(p_xml) - v_pos - 9), v_extra, RIGHT(p_xml, v_pos + 9)));
+    END IF;
+  END IF;
+
+  CALL SOL_CXC_FACT_INGRESO(p_empresa, p_suc, p_documento, p_factura, p_cliente, p_movimiento, p_excento, p_gravado,
+    p_subtotal, p_impuesto, p_monto, p_saldo, IF(v_credito, v_docaplica, p_documentondync), p_facturandync, p_comentario,
+    p_fecha, p_iva, p_date_inserta, p_user_inserta, v_xml);
+
+  UPDATE SOL_CXC_MOV SET MOV_FORMA_PAGO = IF(v_credito, NULL, 'CONTADO')
+   WHERE MOV_CIA = p_empresa AND MOV_SUC = p_suc AND MOV_DOC = p_documento AND MOV_CODIGO = v_num;
+  IF v_credito THEN
+    INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA)
+    VALUES (p_empresa, v_apl_suc, p_documento, v_num, v_docaplica, v_apl_cod, v_monto, v_fecha);
+    UPDATE SOL_CXC_MOV SET MOV_SALDO = MOV_SALDO - v_monto
+     WHERE MOV_CIA = p_empresa AND MOV_SUC = v_apl_suc AND MOV_DOC = v_docaplica AND MOV_CODIGO = v_apl_cod;
+    UPDATE SOL_CXC_FACTURACION SET CXC_Saldo = GREATEST(CXC_Saldo - v_monto, 0)
+     WHERE CXC_Empresa = p_empresa AND CXC_Sucursal = v_apl_suc AND CXC_Documento = v_docaplica AND CXC_NumeroFactura = v_aplica;
+    UPDATE SOL_CXC_MOV SET MOV_SALDO = GREATEST(MOV_SALDO - v_monto, 0)
+     WHERE MOV_CIA = p_empresa AND MOV_SUC = p_suc AND MOV_DOC = p_documento AND MOV_CODIGO = v_num;
+    UPDATE SOL_CXC_FACTURACION SET CXC_Saldo = GREATEST(CXC_Saldo - v_monto, 0)
+     WHERE CXC_Empresa = p_empresa AND CXC_Sucursal = p_suc AND CXC_Documento = p_documento AND CXC_NumeroFactura = v_num;
+  END IF;
+  SET @ultima_factura = v_num, @ultima_factura_doc = p_documento;
+  SELECT CXC_NumeroFactura AS FACTURA, CXC_Asiento AS ASIENTO, CXC_Documento AS DOCUMENTO
+    FROM SOL_CXC_FACTURACION
+   WHERE CXC_Empresa = p_empresa AND CXC_Sucursal = p_suc AND CXC_Documento = p_documento AND CXC_NumeroFactura = v_num;
+END$$
+
+-- An attachment of the document just saved (the columns of ucArchivosDigitales.Dt: id, cia, suc, doc,
+-- cod, nombre, extension, archivo, modulo, accion). cod empty: the document SOL_CXC_FACT_INGRESO_OTRO
+-- saved in this transaction (@ultima_factura, when p_doc is its document). p_accion 'E'/'ELIMINAR':
+-- delete attachment p_id; an existing p_id: its name, extension and file are updated; otherwise it is
+-- added. p_modulo is not used. Returns no result set.
+DROP PROCEDURE IF EXISTS InsertaDocumentosAdjuntos$$
+CREATE PROCEDURE InsertaDocumentosAdjuntos(
+  IN p_id INT, IN p_cia VARCHAR(10), IN p_suc BIGINT, IN p_doc VARCHAR(6), IN p_cod VARCHAR(30), IN p_nombre VARCHAR(200),
+  IN p_extension VARCHAR(20), IN p_archivo LONGBLOB, IN p_modulo VARCHAR(10), IN p_accion VARCHAR(20))
+BEGIN
+  DECLARE v_cod VARCHAR(30) DEFAULT NULLIF(TRIM(IFNULL(p_cod, '')), '');
+  IF v_cod IS NULL AND p_doc = @ultima_factura_doc THEN
+    SET v_cod = @ultima_factura;
+  END IF;
+  IF UPPER(IFNULL(p_accion, '')) IN ('E', 'ELIMINAR') THEN
+    DELETE FROM Archivos_CXC WHERE id = p_id;
+  ELSEIF IFNULL(p_id, 0) <> 0 AND EXISTS (SELECT 1 FROM Archivos_CXC WHERE id = p_id) THEN
+    UPDATE Archivos_CXC
+       SET nombre = IFNULL(NULLIF(p_nombre, ''), nombre), extension = IFNULL(p_extension, extension),
+           archivo = IFNULL(p_archivo, archivo)
+     WHERE id = p_id;
+  ELSE
+    IF v_cod IS NULL THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento adjunto no corresponde a un documento grabado';
+    END IF;
+    IF IFNULL(p_nombre, '') = '' THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento adjunto no tiene nombre';
+    END IF;
+    INSERT INTO Archivos_CXC (cia, suc, doc, cod, nombre, extension, archivo)
+    VALUES (p_cia, p_suc, p_doc, CXC_NUMERO_DOC(v_cod), p_nombre, p_extension, p_archivo);
+  END IF;
+END$$
+
+-- The coinsurance row of a policy billed by an invoice or credit note (the table that
+-- GeneradorTablas.PolizaCoaseguros builds, named like this procedure, columns in this order).
+-- p_accion 'DELETED' deletes the row; any other ('MODIFIED') adds or updates it (key ciaId, sucursal,
+-- ramo, poliza, anexo, codigo_compania) with numero_aplicacion = the document's number (empty: the one
+-- just saved). Returns no result set.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_COASEGUROS_AME$$
+CREATE PROCEDURE SOL_SEGURO_POLIZAS_COASEGUROS_AME(
+  IN p_ciaId VARCHAR(10), IN p_sucursal INT, IN p_ramo INT, IN p_poliza VARCHAR(20), IN p_anexo INT, IN p_codigo_compania INT,
+  IN p_tipoContrato VARCHAR(20), IN p_polizaCedente VARCHAR(20), IN p_anexoCedente VARCHAR(20), IN p_documento VARCHAR(30),
+  IN p_numero_aplicacion VARCHAR(30), IN p_participacion DECIMAL(7,4), IN p_comision_manejo DECIMAL(7,4),
+  IN p_comision_broker DECIMAL(7,4), IN p_accion VARCHAR(20), IN p_impuesto_comision_manejo DECIMAL(14,2),
+  IN p_iva_comision_manejo DECIMAL(14,2), IN p_renta_comision_broker DECIMAL(14,2))
+BEGIN
+  DECLARE v_num VARCHAR(30) DEFAULT CXC_NUMERO_DOC(IFNULL(NULLIF(TRIM(IFNULL(p_numero_aplicacion, '')), ''), @ultima_factura));
+  IF UPPER(IFNULL(p_accion, '')) = 'DELETED' THEN
+    DELETE FROM SOL_SEGURO_POLIZAS_COASEGUROS
+     WHERE ciaId = p_ciaId AND sucursal = p_sucursal AND ramo = p_ramo AND poliza = p_poliza AND anexo = IFNULL(p_anexo, 0)
+       AND codigo_compania = p_codigo_compania;
+  ELSE
+    INSERT INTO SOL_SEGURO_POLIZAS_COASEGUROS (ciaId, sucursal, ramo, poliza, anexo, codigo_compania, tipoContrato,
+      polizaCedente, AnexoCedente, documento, numero_aplicacion, participacion, comision_manejo, comision_broker,
+      impuesto_comision_manejo, iva_comision_manejo, renta_comision_broker)
+    VALUES (p_ciaId, p_sucursal, p_ramo, p_poliza, IFNULL(p_anexo, 0), p_codigo_compania, p_tipoContrato, p_polizaCedente,
+      p_anexoCedente, p_documento, NULLIF(v_num, ''), IFNULL(p_participacion, 0), IFNULL(p_comision_manejo, 0),
+      IFNULL(p_comision_broker, 0), p_impuesto_comision_manejo, p_iva_comision_manejo, p_renta_comision_broker)
+    ON DUPLICATE KEY UPDATE tipoContrato = VALUES(tipoContrato), polizaCedente = VALUES(polizaCedente),
+      AnexoCedente = VALUES(AnexoCedente), documento = VALUES(documento), numero_aplicacion = VALUES(numero_aplicacion),
+      participacion = VALUES(participacion), comision_manejo = VALUES(comision_manejo), comision_broker = VALUES(comision_broker),
+      impuesto_comision_manejo = VALUES(impuesto_comision_manejo), iva_comision_manejo = VALUES(iva_comision_manejo),
+      renta_comision_broker = VALUES(renta_comision_broker);
+  END IF;
+END$$
+
+-- Checks that the debit document p_doc/p_codigo of company p_cia, branch p_suc (client p_cliente when
+-- not 0) can be annulled: it exists, is not annulled, has a saved header and no payment applied
+-- (SOL_CXC_DNO). Gives its number.
+DROP PROCEDURE IF EXISTS CXC_VERIFICA_ANULACION$$
+CREATE PROCEDURE CXC_VERIFICA_ANULACION(
+  IN p_cia VARCHAR(10), IN p_suc BIGINT, IN p_doc VARCHAR(6), IN p_codigo VARCHAR(30), IN p_cliente INT, OUT p_numero VARCHAR(30))
+BEGIN
+  DECLARE v_codigo VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_codigo);
+  DECLARE v_anulado TINYINT;
+  DECLARE v_msg VARCHAR(300);
+  SELECT a.MOV_NUM_FACT, a.MOV_ANULADO INTO p_numero, v_anulado
+    FROM (SELECT 1 AS uno) x
+    LEFT JOIN (SELECT IFNULL(MOV_NUM_FACT, MOV_CODIGO) AS MOV_NUM_FACT, MOV_ANULADO FROM SOL_CXC_MOV
+                WHERE MOV_CIA = p_cia AND MOV_SUC = p_suc AND MOV_DOC = p_doc AND MOV_CODIGO = v_codigo
+                  AND (IFNULL(p_cliente, 0) = 0 OR MOV_COD_CLIENTE = p_cliente)) a ON TRUE;
+  IF p_numero IS NULL THEN
+    SET v_msg = CONCAT('No existe la factura ', IFNULL(v_codigo, ''));
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF v_anulado = 1 THEN
+    SET v_msg = CONCAT('La factura ', p_numero, ' ya está anulada');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc
+                    AND CXC_NumeroFactura = p_numero AND CXC_Anulado = 0) THEN
+    SET v_msg = CONCAT('La factura ', p_numero, ' no fue emitida por este módulo y no puede ser anulada');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  IF EXISTS (SELECT 1 FROM SOL_CXC_DNO WHERE CIA = p_cia AND SUC = p_suc
+                AND ((DOCDST = p_doc AND CODDST = v_codigo) OR (DOCFNT = p_doc AND CODFNT = v_codigo))) THEN
+    SET v_msg = CONCAT('La factura ', p_numero, ' no puede ser anulada porque ya posee pagos');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+END$$
+
+-- Annuls an invoice of the current period (CXC_Ingreso_Factura: same month, or the first 7 days of
+-- the next): only its movement, as SOL_CXC_FACTURA_E (reversing entry dated today, header and movement
+-- annulled, balance 0). Parameters: mov_cia, mov_suc, mov_doc, mov_codigo (MOV_CODIGO), mov_tmov (not
+-- used), mov_cod_cliente, usuario (recorded as CXC_UsuarioAnula). Refused when it has payments (a
+-- credit note applied to it counts). Returns FACTURA, ASIENTO (the reversing entry).
+DROP PROCEDURE IF EXISTS sp_cxc_EliminaFactura_Sin_Nc$$
+CREATE PROCEDURE sp_cxc_EliminaFactura_Sin_Nc(
+  IN p_cia VARCHAR(10), IN p_suc BIGINT, IN p_doc VARCHAR(6), IN p_codigo VARCHAR(30), IN p_tmov VARCHAR(20), IN p_cliente INT,
+  IN p_usuario VARCHAR(30))
+BEGIN
+  DECLARE v_num VARCHAR(30);
+  CALL CXC_VERIFICA_ANULACION(p_cia, p_suc, p_doc, p_codigo, p_cliente, v_num);
+  CALL SOL_CXC_FACTURA_E(p_cliente, v_num, p_suc, p_doc);
+  UPDATE SOL_CXC_FACTURACION SET CXC_UsuarioAnula = IFNULL(NULLIF(p_usuario, ''), CXC_UsuarioAnula)
+   WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc AND CXC_NumeroFactura = v_num;
+END$$
+
+-- Annuls an invoice of an earlier period (already declared to the SRI) with a credit note: a 220006
+-- document numbered from the branch's 220006 consecutive (which advances), dated today, movement type
+-- '000102', for the invoice's total, with the invoice's lines and amounts, its entry the invoice's entry
+-- reversed (ASI_DOC 220006), its movement (balance 0) and its application to the invoice (SOL_CXC_DNO);
+-- the invoice is annulled (CXC_Anulado 1, CXC_AsientoReverso = the note's entry, MOV_ANULADO 1, balance
+-- 0). Same parameters and refusals as sp_cxc_EliminaFactura_Sin_Nc, and refused when the branch has no
+-- active 220006 consecutive. Returns FACTURA, ASIENTO (the note's entry), NOTA_CREDITO.
+DROP PROCEDURE IF EXISTS sp_cxc_EliminaFactura$$
+CREATE PROCEDURE sp_cxc_EliminaFactura(
+  IN p_cia VARCHAR(10), IN p_suc BIGINT, IN p_doc VARCHAR(6), IN p_codigo VARCHAR(30), IN p_tmov VARCHAR(20), IN p_cliente INT,
+  IN p_usuario VARCHAR(30))
+BEGIN
+  DECLARE v_num VARCHAR(30);
+  DECLARE v_codigo VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_codigo);
+  DECLARE v_nc VARCHAR(30);
+  DECLARE v_asi VARCHAR(20);
+  DECLARE v_rev VARCHAR(20);
+  DECLARE v_total DECIMAL(14,2);
+  DECLARE v_usuario VARCHAR(30) DEFAULT IFNULL(NULLIF(p_usuario, ''), SUBSTRING_INDEX(USER(), '@', 1));
+  DECLARE v_des VARCHAR(300);
+  DECLARE v_msg VARCHAR(300);
+  CALL CXC_VERIFICA_ANULACION(p_cia, p_suc, p_doc, p_codigo, p_cliente, v_num);
+  SET v_nc = (SELECT CONCAT(IFNULL(ESTAB, '001'), '-', IFNULL(PTOEMIS, '001'), '-', LPAD(CON_CONSE + 1, 9, '0'))
+                FROM CXC_CONSECUTIVOS
+               WHERE CON_CIA = p_cia AND CON_SUC = p_suc AND CON_DOC = '220006' AND CON_ACTIVO = 1 AND CON_CONSE < CON_CONSEMAX);
+  IF v_nc IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe Secuencial para Nota de Credito Electronica en la sucursal';
+  END IF;
+  IF EXISTS (SELECT 1 FROM SOL_CXC_FACTURACION WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = '220006'
+                AND CXC_NumeroFactura = v_nc)
+     OR EXISTS (SELECT 1 FROM SOL_CXC_MOV WHERE MOV_CIA = p_cia AND MOV_SUC = p_suc AND MOV_DOC = '220006'
+                AND (MOV_NUM_FACT = v_nc OR MOV_CODIGO = v_nc)) THEN
+    SET v_msg = CONCAT('El número ', v_nc, ' de NOTA DE CREDITO ya fue registrado');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+  SELECT CXC_Asiento INTO v_asi FROM SOL_CXC_FACTURACION
+   WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc AND CXC_NumeroFactura = v_num;
+  SET v_total = (SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_CIA = p_cia AND MOV_SUC = p_suc AND MOV_DOC = p_doc AND MOV_CODIGO = v_codigo);
+  SET v_des = CONCAT('NOTA DE CREDITO ', v_nc, ' ANULA FACTURA ', v_num);
+
+  IF EXISTS (SELECT 1 FROM CON_ASI WHERE ASI_CIA = p_cia AND ASI_COD = v_asi) THEN
+    SET v_rev = CXC_SIGUIENTE_ASIENTO(p_cia);
+    INSERT INTO CON_ASI (ASI_CIA, ASI_COD, ASI_SUC, ASI_DES, ASI_FECHA, ASI_DEBE, ASI_HABER, ASI_DOC, ASI_MODULO,
+      ASI_CODRECIBO, ASI_USUARIO, ASI_HOST_IP, ASI_SUC_MOV)
+    SELECT ASI_CIA, v_rev, ASI_SUC, v_des, CURDATE(), ASI_HABER, ASI_DEBE, '220006', ASI_MODULO, v_nc, v_usuario, ASI_HOST_IP,
+           ASI_SUC_MOV
+      FROM CON_ASI WHERE ASI_CIA = p_cia AND ASI_COD = v_asi;
+    INSERT INTO CON_MOV (MOV_CIA, MOV_ASI, MOV_INDICE, MOV_SUC, MOV_ANIOFIS, MOV_CTA, MOV_SEC, MOV_GAS, MOV_DES, MOV_FECHA,
+      MOV_DEBITO, MOV_CREDITO, MOV_TIPDOCGEN, MOV_CODDOCGEN)
+    SELECT MOV_CIA, v_rev, MOV_INDICE, MOV_SUC, YEAR(CURDATE()), MOV_CTA, MOV_SEC, MOV_GAS, v_des, CURDATE(), MOV_CREDITO,
+           MOV_DEBITO, '220006', v_nc
+      FROM CON_MOV WHERE MOV_CIA = p_cia AND MOV_ASI = v_asi;
+    SET @ultimo_asiento = v_rev;
+  END IF;
+
+  INSERT INTO SOL_CXC_FACTURACION (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Cliente, CXC_Movimiento,
+    CXC_Fecha, CXC_Excento, CXC_Gravado, CXC_Subtotal, CXC_Impuesto, CXC_Monto, CXC_Saldo, CXC_PorcentajeIva,
+    CXC_DocumentoNDyNC, CXC_FacturaNDyNC, CXC_Comentario, CXC_MovCodigo, CXC_Asiento, CXC_FechaInserta, CXC_UsuarioInserta)
+  SELECT CXC_Empresa, CXC_Sucursal, '220006', v_nc, CXC_Cliente, '000102', CURDATE(), CXC_Excento, CXC_Gravado, CXC_Subtotal,
+         CXC_Impuesto, CXC_Monto, 0, CXC_PorcentajeIva, p_doc, v_num, CONCAT('ANULACION DE LA FACTURA ', v_num), v_nc, v_rev,
+         NOW(), v_usuario
+    FROM SOL_CXC_FACTURACION
+   WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc AND CXC_NumeroFactura = v_num;
+  INSERT INTO SOL_CXC_FACTURACION_DET (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Secuencia, CXC_Concepto,
+    CXC_Valor, CXC_Excento, CXC_Cuenta)
+  SELECT CXC_Empresa, CXC_Sucursal, '220006', v_nc, CXC_Secuencia, CXC_Concepto, CXC_Valor, CXC_Excento, CXC_Cuenta
+    FROM SOL_CXC_FACTURACION_DET
+   WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc AND CXC_NumeroFactura = v_num;
+  INSERT INTO SOL_CXC_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_CODIGO, MOV_TMOV, MOV_NUM_FACT, MOV_COD_CLIENTE, MOV_COD_BROKER,
+    MOV_RAMO, MOV_POLIZA, MOV_FORMA_PAGO, MOV_CUOTA, MOV_FECHA, MOV_FECHA_VENCE, MOV_TOTAL, MOV_SALDO, MOV_CODASI,
+    MOV_ANULADO, MOV_OBSERVACION)
+  SELECT MOV_CIA, MOV_SUC, '220006', v_nc, '000102', v_nc, MOV_COD_CLIENTE, MOV_COD_BROKER, MOV_RAMO, MOV_POLIZA, NULL, 1,
+         CURDATE(), CURDATE(), v_total, 0, v_rev, 0, LEFT(v_des, 200)
+    FROM SOL_CXC_MOV
+   WHERE MOV_CIA = p_cia AND MOV_SUC = p_suc AND MOV_DOC = p_doc AND MOV_CODIGO = v_codigo;
+  IF v_total <> 0 THEN
+    INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA)
+    VALUES (p_cia, p_suc, '220006', v_nc, p_doc, v_codigo, v_total, CURDATE());
+  END IF;
+
+  UPDATE SOL_CXC_FACTURACION
+     SET CXC_Anulado = 1, CXC_AsientoReverso = v_rev, CXC_Saldo = 0, CXC_FechaAnula = NOW(), CXC_UsuarioAnula = v_usuario
+   WHERE CXC_Empresa = p_cia AND CXC_Sucursal = p_suc AND CXC_Documento = p_doc AND CXC_NumeroFactura = v_num;
+  UPDATE SOL_CXC_MOV SET MOV_ANULADO = 1, MOV_SALDO = 0
+   WHERE MOV_CIA = p_cia AND MOV_SUC = p_suc AND MOV_DOC = p_doc AND MOV_CODIGO = v_codigo;
+  UPDATE CXC_CONSECUTIVOS SET CON_CONSE = CON_CONSE + 1
+   WHERE CON_CIA = p_cia AND CON_SUC = p_suc AND CON_DOC = '220006';
+  SELECT v_num AS FACTURA, v_rev AS ASIENTO, v_nc AS NOTA_CREDITO;
+END$$
+
+-- The printout (RIDE) of credit note p_numero of company p_cia (the branch p_suc is preferred), five
+-- result sets: NC_RIDE_CABECERA (issuer, SRI data, client, the document it modifies, the reason and the
+-- totals), SOL_CON_FACT_RIDE_DETALLE (its lines), SOL_CON_FACT_RIDE_IMPUESTO (IVA at its rate on the
+-- taxed base, 0 % on the exempt one; CODIGO '2' IVA, CODIGO_PORCENTAJE the SRI rate code),
+-- SOL_CON_FACT_RIDE_ADICIONAL (NOMBRE/VALOR: the client's address and e-mail, the comment) and IMAGEN
+-- (CIA, NOMBRE, RUC, LOGO).
+DROP PROCEDURE IF EXISTS sprRideXml_NotaCredito$$
+CREATE PROCEDURE sprRideXml_NotaCredito(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_numero VARCHAR(30))
+BEGIN
+  DECLARE v_num VARCHAR(30) DEFAULT CXC_NUMERO_DOC(p_numero);
+  DECLARE v_suc BIGINT DEFAULT (SELECT CXC_Sucursal FROM SOL_CXC_FACTURACION
+                                 WHERE CXC_Empresa = p_cia AND CXC_Documento = '220006' AND CXC_NumeroFactura = v_num
+                                 ORDER BY CXC_Sucursal = p_suc DESC LIMIT 1);
+  DECLARE v_ambiente VARCHAR(200) DEFAULT (SELECT DOCE_CONTENIDO1 FROM SOL_DOCELECTRONICOS_PARAMETROS
+                                            WHERE DOCE_CODIGO = 1 ORDER BY DOCE_SUCURSAL = p_suc DESC, DOCE_SUCURSAL LIMIT 1);
+  SELECT e.RUC, e.NOMBRE AS RAZON_SOCIAL, IFNULL(e.NOMBRE_COMERCIAL, e.NOMBRE) AS NOMBRE_COMERCIAL, e.DIRECCION_MATRIZ,
+         CONCAT(s.NOMBRE, ' - ', s.CIUDAD) AS DIRECCION_ESTABLECIMIENTO, e.CONTRIBUYENTE_ESPECIAL, e.OBLIGADO_CONTABILIDAD,
+         IF(v_ambiente = '2', 'PRODUCCION', 'PRUEBAS') AS AMBIENTE, 'NORMAL' AS EMISION, 'NOTA DE CREDITO' AS DOCUMENTO,
+         h.CXC_NumeroFactura AS NUMERO, h.TX_CLAVEACCESO AS CLAVE_ACCESO, h.TX_NUMEROAUTORIZACION AS NUMERO_AUTORIZACION,
+         h.TX_FECHAAUTORIZACION AS FECHA_AUTORIZACION, h.TX_ESTADO AS ESTADO_SRI, h.CXC_Fecha AS FECHA_EMISION,
+         h.CXC_Cliente AS CODIGO_CLIENTE, c.razonSocial AS CLIENTE, c.num_Id AS IDENTIFICACION,
+         c.tipo_identificacion AS TIPO_IDENTIFICACION, c.direccion AS DIRECCION_CLIENTE, c.email AS EMAIL_CLIENTE,
+         dm.DESCRIPCION AS DOC_MODIFICADO, h.CXC_FacturaNDyNC AS NUM_DOC_MODIFICADO, f.MOV_FECHA AS FECHA_DOC_MODIFICADO,
+         t.DESCRIPCION AS MOTIVO, h.CXC_Comentario AS COMENTARIO, h.CXC_Gravado AS SUBTOTAL_IVA, h.CXC_Excento AS SUBTOTAL_0,
+         h.CXC_Subtotal AS SUBTOTAL, h.CXC_PorcentajeIva AS PORCENTAJE_IVA, h.CXC_Impuesto AS IVA, h.CXC_Monto AS TOTAL,
+         h.CXC_Asiento AS ASIENTO, IF(h.CXC_Anulado = 1, 'ANULADO', 'ACTIVO') AS Estado
+    FROM SOL_CXC_FACTURACION h
+    JOIN GEN_EMPRESA e ON e.CODIGO = h.CXC_Empresa
+    LEFT JOIN GEN_SUCURSAL s ON s.EMPRESA = h.CXC_Empresa AND s.CODIGO = h.CXC_Sucursal
+    LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = h.CXC_Cliente
+    LEFT JOIN CXC_DOC dm ON dm.CODIGO = h.CXC_DocumentoNDyNC
+    LEFT JOIN SOL_CXC_TMOV t ON t.CIA = h.CXC_Empresa AND t.DOC = h.CXC_Documento AND t.CODIGO = h.CXC_Movimiento
+    LEFT JOIN (SELECT MOV_CIA, MOV_DOC, MOV_NUM_FACT, MOV_COD_CLIENTE, MIN(MOV_FECHA) AS MOV_FECHA FROM SOL_CXC_MOV
+                GROUP BY MOV_CIA, MOV_DOC, MOV_NUM_FACT, MOV_COD_CLIENTE) f
+      ON f.MOV_CIA = h.CXC_Empresa AND f.MOV_DOC = h.CXC_DocumentoNDyNC AND f.MOV_NUM_FACT = h.CXC_FacturaNDyNC
+     AND f.MOV_COD_CLIENTE = h.CXC_Cliente
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num;
+  SELECT l.CXC_NumeroFactura AS NUMERO, l.CXC_Secuencia AS SECUENCIA, l.CXC_Concepto AS CODIGO,
+         IFNULL(k.DESCRIP_LARGA, l.CXC_Concepto) AS DESCRIPCION, CAST(1 AS DECIMAL(14,2)) AS CANTIDAD,
+         l.CXC_Valor AS PRECIO_UNITARIO, CAST(0 AS DECIMAL(14,2)) AS DESCUENTO, l.CXC_Valor AS PRECIO_TOTAL,
+         l.CXC_Excento AS EXCENTO
+    FROM SOL_CXC_FACTURACION_DET l
+    LEFT JOIN SOL_CXC_TIPCONCEPTO k ON k.CIA = l.CXC_Empresa AND k.CODIGO = l.CXC_Concepto
+   WHERE l.CXC_Empresa = p_cia AND l.CXC_Sucursal = v_suc AND l.CXC_Documento = '220006' AND l.CXC_NumeroFactura = v_num
+   ORDER BY l.CXC_Secuencia;
+  SELECT h.CXC_NumeroFactura AS NUMERO, '2' AS CODIGO,
+         CASE IFNULL(h.CXC_PorcentajeIva, 0) WHEN 0 THEN '0' WHEN 12 THEN '2' WHEN 14 THEN '3' WHEN 15 THEN '4' WHEN 5 THEN '5'
+              WHEN 13 THEN '10' ELSE '4' END AS CODIGO_PORCENTAJE,
+         CONCAT('IVA ', IFNULL(h.CXC_PorcentajeIva, 0), '%') AS DESCRIPCION, CAST(IFNULL(h.CXC_PorcentajeIva, 0) AS DECIMAL(5,2)) AS TARIFA,
+         h.CXC_Gravado AS BASE_IMPONIBLE, h.CXC_Impuesto AS VALOR
+    FROM SOL_CXC_FACTURACION h
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num
+     AND h.CXC_Gravado <> 0
+  UNION ALL
+  SELECT h.CXC_NumeroFactura, '2', '0', 'IVA 0%', CAST(0 AS DECIMAL(5,2)), h.CXC_Excento, CAST(0 AS DECIMAL(14,2))
+    FROM SOL_CXC_FACTURACION h
+   WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num
+     AND h.CXC_Excento <> 0;
+  SELECT x.NUMERO, x.NOMBRE, x.VALOR
+    FROM (SELECT 1 AS orden, h.CXC_NumeroFactura AS NUMERO, CAST('Dirección' AS CHAR(50)) AS NOMBRE,
+                 CAST(c.direccion AS CHAR(300)) AS VALOR
+            FROM SOL_CXC_FACTURACION h LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = h.CXC_Cliente
+           WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num
+          UNION ALL
+          SELECT 2, h.CXC_NumeroFactura, 'Email', c.email
+            FROM SOL_CXC_FACTURACION h LEFT JOIN SOL_SEGURO_ENTIDAD c ON c.codigo = h.CXC_Cliente
+           WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num
+          UNION ALL
+          SELECT 3, h.CXC_NumeroFactura, 'Observación', h.CXC_Comentario
+            FROM SOL_CXC_FACTURACION h
+           WHERE h.CXC_Empresa = p_cia AND h.CXC_Sucursal = v_suc AND h.CXC_Documento = '220006' AND h.CXC_NumeroFactura = v_num) x
+   WHERE IFNULL(x.VALOR, '') <> ''
+   ORDER BY x.orden;
+  CALL CXC_IMAGEN(p_cia);
 END$$
 
 DELIMITER ;

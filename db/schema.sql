@@ -3,7 +3,13 @@
 CREATE TABLE GEN_EMPRESA (
   CODIGO VARCHAR(10) NOT NULL PRIMARY KEY,
   NOMBRE VARCHAR(100) NOT NULL,
-  RUC VARCHAR(13) NOT NULL
+  RUC VARCHAR(13) NOT NULL,
+  -- Issuer data of the electronic documents (SRI): OBLIGADO_CONTABILIDAD 'SI'/'NO'; CONTRIBUYENTE_ESPECIAL
+  -- the resolution number, NULL when it is not one.
+  NOMBRE_COMERCIAL VARCHAR(150) NULL,
+  DIRECCION_MATRIZ VARCHAR(300) NULL,
+  OBLIGADO_CONTABILIDAD VARCHAR(2) NULL,
+  CONTRIBUYENTE_ESPECIAL VARCHAR(13) NULL
 );
 
 CREATE TABLE GEN_SUCURSAL (
@@ -74,7 +80,12 @@ CREATE TABLE SOL_SEGURO_ENTIDAD (
   codigo INT NOT NULL PRIMARY KEY,
   razonSocial VARCHAR(150) NOT NULL,
   num_Id VARCHAR(13) NULL,
-  tipo CHAR(1) NOT NULL
+  tipo CHAR(1) NOT NULL,
+  -- Buyer data of the electronic documents: tipo_identificacion '04' RUC (13 digits), '05' cédula (10),
+  -- '06' pasaporte.
+  direccion VARCHAR(200) NULL,
+  email VARCHAR(100) NULL,
+  tipo_identificacion CHAR(2) NULL
 );
 
 CREATE TABLE SOL_SEGURO_POLIZAS (
@@ -241,11 +252,13 @@ CREATE TABLE SOL_SEGURO_REFGENERICAS (
   PRIMARY KEY (tipo, codigo)
 );
 
--- Entry templates: codigoP 44 = write-off (1 receivable, 2 provisions allowance, 3 "pérdidas varias").
+-- Entry templates: codigoP 44 = write-off (1 receivable, 2 provisions allowance, 3 "pérdidas varias");
+-- 15-21 the billing screens (see SOL_SEGURO_PLANTILLA_ASIENTO_C). etiqueta: what the line is for.
 CREATE TABLE SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE (
   codigoP INT NOT NULL,
   secuencial INT NOT NULL,
   cuenta VARCHAR(30) NOT NULL,
+  etiqueta VARCHAR(50) NULL,
   PRIMARY KEY (codigoP, secuencial)
 );
 
@@ -474,6 +487,12 @@ CREATE TABLE SOL_CXC_FACTURACION (
   CXC_AsientoReverso VARCHAR(20) NULL,
   CXC_Anulado TINYINT(1) NOT NULL DEFAULT 0,
   TX_CLAVEACCESO VARCHAR(49) NULL,
+  -- SRI state of the electronic document (RECIBIDA, DEVUELTA, AUTORIZADO, NO AUTORIZADO, ...), its
+  -- authorisation number and date and the SRI's messages; NULL until it is sent.
+  TX_ESTADO VARCHAR(20) NULL,
+  TX_NUMEROAUTORIZACION VARCHAR(49) NULL,
+  TX_FECHAAUTORIZACION DATETIME NULL,
+  TX_MENSAJES TEXT NULL,
   CXC_FechaInserta DATETIME NULL,
   CXC_UsuarioInserta VARCHAR(30) NULL,
   CXC_FechaAnula DATETIME NULL,
@@ -493,4 +512,79 @@ CREATE TABLE SOL_CXC_FACTURACION_DET (
   CXC_Excento TINYINT(1) NOT NULL DEFAULT 0,
   CXC_Cuenta VARCHAR(30) NULL,
   PRIMARY KEY (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Secuencia)
+);
+
+-- Electronic documents (issue 7): invoices (140002) and credit notes (220006) sent to the SRI.
+
+-- The authorised sequences of the commercial documents per company, branch and document:
+-- tipoDocumentoComercial 'F' factura, 'N' nota de crédito; the number comes from CXC_CONSECUTIVOS.
+CREATE TABLE SOL_SEGURO_AUTORIZACIONES_SIB (
+  cia VARCHAR(10) NOT NULL,
+  sucursal INT NOT NULL,
+  documento VARCHAR(6) NOT NULL,
+  tipoDocumentoComercial CHAR(1) NOT NULL,
+  establecimiento CHAR(3) NOT NULL,
+  puntoEmision CHAR(3) NOT NULL,
+  activo TINYINT(1) NOT NULL DEFAULT 1,
+  PRIMARY KEY (cia, sucursal, documento, establecimiento, puntoEmision)
+);
+
+-- Parameters of the electronic documents: DOCE_CODIGO 1 = SRI environment in DOCE_CONTENIDO1
+-- ('1' pruebas, '2' producción).
+CREATE TABLE SOL_DOCELECTRONICOS_PARAMETROS (
+  DOCE_CODIGO INT NOT NULL,
+  DOCE_SUCURSAL INT NOT NULL,
+  DOCE_DESCRIPCION VARCHAR(150) NULL,
+  DOCE_CONTENIDO1 VARCHAR(200) NULL,
+  PRIMARY KEY (DOCE_CODIGO, DOCE_SUCURSAL)
+);
+
+-- Entities (SOL_SEGURO_ENTIDAD.codigo) that are (co)insurers, with their auxiliary account suffix.
+CREATE TABLE SOL_SEGURO_REASEGURADORA (
+  id_reaseguradora INT NOT NULL PRIMARY KEY,
+  codAuxContable VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+-- Share of a coinsurer (codigo_compania) in a policy; numero_aplicacion = the document (invoice or
+-- credit note number) that billed its commissions.
+CREATE TABLE SOL_SEGURO_POLIZAS_COASEGUROS (
+  ciaId VARCHAR(10) NOT NULL,
+  sucursal INT NOT NULL,
+  ramo INT NOT NULL,
+  poliza VARCHAR(20) NOT NULL,
+  anexo INT NOT NULL DEFAULT 0,
+  codigo_compania INT NOT NULL,
+  tipoContrato VARCHAR(20) NULL,
+  polizaCedente VARCHAR(20) NULL,
+  AnexoCedente VARCHAR(20) NULL,
+  documento VARCHAR(30) NULL,
+  numero_aplicacion VARCHAR(20) NULL,
+  participacion DECIMAL(7,4) NOT NULL DEFAULT 0,
+  comision_manejo DECIMAL(7,4) NOT NULL DEFAULT 0,
+  comision_broker DECIMAL(7,4) NOT NULL DEFAULT 0,
+  impuesto_comision_manejo DECIMAL(14,2) NULL,
+  iva_comision_manejo DECIMAL(14,2) NULL,
+  renta_comision_broker DECIMAL(14,2) NULL,
+  valor_comision_manejo DECIMAL(14,2) NOT NULL DEFAULT 0,
+  valor_comision_broker DECIMAL(14,2) NOT NULL DEFAULT 0,
+  PRIMARY KEY (ciaId, sucursal, ramo, poliza, anexo, codigo_compania)
+);
+
+-- Document types of banks and cash (the sources of SOL_CXC_DNO: receipts, credit notes, ...).
+CREATE TABLE SOL_BCO_DOC (
+  DOC_COD VARCHAR(6) NOT NULL PRIMARY KEY,
+  DOC_DESCRIP VARCHAR(100) NOT NULL
+);
+
+-- Attachments of the receivable documents (doc = CXC_DOC code, cod = the MOV_CODIGO of the document).
+CREATE TABLE Archivos_CXC (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  cia VARCHAR(10) NOT NULL,
+  suc BIGINT NOT NULL,
+  doc VARCHAR(6) NOT NULL,
+  cod VARCHAR(20) NOT NULL,
+  nombre VARCHAR(200) NOT NULL,
+  extension VARCHAR(20) NULL,
+  archivo LONGBLOB NULL,
+  KEY (cia, doc, cod)
 );

@@ -271,3 +271,83 @@ INSERT INTO SOL_CXC_TMOV (CIA, DOC, CODIGO, DESCRIPCION, ACTIVO) VALUES
 INSERT INTO FACT_IMPUESTO (CIA, CODIGO, TIPO, DESDE, PORCENTAJE, CUENTA) VALUES
 ('01', '000000', 'IVA', '2000-01-01', 12, '2.1.03.01.001'),
 ('01', '000000', 'IVA', '2024-04-01', 15, '2.1.03.01.001');
+
+-- Electronic documents (issue 7). None of these rows changes the figures above (no consecutive is
+-- added: the authorised sequences take their next number from CXC_CONSECUTIVOS).
+-- Issuer data of company 01 and buyer data of the entities (address and e-mail of the clients from
+-- their statement address; identification type by the length of num_Id).
+UPDATE GEN_EMPRESA
+   SET NOMBRE_COMERCIAL = 'ASEGURADORA ANDINA', DIRECCION_MATRIZ = 'AV. REPUBLICA DE EL SALVADOR N35-146 Y SUECIA, QUITO',
+       OBLIGADO_CONTABILIDAD = 'SI', CONTRIBUYENTE_ESPECIAL = NULL
+ WHERE CODIGO = '01';
+
+UPDATE SOL_SEGURO_ENTIDAD e
+  LEFT JOIN SOL_SEGURO_ENTIDAD_DIRECCION d ON d.codigo = e.codigo
+   SET e.direccion = CONCAT(d.direccion, ', ', d.ciudad), e.email = d.email,
+       e.tipo_identificacion = CASE CHAR_LENGTH(e.num_Id) WHEN 13 THEN '04' WHEN 10 THEN '05' ELSE '06' END;
+
+-- SRI environment: 1 pruebas.
+INSERT INTO SOL_DOCELECTRONICOS_PARAMETROS (DOCE_CODIGO, DOCE_SUCURSAL, DOCE_DESCRIPCION, DOCE_CONTENIDO1) VALUES
+(1, 1, 'AMBIENTE DEL SRI (1 PRUEBAS, 2 PRODUCCION)', '1');
+
+-- Authorised sequences of branch 1: invoices (F) and credit notes (N), establishment 001, point 001.
+INSERT INTO SOL_SEGURO_AUTORIZACIONES_SIB (cia, sucursal, documento, tipoDocumentoComercial, establecimiento, puntoEmision, activo) VALUES
+('01', 1, '140002', 'F', '001', '001', 1),
+('01', 1, '220006', 'N', '001', '001', 1);
+
+-- Sources of the payment applications (every SOL_CXC_DNO.DOCFNT).
+INSERT INTO SOL_BCO_DOC (DOC_COD, DOC_DESCRIP) VALUES
+('100001', 'RECIBO DE CAJA'),
+('100002', 'COMPROBANTE DE RETENCION'),
+('210002', 'RECIBO CARTERA CASTIGADA'),
+('220006', 'NOTA DE CREDITO');
+
+-- Movement types the two screens need besides FA01/FA02 and NC01-NC03: the invoice to a coinsurer
+-- (000001, the coinsurance path) and the credit-note types whose number picks the entry template
+-- (CXC_Nota_Credito: 101 financiamiento de prima, 102 nota de crédito, 103 finiquito, 107 coaseguro).
+INSERT INTO SOL_CXC_TMOV (CIA, DOC, CODIGO, DESCRIPCION, ACTIVO) VALUES
+('01', '140002', '000001', 'FACTURA A COASEGURADORA', 1),
+('01', '220006', '000101', 'FINANCIAMIENTO DE PRIMA', 1),
+('01', '220006', '000102', 'NOTA DE CREDITO A FACTURA', 1),
+('01', '220006', '000103', 'FINIQUITO DE AGENCIAMIENTO', 1),
+('01', '220006', '000107', 'COASEGURO', 1);
+
+-- Entry templates of the billing screens (SOL_SEGURO_PLANTILLA_ASIENTO_C; the screens read cuenta by
+-- row index or by etiqueta). 15 factura; 16 nota de crédito (1 base, 2 IVA, 5 client); 17 financiamiento
+-- de prima (1/2 base matriz/sucursales, 3 IVA, 8/10 client matriz/sucursales); 18 finiquito de
+-- agenciamiento (as 16); 19 carguero (1 base, 2 IVA, 3 client; the coinsurer's auxiliary is appended);
+-- 20 otras entidades (1 base, 2 IVA, 6 client of the branches); 21 aumento/disminución de siniestros.
+INSERT INTO SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE (codigoP, secuencial, cuenta, etiqueta) VALUES
+(15, 1, '1.1.02.01.001', 'CLIENTES'),
+(15, 2, '2.1.03.01.001', 'IVA'),
+(15, 3, '4.1.01.01.001', 'INGRESOS'),
+(16, 1, '4.1.01.01.001', 'BASE IMPONIBLE'),
+(16, 2, '2.1.03.01.001', 'IVA'),
+(16, 3, '4.1.02.01.001', 'DERECHOS DE EMISION'),
+(16, 4, '2.1.03.01.002', 'CONTRIBUCIONES'),
+(16, 5, '1.1.02.01.001', 'CLIENTES'),
+(17, 1, '4.1.02.01.002', 'BASE IMPONIBLE MATRIZ'),
+(17, 2, '4.1.02.01.002', 'BASE IMPONIBLE SUCURSALES'),
+(17, 3, '2.1.03.01.001', 'IVA'),
+(17, 4, '4.1.01.01.001', 'PRIMAS'),
+(17, 5, '4.1.02.01.001', 'DERECHOS DE EMISION'),
+(17, 6, '2.1.03.01.002', 'SUPERINTENDENCIA DE COMPANIAS'),
+(17, 7, '2.1.03.01.003', 'SEGURO CAMPESINO'),
+(17, 8, '1.1.02.01.001', 'CLIENTES MATRIZ'),
+(17, 9, '1.1.02.01.002', 'LETRAS DE CAMBIO'),
+(17, 10, '1.1.02.01.001', 'CLIENTES SUCURSALES'),
+(18, 1, '4.1.02.01.003', 'BASE IMPONIBLE'),
+(18, 2, '2.1.03.01.001', 'IVA'),
+(18, 3, '4.1.02.01.001', 'DERECHOS DE EMISION'),
+(18, 4, '2.1.03.01.002', 'CONTRIBUCIONES'),
+(18, 5, '1.1.02.01.001', 'CLIENTES'),
+(19, 1, '4.1.02.01.003', 'BASE IMPONIBLE'),
+(19, 2, '2.1.03.01.001', 'IVA'),
+(19, 3, '1.1.02.01.001', 'CLIENTES'),
+(20, 1, '4.1.01.01.001', 'BASE IMPONIBLE'),
+(20, 2, '2.1.03.01.001', 'IVA'),
+(20, 3, '4.1.02.01.001', 'DERECHOS DE EMISION'),
+(20, 4, '2.1.03.01.002', 'CONTRIBUCIONES'),
+(20, 5, '2.1.03.01.003', 'SEGURO CAMPESINO'),
+(20, 6, '1.1.02.01.001', 'CLIENTES'),
+(21, 1, '1.1.02.01.001', 'CLIENTES');
