@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 export PATH="$PWD/stubs/bin:$PATH"
 dotnet build CuentasPorCobrar.sln -nologo -v q || exit 1
 bash db/start.sh || exit 1
+bash stubs/Sri/certificado.sh
+bash stubs/Sri/iniciar.sh || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/MdlCuentasPorCobrar.Tests.dll -noappdomain -noshadow -nologo 2>&1 | tee "$out"

@@ -33,6 +33,8 @@ namespace MdlCuentasPorCobrar.Comandos
             Entrada(parametros, "Consecutivos", () => new CXC_Consec(_acceso, _traerFiltrado, _transaction));
             Entrada(parametros, "Parámetros generales", () => new CXC_genParametros(_acceso, _traerFiltrado, _transaction));
             var movimiento = new ToolStripMenuItem("Movimiento");
+            Entrada(movimiento, "Ingreso de factura", () => new CXC_Ingreso_Factura(_acceso, _traerFiltrado, _transaction));
+            Entrada(movimiento, "Nota de crédito", () => new CXC_Nota_Credito(_traerFiltrado, _transaction, _acceso));
             Entrada(movimiento, "Nota de débito", () => new CXC_Nota_Debito(_acceso, _traerFiltrado, _transaction));
             Entrada(movimiento, "Castigo de cartera", () => new CXC_CastigoCartera(_traerFiltrado, _transaction, _acceso, _transaction));
             Entrada(movimiento, "Provisiones", () => new CXC_Provisiones(_acceso, _traerFiltrado, _transaction));

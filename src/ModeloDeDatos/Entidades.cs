@@ -55,11 +55,26 @@ namespace ModeloDeDatos
     /// <summary>Cabecera de las facturas y notas de crédito electrónicas.</summary>
     public class SOL_CXC_FACTURACION
     {
-        public string CXC_NumeroFactura { get; set; }
+        public string CXC_Empresa { get; set; }
         public long CXC_Sucursal { get; set; }
+        public string CXC_Documento { get; set; }
+        public string CXC_NumeroFactura { get; set; }
         public int CXC_Cliente { get; set; }
         public string CXC_Movimiento { get; set; }
+        public DateTime CXC_Fecha { get; set; }
+        public decimal CXC_Excento { get; set; }
+        public decimal CXC_Gravado { get; set; }
+        public decimal CXC_Impuesto { get; set; }
+        public decimal CXC_Monto { get; set; }
+        public int? CXC_PorcentajeIva { get; set; }
+        public string CXC_DocumentoNDyNC { get; set; }
+        public string CXC_FacturaNDyNC { get; set; }
+        public string CXC_Comentario { get; set; }
         public string TX_CLAVEACCESO { get; set; }
+        public string TX_ESTADO { get; set; }
+        public string TX_NUMEROAUTORIZACION { get; set; }
+        public DateTime? TX_FECHAAUTORIZACION { get; set; }
+        public string TX_MENSAJES { get; set; }
     }
 
     /// <summary>Movimientos por cobrar; pagos = lo que SOL_CXC_DNO aplica a este movimiento.</summary>
@@ -115,6 +130,9 @@ namespace ModeloDeDatos
         public int codigo { get; set; }
         public string razonSocial { get; set; }
         public string num_Id { get; set; }
+        public string direccion { get; set; }
+        public string email { get; set; }
+        public string tipo_identificacion { get; set; }
     }
 
     /// <summary>Entidades que son (co)aseguradoras, con su auxiliar contable.</summary>

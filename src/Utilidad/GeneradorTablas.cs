@@ -46,6 +46,12 @@ namespace Utilidad
             ("cia", Texto), ("suc", Texto), ("id", Texto), ("cliente", Texto), ("fecha", Texto), ("asiento", Texto),
             ("asientoAnula", Texto), ("estado", Logico), ("usuario", Texto), ("host_ip", Texto));
 
+        public static DataTable PolizaCoaseguros => Tabla("SOL_SEGURO_POLIZAS_COASEGUROS_AME",
+            ("ciaId", Texto), ("sucursal", Entero), ("ramo", Entero), ("poliza", Texto), ("anexo", Entero), ("codigo_compania", Entero),
+            ("tipoContrato", Texto), ("polizaCedente", Texto), ("anexoCedente", Texto), ("documento", Texto), ("numero_aplicacion", Texto),
+            ("participacion", Decimal), ("comision_manejo", Decimal), ("comision_broker", Decimal), ("accion", Texto),
+            ("impuesto_comision_manejo", Decimal), ("iva_comision_manejo", Decimal), ("renta_comision_broker", Decimal));
+
         public static DataTable CXC_CARTERA_CASTIGADA_DET_AME() => Tabla("CXC_CARTERA_CASTIGADA_DET_AME",
             ("cia", Texto), ("suc", Texto), ("id", Texto), ("codigoPoliza", Texto), ("monto", Decimal), ("cod", Texto), ("doc", Texto));
     }

@@ -43,7 +43,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum UltraTabControlStyle { Default, Flat, PropertyPage, Excel, Office2003, VisualStudio, VisualStudio2005, Wizard }
+    public enum UltraTabControlStyle { Default, Flat, PropertyPage, Excel, Office2003, VisualStudio, VisualStudio2005, Wizard, Office2007Ribbon }
 
     public class UltraTabPageControl : TabPage
     {
@@ -82,6 +82,7 @@ namespace Infragistics.Win.UltraWinTabControl
     {
         public UltraTabControl() { Tabs = new UltraTabsCollection { Owner = this }; }
         public UltraTabsCollection Tabs { get; }
+        public new UltraTab SelectedTab { get => Tabs.Find(t => t.TabPage == base.SelectedTab); set => base.SelectedTab = value?.TabPage; }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public UltraTabControlStyle Style { get; set; }
         public Appearance Appearance { get; set; }
@@ -131,6 +132,8 @@ namespace Infragistics.Win.UltraWinSchedule
         public Appearance Appearance { get; set; }
         public int NonAutoSizeHeight { get; set; }
         public new object Value { get => base.Value; set => base.Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+        /// <summary>The date as the user's culture writes it (short date).</summary>
+        public override string Text { get => base.Value.ToString("d"); set { if (DateTime.TryParse(value, out var fecha)) base.Value = fecha; } }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -145,14 +148,22 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A drop-down list over a data source: ValueMember is the value, DisplayMember the text shown.</summary>
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
+        /// <summary>ValueChanged follows what the user picks or what code sets in Value; binding picks nothing.</summary>
         public UltraComboEditor()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
-            SelectedValueChanged += (s, e) => ValueChanged?.Invoke(this, e);
+            SelectionChangeCommitted += (s, e) => ValueChanged?.Invoke(this, e);
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            SelectedIndex = -1;
         }
 
         public Appearance Appearance { get; set; } = new Appearance();
-        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public new AutoCompleteMode AutoCompleteMode { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
         public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
         public event EventHandler ValueChanged;
 
@@ -161,9 +172,10 @@ namespace Infragistics.Win.UltraWinEditors
             get => SelectedIndex < 0 ? null : SelectedValue;
             set
             {
-                if (value == null) { SelectedIndex = -1; return; }
-                for (var i = 0; i < Items.Count; i++)
-                    if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == Convert.ToString(value)) { SelectedIndex = i; return; }
+                SelectedIndex = -1;
+                for (var i = 0; value != null && i < Items.Count; i++)
+                    if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == Convert.ToString(value)) { SelectedIndex = i; break; }
+                ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -211,6 +223,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsRight { get; }
         public Appearance Appearance { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public System.Drawing.Color ImageTransparentColor { get; set; }
         public bool ReadOnly { get => _texto.ReadOnly; set => _texto.ReadOnly = value; }
         public int MaxLength { get => _texto.MaxLength; set => _texto.MaxLength = value; }
         public bool Multiline { get => _texto.Multiline; set => _texto.Multiline = value; }
@@ -256,7 +270,12 @@ namespace Infragistics.Win.UltraWinEditors
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public DateTime DateTime { get => base.Value; set => base.Value = value; }
         public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        /// <summary>Raised when the user closes the calendar drop-down.</summary>
+        public event EventHandler AfterCloseUp { add => CloseUp += value; remove => CloseUp -= value; }
         public new object Value { get => base.Value; set => base.Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+        /// <summary>The date as the user's culture writes it (short date).</summary>
+        public override string Text { get => base.Value.ToString("d"); set { if (DateTime.TryParse(value, out var fecha)) base.Value = fecha; } }
         public void BeginInit() { }
         public void EndInit() { }
     }

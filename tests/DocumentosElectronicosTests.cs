@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using Common_UI.Busqueda;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinMaskedEdit;
+using MdlCuentasPorCobrar.Movimiento;
+using Utilidad;
+using Xunit;
+
+namespace MdlCuentasPorCobrar.Tests
+{
+    /// <summary>Factura y nota de crédito electrónicas: grabadas, firmadas y autorizadas por el SRI local.</summary>
+    public class DocumentosElectronicosTests
+    {
+        public DocumentosElectronicosTests()
+        {
+            VariablesGlobales.BaseEntities = VariablesGlobales.BaseArchivoDigital = Bd.CadenaConexion;
+        }
+
+        private static void Elegir(Sesion sesion, string columna, string valor)
+        {
+            var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
+            busqueda.Aceptar();
+        }
+
+        /// <summary>Una factura al cliente 1002: un concepto gravado de 100 y uno exento de 50, grabada como el usuario.</summary>
+        private static CXC_Ingreso_Factura Facturar(Sesion sesion)
+        {
+            var forma = sesion.Abrir<CXC_Ingreso_Factura>("Movimiento", "Ingreso de factura");
+            forma.metNuevoFormaBase();
+            var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
+            cliente.PerformClick(cliente.ButtonsRight["BUT"]);
+            Elegir(sesion, "CODIGO", "1002");
+            ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "FA01";
+            var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
+            grid.DisplayLayout.Bands[0].AddNew();
+            foreach (var (concepto, valor, exento) in new[] { ("000001", 100m, false), ("000002", 50m, true) })
+            {
+                var fila = grid.ActiveRow;
+                Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
+                Elegir(sesion, "CODIGO", concepto);
+                fila.Cells["Excento"].Value = exento;
+                fila.Cells["Valor"].Value = valor;
+                grid.ActiveRow = grid.Rows.Last();
+            }
+            forma.metGuardarFormaBase();
+            return forma;
+        }
+
+        [Fact]
+        public void Factura_SeGrabaAutorizaImprimeYAnula()
+        {
+            using (var sesion = new Sesion())
+            try
+            {
+                var forma = Facturar(sesion);
+                Assert.Contains("El documento se encuentra autorizado por el SRI", sesion.Mensajes);
+                Assert.Equal("150.00|15.00|165.00|AUTORIZADO", Bd.Escalar("SELECT CONCAT(CXC_Subtotal, '|', CXC_Impuesto, '|', CXC_Monto, '|', TX_ESTADO) FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '140002' AND CXC_NumeroFactura = '001-001-000001251'"));
+                Assert.Equal("165.00|165.00", Bd.Escalar("SELECT CONCAT(SUM(m.MOV_DEBITO), '|', SUM(m.MOV_CREDITO)) FROM CON_MOV m JOIN SOL_CXC_FACTURACION f ON f.CXC_Asiento = m.MOV_ASI WHERE f.CXC_NumeroFactura = '001-001-000001251'"));
+                var clave = (string)Bd.Escalar("SELECT TX_CLAVEACCESO FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'");
+                Assert.True(File.Exists(Path.Combine(EFact.Configuracion.Carpeta, clave + ".pdf")));
+
+                forma.metBuscarFormaBase();
+                Elegir(sesion, "FACTURA", "001-001-000001251");
+                forma.metEliminarFormaBase();
+                Assert.Contains("Factura Anulada con Exito", sesion.Mensajes);
+                Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT CXC_Anulado FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'")));
+            }
+            finally
+            {
+                Bd.Reiniciar();
+            }
+        }
+
+        [Fact]
+        public void NotaDeCredito_SeAutorizaYRebajaElSaldoDeLaFactura()
+        {
+            using (var sesion = new Sesion())
+            try
+            {
+                Facturar(sesion);
+                var forma = sesion.Abrir<CXC_Nota_Credito>("Movimiento", "Nota de crédito");
+                forma.metNuevoFormaBase();
+                ((UltraButton)Sesion.Campo(forma, "btnBuscar")).PerformClick();
+                Elegir(sesion, "CODIGO", "1002");
+                ((UltraButton)Sesion.Campo(forma, "ubtnBuscarFactura")).PerformClick();
+                Elegir(sesion, "FACTURA", "001-001-000001251");
+                ((UltraComboEditor)Sesion.Campo(forma, "uceTipoMovimiento")).Value = "000102";
+                ((UltraMaskedEdit)Sesion.Campo(forma, "umeGravado")).Value = 43.48;
+                Assert.Equal(50d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
+                forma.metGuardarFormaBase();
+
+                Assert.Contains("El documento se encuentra autorizado por el SRI", sesion.Mensajes.Skip(1));
+                Assert.Equal(115m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
+                Assert.Equal("AUTORIZADO", Bd.Escalar("SELECT TX_ESTADO FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '220006' AND CXC_NumeroFactura = '001-001-000000038'"));
+                Assert.Equal("Nota de Crédito", sesion.Reporte().DisplayName);
+            }
+            finally
+            {
+                Bd.Reiniciar();
+            }
+        }
+    }
+}
