@@ -2,7 +2,7 @@
 # Builds if needed, starts the database and starts the program (under Xvfb when there is no display).
 set -euo pipefail
 cd "$(dirname "$0")"
-export PATH="$PWD/stubs/bin:$PATH"
+export PATH="$PWD/stubs/escritorio:$PATH"
 exe=src/bin/Debug/net48/MdlCuentasPorCobrar.exe
 if [ ! -f "$exe" ] || [ ! -f stubs/Sri/bin/Debug/net48/Sri.exe ] || [ -n "$(find src stubs -newer "$exe" \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name App.config \) | head -1)" ]; then
   dotnet build CuentasPorCobrar.sln -nologo -v q

@@ -2,7 +2,7 @@
 # Builds everything, starts the database, runs every test and prints "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")"
-export PATH="$PWD/stubs/bin:$PATH"
+export PATH="$PWD/stubs/escritorio:$PATH"
 dotnet build CuentasPorCobrar.sln -nologo -v q || exit 1
 bash db/start.sh || exit 1
 bash stubs/Sri/certificado.sh
