@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using Common_UI.Busqueda;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -20,12 +19,6 @@ namespace MdlCuentasPorCobrar.Tests
             VariablesGlobales.BaseEntities = VariablesGlobales.BaseArchivoDigital = Bd.CadenaConexion;
         }
 
-        private static void Elegir(Sesion sesion, string columna, string valor)
-        {
-            var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
-            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
-            busqueda.Aceptar();
-        }
 
         /// <summary>Una factura al cliente 1002: un concepto gravado de 100 y uno exento de 50, grabada como el usuario.</summary>
         private static CXC_Ingreso_Factura Facturar(Sesion sesion)
@@ -34,7 +27,7 @@ namespace MdlCuentasPorCobrar.Tests
             forma.metNuevoFormaBase();
             var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
             cliente.PerformClick(cliente.ButtonsRight["BUT"]);
-            Elegir(sesion, "CODIGO", "1002");
+            sesion.Elegir("CODIGO", "1002");
             ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "FA01";
             var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
             grid.DisplayLayout.Bands[0].AddNew();
@@ -42,7 +35,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var fila = grid.ActiveRow;
                 Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
-                Elegir(sesion, "CODIGO", concepto);
+                sesion.Elegir("CODIGO", concepto);
                 fila.Cells["Excento"].Value = exento;
                 fila.Cells["Valor"].Value = valor;
                 grid.ActiveRow = grid.Rows.Last();
@@ -65,7 +58,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.True(File.Exists(Path.Combine(EFact.Configuracion.Carpeta, clave + ".pdf")));
 
                 forma.metBuscarFormaBase();
-                Elegir(sesion, "FACTURA", "001-001-000001251");
+                sesion.Elegir("FACTURA", "001-001-000001251");
                 forma.metEliminarFormaBase();
                 Assert.Contains("Factura Anulada con Exito", sesion.Mensajes);
                 Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT CXC_Anulado FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'")));
@@ -86,9 +79,9 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXC_Nota_Credito>("Movimiento", "Nota de crédito");
                 forma.metNuevoFormaBase();
                 ((UltraButton)Sesion.Campo(forma, "btnBuscar")).PerformClick();
-                Elegir(sesion, "CODIGO", "1002");
+                sesion.Elegir("CODIGO", "1002");
                 ((UltraButton)Sesion.Campo(forma, "ubtnBuscarFactura")).PerformClick();
-                Elegir(sesion, "FACTURA", "001-001-000001251");
+                sesion.Elegir("FACTURA", "001-001-000001251");
                 ((UltraComboEditor)Sesion.Campo(forma, "uceTipoMovimiento")).Value = "000102";
                 ((UltraMaskedEdit)Sesion.Campo(forma, "umeGravado")).Value = 43.48;
                 Assert.Equal(50d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);

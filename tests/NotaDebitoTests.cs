@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -11,12 +10,6 @@ namespace MdlCuentasPorCobrar.Tests
 {
     public class NotaDebitoTests
     {
-        private static void Elegir(Sesion sesion, string columna, string valor)
-        {
-            var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
-            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
-            busqueda.Aceptar();
-        }
 
         /// <summary>Nuevo, cliente, tipo de movimiento y dos conceptos (uno gravado y otro exento), como el usuario.</summary>
         private static CXC_Nota_Debito Preparar(Sesion sesion)
@@ -25,7 +18,7 @@ namespace MdlCuentasPorCobrar.Tests
             forma.metNuevoFormaBase();
             var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
             cliente.PerformClick(cliente.ButtonsRight["BUT"]);
-            Elegir(sesion, "CODIGO", "1002");
+            sesion.Elegir("CODIGO", "1002");
             ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "ND01";
 
             var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
@@ -34,7 +27,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var fila = grid.ActiveRow;
                 Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
-                Elegir(sesion, "CODIGO", concepto);
+                sesion.Elegir("CODIGO", concepto);
                 fila.Cells["Excento"].Value = exento;
                 fila.Cells["Valor"].Value = valor;
                 grid.ActiveRow = grid.Rows.Last();
@@ -57,7 +50,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal("001-001-000000087", Bd.Datos.TraerFiltrado("CXC_CONSECUTIVOS_T", "01", "1", "240003", "SECUENCIAL1").Tables[0].Rows[0][0]);
 
                 forma.metBuscarFormaBase();
-                Elegir(sesion, "FACTURA", "001-001-000000086");
+                sesion.Elegir("FACTURA", "001-001-000000086");
                 var lineas = ((UltraGrid)Sesion.Campo(forma, "ug_detalle_factura")).Rows.Where(r => r.Cells["Valor"].Value != DBNull.Value).ToList();
                 Assert.Equal(new[] { 100m, 50m }, lineas.Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).OrderByDescending(v => v));
 
@@ -85,7 +78,7 @@ namespace MdlCuentasPorCobrar.Tests
                     new MySqlConnector.MySqlCommand("INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA) SELECT MOV_CIA, MOV_SUC, '100001', '9999999', MOV_DOC, MOV_CODIGO, 10, CURDATE() FROM SOL_CXC_MOV WHERE MOV_DOC = '240003' AND MOV_CODIGO = '001-001-000000086'", conexion).ExecuteNonQuery();
                 }
                 forma.metBuscarFormaBase();
-                Elegir(sesion, "FACTURA", "001-001-000000086");
+                sesion.Elegir("FACTURA", "001-001-000000086");
                 forma.metEliminarFormaBase();
                 Assert.Contains("Esta Nota de debito no puede ser eliminada porque ya posee pagos", sesion.Mensajes);
 

@@ -11,7 +11,7 @@ namespace MdlCuentasPorCobrar.Tests
         private static UltraGridRow Fila(UltraGrid grid, string columna, string valor) =>
             grid.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
 
-        private static void Elegir(UltraGrid grid, UltraGridRow fila)
+        private static void Seleccionar(UltraGrid grid, UltraGridRow fila)
         {
             grid.ActiveRow = fila;
             fila.Selected = true;
@@ -35,14 +35,14 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metGuardarFormaBase();
                 Assert.Equal("CONCEPTO DE PRUEBA|4.1.02.01.003|1", Bd.Escalar("SELECT CONCAT(DESCRIP_LARGA, '|', CUENTA_CONTABLE, '|', ESTADO) FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000901'"));
 
-                Elegir(grid, Fila(grid, "CODIGO", "000901"));
+                Seleccionar(grid, Fila(grid, "CODIGO", "000901"));
                 forma.metModificarFormaBase();
                 grid.ActiveRow.Cells["DESCRIP_LARGA"].Value = "CONCEPTO CAMBIADO";
                 grid.ActiveRow.Cells["ESTADO"].Value = false;
                 forma.metGuardarFormaBase();
                 Assert.Equal("CONCEPTO CAMBIADO|0", Bd.Escalar("SELECT CONCAT(DESCRIP_LARGA, '|', ESTADO) FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000901'"));
 
-                Elegir(grid, Fila(grid, "CODIGO", "000901"));
+                Seleccionar(grid, Fila(grid, "CODIGO", "000901"));
                 forma.metEliminarFormaBase();
                 Assert.Null(Bd.Escalar("SELECT CODIGO FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000901'"));
                 Assert.DoesNotContain(grid.Rows, r => r.Cells["CODIGO"].Value.ToString() == "000901");
@@ -109,9 +109,7 @@ namespace MdlCuentasPorCobrar.Tests
 
                 forma.metNuevoFormaBase();
                 Sesion.Llamar(forma, "ugconsecutivo_ClickCellButton", grid, new CellEventArgs(grid.ActiveRow.Cells[0]));
-                var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
-                busqueda.sp_bus.ActiveRow = Fila(busqueda.sp_bus, "CODIGO", "300001");
-                busqueda.Aceptar();
+                sesion.Elegir("CODIGO", "300001");
                 var nueva = grid.ActiveRow;
                 Assert.Equal("LETRA DE CAMBIO", nueva.Cells["Documento"].Value);
                 nueva.Cells["ESTAB"].Value = "001";
@@ -120,13 +118,13 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metGuardarFormaBase();
                 Assert.Equal("0|999999999999|1|001|002|PRUEBAS", Bd.Escalar("SELECT CONCAT(CON_CONSE, '|', CON_CONSEMAX, '|', CON_ACTIVO, '|', ESTAB, '|', PTOEMIS, '|', USERINSERTA) FROM CXC_CONSECUTIVOS WHERE CON_SUC = 1 AND CON_DOC = '300001'"));
 
-                Elegir(grid, Fila(grid, "Codigo", "300001"));
+                Seleccionar(grid, Fila(grid, "Codigo", "300001"));
                 forma.metModificarFormaBase();
                 grid.ActiveRow.Cells["Consecutivo Actual"].Value = "25";
                 forma.metGuardarFormaBase();
                 Assert.Equal(25L, Bd.Escalar("SELECT CAST(CON_CONSE AS SIGNED) FROM CXC_CONSECUTIVOS WHERE CON_SUC = 1 AND CON_DOC = '300001'"));
 
-                Elegir(grid, Fila(grid, "Codigo", "300001"));
+                Seleccionar(grid, Fila(grid, "Codigo", "300001"));
                 forma.metEliminarFormaBase();
                 Assert.Null(Bd.Escalar("SELECT CON_DOC FROM CXC_CONSECUTIVOS WHERE CON_SUC = 1 AND CON_DOC = '300001'"));
             }

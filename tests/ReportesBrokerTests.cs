@@ -20,7 +20,7 @@ namespace MdlCuentasPorCobrar.Tests
     public class ReportesBrokerTests
     {
         /// <summary>El usuario elige en el buscador la fila cuyo CODIGO es el dado.</summary>
-        private static void Elegir(Sesion sesion, string codigo) => sesion.AlMostrar = forma =>
+        private static void ElegirEnBuscador(Sesion sesion, string codigo) => sesion.AlMostrar = forma =>
         {
             if (!(forma is FrmBuscador buscador)) return;
             buscador.Grid.ActiveRow = buscador.Grid.Rows.First(r => r.Cells["CODIGO"].Value.ToString() == codigo);
@@ -36,7 +36,7 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta");
-                Elegir(sesion, "1002");
+                ElegirEnBuscador(sesion, "1002");
                 Buscar(forma);
                 forma.metImprimirFormaBase();
                 var reporte = sesion.Reporte();
@@ -55,7 +55,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<CXC_EstadoCuentaCobranza>("Reportes", "Estado de cuenta cobranza");
                 ((UltraOptionSet)Sesion.Campo(forma, "uosTipoEntidad")).Value = "GRP";
-                Elegir(sesion, "1");
+                ElegirEnBuscador(sesion, "1");
                 Buscar(forma);
                 forma.metImprimirFormaBase();
                 var filas = sesion.Reporte().PrintingSystem.Filas;
@@ -119,9 +119,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<frmHistoricoPolizas>("Reportes", "Histórico de pólizas");
                 var cliente = (UltraTextEditor)Sesion.Campo(forma, "txt_desEntidad");
                 cliente.PerformClick(cliente.ButtonsRight.FirstOrDefault());
-                var busqueda = sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last();
-                busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells["CODIGO"].Value.ToString() == "1001");
-                busqueda.Aceptar();
+                sesion.Elegir("CODIGO", "1001");
 
                 forma.metBuscarFormaBase();
                 var grid = (GridControl)Sesion.Campo(forma, "gcHistorico");

@@ -92,6 +92,14 @@ namespace MdlCuentasPorCobrar.Tests
             return Principal.MdiChildren.OfType<T>().Last();
         }
 
+        /// <summary>El usuario elige en la última ventana de búsqueda la fila cuya columna tiene el valor, y acepta.</summary>
+        public void Elegir(string columna, string valor)
+        {
+            var busqueda = Principal.MdiChildren.OfType<Common_UI.Busqueda.SegurosBusqueda>().Last();
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
+            busqueda.Aceptar();
+        }
+
         public static object Campo(object objeto, string nombre) =>
             objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
 
