@@ -70,7 +70,7 @@ namespace MdlCuentasPorCobrar.Tests
         }
 
         [Fact]
-        public void NotaDeCredito_SeAutorizaYRebajaElSaldoDeLaFactura()
+        public void NotaDeCredito_SeAutorizaRebajaElSaldoDeLaFacturaYSeAnula()
         {
             using (var sesion = new Sesion())
             try
@@ -91,6 +91,12 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(115m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
                 Assert.Equal("AUTORIZADO", Bd.Escalar("SELECT TX_ESTADO FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '220006' AND CXC_NumeroFactura = '001-001-000000038'"));
                 Assert.Equal("Nota de Crédito", sesion.Reporte().DisplayName);
+
+                forma.metBuscarFormaBase();
+                sesion.Elegir("FACTURA", "001-001-000000038");
+                forma.metEliminarFormaBase();
+                Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
+                Assert.Equal(165m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
             }
             finally
             {
