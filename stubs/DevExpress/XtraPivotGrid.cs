@@ -56,6 +56,14 @@ namespace DevExpress.XtraPivotGrid
         public FormatInfo CellFormat { get; } = new FormatInfo();
     }
 
+    /// <summary>The pivot's fields; adding or clearing them computes the pivot again.</summary>
+    public class PivotGridFieldCollection : List<PivotGridField>
+    {
+        internal Action Cambio;
+        public new void Add(PivotGridField field) { base.Add(field); Cambio(); }
+        public new void Clear() { base.Clear(); Cambio(); }
+    }
+
     public class PivotGridAppearances
     {
         public AppearanceObject ColumnHeaderArea { get; } = new AppearanceObject();
@@ -82,10 +90,14 @@ namespace DevExpress.XtraPivotGrid
         private readonly DataGridView _vista = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
         private object _dataSource;
 
-        public PivotGridControl() { Controls.Add(_vista); }
+        public PivotGridControl()
+        {
+            Fields.Cambio = Calcular;
+            Controls.Add(_vista);
+        }
 
         public object DataSource { get => _dataSource; set { _dataSource = value; Calcular(); } }
-        public List<PivotGridField> Fields { get; } = new List<PivotGridField>();
+        public PivotGridFieldCollection Fields { get; } = new PivotGridFieldCollection();
         public PivotGridAppearances Appearance { get; } = new PivotGridAppearances();
         public PivotGridOptionsData OptionsData { get; } = new PivotGridOptionsData();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
