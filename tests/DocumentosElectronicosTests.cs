@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using MdlCuentasPorCobrar.Movimiento;
 using Utilidad;
@@ -23,23 +22,7 @@ namespace MdlCuentasPorCobrar.Tests
         /// <summary>Una factura al cliente 1002: un concepto gravado de 100 y uno exento de 50, grabada como el usuario.</summary>
         private static CXC_Ingreso_Factura Facturar(Sesion sesion)
         {
-            var forma = sesion.Abrir<CXC_Ingreso_Factura>("Movimiento", "Ingreso de factura");
-            forma.metNuevoFormaBase();
-            var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
-            cliente.PerformClick(cliente.ButtonsRight["BUT"]);
-            sesion.Elegir("CODIGO", "1002");
-            ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "FA01";
-            var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
-            grid.DisplayLayout.Bands[0].AddNew();
-            foreach (var (concepto, valor, exento) in new[] { ("000001", 100m, false), ("000002", 50m, true) })
-            {
-                var fila = grid.ActiveRow;
-                Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
-                sesion.Elegir("CODIGO", concepto);
-                fila.Cells["Excento"].Value = exento;
-                fila.Cells["Valor"].Value = valor;
-                grid.ActiveRow = grid.Rows.Last();
-            }
+            var forma = sesion.Documento<CXC_Ingreso_Factura>("Ingreso de factura", "FA01", ("000001", 100m, false), ("000002", 50m, true));
             forma.metGuardarFormaBase();
             return forma;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using MdlCuentasPorCobrar.Movimiento;
@@ -14,25 +13,7 @@ namespace MdlCuentasPorCobrar.Tests
         /// <summary>Nuevo, cliente, tipo de movimiento y dos conceptos (uno gravado y otro exento), como el usuario.</summary>
         private static CXC_Nota_Debito Preparar(Sesion sesion)
         {
-            var forma = sesion.Abrir<CXC_Nota_Debito>("Movimiento", "Nota de débito");
-            forma.metNuevoFormaBase();
-            var cliente = (UltraTextEditor)Sesion.Campo(forma, "txtcliente");
-            cliente.PerformClick(cliente.ButtonsRight["BUT"]);
-            sesion.Elegir("CODIGO", "1002");
-            ((UltraCombo)Sesion.Campo(forma, "combo_motivo")).Value = "ND01";
-
-            var grid = (UltraGrid)Sesion.Campo(forma, "ug_detalle_factura");
-            grid.DisplayLayout.Bands[0].AddNew();
-            foreach (var (concepto, valor, exento) in new[] { ("000005", 100m, false), ("000002", 50m, true) })
-            {
-                var fila = grid.ActiveRow;
-                Sesion.Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
-                sesion.Elegir("CODIGO", concepto);
-                fila.Cells["Excento"].Value = exento;
-                fila.Cells["Valor"].Value = valor;
-                grid.ActiveRow = grid.Rows.Last();
-            }
-            return forma;
+            return sesion.Documento<CXC_Nota_Debito>("Nota de débito", "ND01", ("000005", 100m, false), ("000002", 50m, true));
         }
 
         [Fact]

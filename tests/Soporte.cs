@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
+using Infragistics.Win.UltraWinGrid;
 using MdlCuentasPorCobrar.Comandos;
 using MySqlConnector;
 using Utilidad_Vo;
@@ -98,6 +99,29 @@ namespace MdlCuentasPorCobrar.Tests
             var busqueda = Principal.MdiChildren.OfType<Common_UI.Busqueda.SegurosBusqueda>().Last();
             busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
             busqueda.Aceptar();
+        }
+
+        /// <summary>Nuevo documento de Movimiento (factura o nota de débito) al cliente 1002, con su motivo y sus conceptos en el detalle, como el usuario.</summary>
+        public T Documento<T>(string entrada, string motivo, params (string concepto, decimal valor, bool exento)[] lineas) where T : Utilidad_Base.frm_Base
+        {
+            var forma = Abrir<T>("Movimiento", entrada);
+            forma.metNuevoFormaBase();
+            var cliente = (Infragistics.Win.UltraWinEditors.UltraTextEditor)Campo(forma, "txtcliente");
+            cliente.PerformClick(cliente.ButtonsRight["BUT"]);
+            Elegir("CODIGO", "1002");
+            ((UltraCombo)Campo(forma, "combo_motivo")).Value = motivo;
+            var grid = (UltraGrid)Campo(forma, "ug_detalle_factura");
+            grid.DisplayLayout.Bands[0].AddNew();
+            foreach (var (concepto, valor, exento) in lineas)
+            {
+                var fila = grid.ActiveRow;
+                Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
+                Elegir("CODIGO", concepto);
+                fila.Cells["Excento"].Value = exento;
+                fila.Cells["Valor"].Value = valor;
+                grid.ActiveRow = grid.Rows.Last();
+            }
+            return forma;
         }
 
         public static object Campo(object objeto, string nombre) =>
