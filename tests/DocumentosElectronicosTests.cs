@@ -23,7 +23,7 @@ namespace MdlCuentasPorCobrar.Tests
         private static CXC_Ingreso_Factura Facturar(Sesion sesion)
         {
             var forma = sesion.Documento<CXC_Ingreso_Factura>("Ingreso de factura", "FA01", ("000001", 100m, false), ("000002", 50m, true));
-            forma.metGuardarFormaBase();
+            Usuario.Pulsar(forma, "Guardar");
             return forma;
         }
 
@@ -40,9 +40,10 @@ namespace MdlCuentasPorCobrar.Tests
                 var clave = (string)Bd.Escalar("SELECT TX_CLAVEACCESO FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'");
                 Assert.True(File.Exists(Path.Combine(EFact.Configuracion.Carpeta, clave + ".pdf")));
 
-                forma.metBuscarFormaBase();
+                Usuario.Pulsar(forma, "Limpiar");
+                Usuario.Pulsar(forma, "Buscar");
                 sesion.Elegir("FACTURA", "001-001-000001251");
-                forma.metEliminarFormaBase();
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Contains("Factura Anulada con Exito", sesion.Mensajes);
                 Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT CXC_Anulado FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'")));
             }
@@ -60,7 +61,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 Facturar(sesion);
                 var forma = sesion.Abrir<CXC_Nota_Credito>("Movimiento", "Nota de crédito");
-                forma.metNuevoFormaBase();
+                Usuario.Pulsar(forma, "Nuevo");
                 ((UltraButton)Sesion.Campo(forma, "btnBuscar")).PerformClick();
                 sesion.Elegir("CODIGO", "1002");
                 ((UltraButton)Sesion.Campo(forma, "ubtnBuscarFactura")).PerformClick();
@@ -68,16 +69,16 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraComboEditor)Sesion.Campo(forma, "uceTipoMovimiento")).Value = "000102";
                 ((UltraMaskedEdit)Sesion.Campo(forma, "umeGravado")).Value = 43.48;
                 Assert.Equal(50d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
-                forma.metGuardarFormaBase();
+                Usuario.Pulsar(forma, "Guardar");
 
                 Assert.Contains("El documento se encuentra autorizado por el SRI", sesion.Mensajes.Skip(1));
                 Assert.Equal(115m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
                 Assert.Equal("AUTORIZADO", Bd.Escalar("SELECT TX_ESTADO FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '220006' AND CXC_NumeroFactura = '001-001-000000038'"));
                 Assert.Equal("Nota de Crédito", sesion.Reporte().DisplayName);
 
-                forma.metBuscarFormaBase();
+                Usuario.Pulsar(forma, "Buscar");
                 sesion.Elegir("FACTURA", "001-001-000000038");
-                forma.metEliminarFormaBase();
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
                 Assert.Equal(165m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
             }

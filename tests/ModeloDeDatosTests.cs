@@ -35,29 +35,30 @@ namespace MdlCuentasPorCobrar.Tests
                 var antes = Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM SOL_CXC_GEN_PARAMETROS"));
                 Assert.Equal(antes, grid.Rows.Count);
 
-                forma.metNuevoFormaBase();
-                grid.ActiveRow = grid.Rows.Last();
-                grid.ActiveRow.Cells["gen_descripcion"].Value = "PARAMETRO DE PRUEBA";
-                grid.ActiveRow.Cells["gen_tipo"].Value = "T";
-                grid.ActiveRow.Cells["gen_contenido1"].Value = "UNO";
-                forma.metGuardarFormaBase();
-                var codigo = Bd.Escalar("SELECT gen_codigo FROM SOL_CXC_GEN_PARAMETROS WHERE gen_descripcion = 'PARAMETRO DE PRUEBA'");
+                Usuario.Pulsar(forma, "Nuevo");
+                Usuario.Escribir(grid, grid.Rows.Last(), "gen_descripcion", "PARAMETRO DE PRUEBA");
+                Usuario.Escribir(grid, grid.Rows.Last(), "gen_tipo", "TEXTO");
+                Usuario.Escribir(grid, grid.Rows.Last(), "gen_contenido1", "UNO");
+                Usuario.Pulsar(forma, "Guardar");
+                var codigo = Bd.Escalar("SELECT gen_codigo FROM SOL_CXC_GEN_PARAMETROS WHERE gen_descripcion = 'PARAMETRO DE PRUEBA' AND gen_tipo = 'T'");
                 Assert.NotNull(codigo);
+                UltraGridRow Fila(long clave) => grid.Rows.First(r => Equals(r.Cells["gen_codigo"].Value, clave));
+                Assert.Equal("TEXTO", Usuario.Vista(grid).Rows[Fila(Convert.ToInt64(codigo)).Index].Cells["gen_tipo"].FormattedValue);
 
-                grid.ActiveRow = grid.Rows.First(r => Equals(r.Cells["gen_codigo"].Value, Convert.ToInt64(codigo)));
-                forma.metModificarFormaBase();
-                grid.ActiveRow.Cells["gen_contenido1"].Value = "DOS";
-                forma.metGuardarFormaBase();
+                Usuario.Clic(grid, Fila(Convert.ToInt64(codigo)), null);
+                Usuario.Pulsar(forma, "Modificar");
+                Usuario.Escribir(grid, Fila(Convert.ToInt64(codigo)), "gen_contenido1", "DOS");
+                Usuario.Pulsar(forma, "Guardar");
                 Assert.Equal(antes + 1, Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM SOL_CXC_GEN_PARAMETROS")));
                 Assert.Equal("DOS|1", Bd.Escalar($"SELECT CONCAT(gen_contenido1, '|', gen_fechamodificacion IS NOT NULL) FROM SOL_CXC_GEN_PARAMETROS WHERE gen_codigo = {codigo}"));
 
-                grid.ActiveRow = grid.Rows.First(r => Equals(r.Cells["gen_codigo"].Value, Convert.ToInt64(codigo)));
-                grid.ActiveRow.Selected = true;
-                forma.metEliminarFormaBase();
+                Usuario.Clic(grid, Fila(Convert.ToInt64(codigo)), "gen_descripcion");
+                Usuario.Clic(grid, Fila(Convert.ToInt64(codigo)), null);
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Equal("I", Bd.Escalar($"SELECT gen_estado FROM SOL_CXC_GEN_PARAMETROS WHERE gen_codigo = {codigo}"));
-                grid.ActiveRow = grid.Rows.First(r => Equals(r.Cells["gen_codigo"].Value, 1L));
-                grid.ActiveRow.Selected = true;
-                forma.metEliminarFormaBase();
+                Assert.Equal("I", Fila(Convert.ToInt64(codigo)).Cells["gen_estado"].Value);
+                Usuario.Clic(grid, Fila(1), null);
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Contains("El Registro no lo puede Modificar o Eliminar, consulte con el Administrador del Sistema", sesion.Mensajes);
                 Assert.Equal("A", Bd.Escalar("SELECT gen_estado FROM SOL_CXC_GEN_PARAMETROS WHERE gen_codigo = 1"));
             }
@@ -70,21 +71,20 @@ namespace MdlCuentasPorCobrar.Tests
             try
             {
                 var forma = sesion.Abrir<CXC_CastigoCartera>("Movimiento", "Castigo de cartera");
-                forma.metNuevoFormaBase();
+                Usuario.Pulsar(forma, "Nuevo");
                 ((Button)Sesion.Campo(forma, "btnCliente")).PerformClick();
                 var clientes = sesion.Principal.MdiChildren.OfType<ConsultaEntidadesX>().Last();
-                clientes.Grid.ActiveRow = clientes.Grid.Rows.First(r => r.Cells["CODIGO"].Value.ToString() == "1004");
-                clientes.Aceptar();
+                Usuario.Clic(clientes.Grid, clientes.Grid.Rows.First(r => r.Cells["CODIGO"].Value.ToString() == "1004"), "CODIGO");
+                Usuario.Pulsar(clientes, "Aceptar");
                 ((DevExpress.XtraEditors.SimpleButton)Sesion.Campo(forma, "btnConsultar")).PerformClick();
 
-                var vista = (GridView)Sesion.Campo(forma, "gvPoliza");
-                vista.EditarCelda(0, "marcar", true);
+                Usuario.Clic((GridControl)Sesion.Campo(forma, "gcPoliza"), 0, "marcar");
                 var asiento = ((UserControls.UCASIENTODETALLEFAC)Sesion.Campo(forma, "ucAsientos"));
                 Assert.Equal(1999m, asiento.AsientoTotalHaber);
                 Assert.Equal(1999m, asiento.AsientoTotalDebe);
                 Assert.Contains(asiento.tablaContabilidad.Rows.Cast<DataRow>(), l => (string)l["MOV_CTA"] == "1.1.02.99.001" && (decimal)l["MOV_DEBITO"] == 499.75m);
 
-                forma.metGuardarFormaBase();
+                Usuario.Pulsar(forma, "Guardar");
                 Assert.Equal("1999.00", Bd.Escalar("SELECT CAST(TOTAL AS CHAR) FROM BCOCAJ_RECIBO WHERE COD = '0000001'"));
                 Assert.Equal(1m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_CODIGO = '0000381'")));
                 Assert.Equal(1999m, Convert.ToDecimal(Bd.Escalar("SELECT SUM(VALOR) FROM SOL_CXC_DNO WHERE DOCFNT = '210002' AND CODFNT = '0000001'")));

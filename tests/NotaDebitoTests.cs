@@ -24,18 +24,18 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = Preparar(sesion);
                 Assert.Equal(165d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
-                forma.metGuardarFormaBase();
+                Usuario.Pulsar(forma, "Guardar");
                 Assert.Contains("Ingreso de Nota de Debito Exitoso", sesion.Mensajes);
                 Assert.Equal("150.00|15.00|165.00|165.00", Bd.Escalar("SELECT CONCAT(f.CXC_Subtotal, '|', f.CXC_Impuesto, '|', f.CXC_Monto, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
                 Assert.Equal("165.00|165.00", Bd.Escalar("SELECT CONCAT(SUM(m.MOV_DEBITO), '|', SUM(m.MOV_CREDITO)) FROM CON_MOV m JOIN SOL_CXC_FACTURACION f ON f.CXC_Asiento = m.MOV_ASI WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
                 Assert.Equal("001-001-000000087", Bd.Datos.TraerFiltrado("CXC_CONSECUTIVOS_T", "01", "1", "240003", "SECUENCIAL1").Tables[0].Rows[0][0]);
 
-                forma.metBuscarFormaBase();
+                Usuario.Pulsar(forma, "Buscar");
                 sesion.Elegir("FACTURA", "001-001-000000086");
                 var lineas = ((UltraGrid)Sesion.Campo(forma, "ug_detalle_factura")).Rows.Where(r => r.Cells["Valor"].Value != DBNull.Value).ToList();
                 Assert.Equal(new[] { 100m, 50m }, lineas.Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).OrderByDescending(v => v));
 
-                forma.metEliminarFormaBase();
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
                 Assert.Equal("1|0.00", Bd.Escalar("SELECT CONCAT(f.CXC_Anulado, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
             }
@@ -52,15 +52,15 @@ namespace MdlCuentasPorCobrar.Tests
             try
             {
                 var forma = Preparar(sesion);
-                forma.metGuardarFormaBase();
+                Usuario.Pulsar(forma, "Guardar");
                 using (var conexion = new MySqlConnector.MySqlConnection(Bd.CadenaConexion))
                 {
                     conexion.Open();
                     new MySqlConnector.MySqlCommand("INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA) SELECT MOV_CIA, MOV_SUC, '100001', '9999999', MOV_DOC, MOV_CODIGO, 10, CURDATE() FROM SOL_CXC_MOV WHERE MOV_DOC = '240003' AND MOV_CODIGO = '001-001-000000086'", conexion).ExecuteNonQuery();
                 }
-                forma.metBuscarFormaBase();
+                Usuario.Pulsar(forma, "Buscar");
                 sesion.Elegir("FACTURA", "001-001-000000086");
-                forma.metEliminarFormaBase();
+                Usuario.Pulsar(forma, "Eliminar");
                 Assert.Contains("Esta Nota de debito no puede ser eliminada porque ya posee pagos", sesion.Mensajes);
 
                 Preparar(sesion);

@@ -38,7 +38,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta");
                 ElegirEnBuscador(sesion, "1002");
                 Buscar(forma);
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var reporte = sesion.Reporte();
                 Assert.Equal(4, reporte.PrintingSystem.Filas.Count);
                 Assert.Equal(1600m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo por Pagar"));
@@ -57,7 +57,7 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraOptionSet)Sesion.Campo(forma, "uosTipoEntidad")).Value = "GRP";
                 ElegirEnBuscador(sesion, "1");
                 Buscar(forma);
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(5, filas.Count);
                 Assert.Equal(1685.50m, Sesion.Suma(filas, "Saldo por Pagar"));
@@ -69,7 +69,7 @@ namespace MdlCuentasPorCobrar.Tests
         {
             using (var sesion = new Sesion())
             {
-                sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta").metImprimirFormaBase();
+                Usuario.Pulsar(sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta"), "Imprimir");
                 Assert.Contains("Debe de seleccionar un cliente", sesion.Mensajes);
             }
         }
@@ -82,13 +82,13 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXC_PolizasBroker>("Reportes", "Pólizas por broker");
                 ((UltraDateTimeEditor)Sesion.Campo(forma, "udte_desde")).Value = DateTime.Today.AddDays(-120);
                 ((UltraDateTimeEditor)Sesion.Campo(forma, "udte_hasta")).Value = DateTime.Today;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(11, filas.Count);
                 Assert.Equal(13800m, Sesion.Suma(filas, "PrimaNeta"));
                 Assert.Equal(316.80m, Sesion.Suma(filas.Where(f => f["CodBroker"].ToString() == "102"), "Comision"));
 
-                forma.metExportarFormaBase();
+                Usuario.Pulsar(forma, "Exportar");
                 Assert.Equal(11, Sesion.Excel("ReportePolizasBroker").Count);
             }
         }
@@ -99,14 +99,14 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<CXC_CarteraBroker>("Reportes", "Cartera por broker");
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var reporte = sesion.Reporte();
                 Assert.Empty(reporte.PrintingSystem.Filas);
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.Contains("Saldo 2.560,00"));
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.Contains("Saldo 2.840,00"));
 
                 ((UltraOptionSet)Sesion.Campo(forma, "uos_tipo")).Value = "D";
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(7085.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
             }
         }
@@ -121,7 +121,7 @@ namespace MdlCuentasPorCobrar.Tests
                 cliente.PerformClick(cliente.ButtonsRight.FirstOrDefault());
                 sesion.Elegir("CODIGO", "1001");
 
-                forma.metBuscarFormaBase();
+                Usuario.Pulsar(forma, "Buscar");
                 var grid = (GridControl)Sesion.Campo(forma, "gcHistorico");
                 var polizas = (DataTable)grid.DataSource;
                 grid.Expandir(polizas.Rows.IndexOf(polizas.Select("codigo = 1")[0]));
@@ -129,7 +129,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(new[] { 1200m, 250m }, ((DataView)movimientos.DataSource).Cast<DataRowView>().Select(m => Convert.ToDecimal(m["prima_neta"])).OrderByDescending(v => v));
                 Assert.False(movimientos.Columns["Observacion"].Visible);
 
-                forma.metExportarFormaBase();
+                Usuario.Pulsar(forma, "Exportar");
                 Assert.Equal(3, Sesion.Excel("HistoricoPolizas").Count);
             }
         }
@@ -143,7 +143,7 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraDateTimeEditor)Sesion.Campo(forma, "udte_desde")).Value = DateTime.Today;
                 ((UltraDateTimeEditor)Sesion.Campo(forma, "udte_hasta")).Value = DateTime.Today;
                 ((UltraNumericEditor)Sesion.Campo(forma, "ute_crecimiento")).Value = 10;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2500m, Sesion.Suma(filas, "PrimaNeta"));
                 Assert.Equal(2750m, Sesion.Suma(filas, "PrimaProyectada"));

@@ -17,16 +17,16 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2, filas.Count);
                 Assert.Equal(900m, Sesion.Suma(filas, "ValorPagado"));
 
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(new[] { 400m }, sesion.Reporte().PrintingSystem.Filas.Select(f => Convert.ToDecimal(f["ValorPagado"])));
 
-                forma.metExportarFormaBase();
+                Usuario.Pulsar(forma, "Exportar");
                 var excel = Sesion.Excel("ReporteCobranzas");
                 Assert.Single(excel);
                 Assert.Contains("400", excel[0]);
@@ -40,7 +40,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbETodos")).Checked = false;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 Assert.Contains("Debe escoger uno o varios Brokers", sesion.Mensajes);
             }
         }
@@ -51,13 +51,13 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<CXCListadoVencimientos>("Reportes", "Listado de vencimientos");
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2, filas.Count);
                 Assert.Equal(950m, Sesion.Suma(filas, "Saldo"));
 
                 ((UltraOptionSet)Sesion.Campo(forma, "uosEstados")).Value = "P";
-                forma.metExportarFormaBase();
+                Usuario.Pulsar(forma, "Exportar");
                 Assert.Equal(3, Sesion.Excel("ReporteVencimientos").Count);
             }
         }
@@ -69,18 +69,18 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 var forma = sesion.Abrir<CXCListadoSaldos>("Reportes", "Listado de saldos");
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbSucursal")).Checked = true;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var reporte = sesion.Reporte();
                 Assert.Equal(12, reporte.PrintingSystem.Filas.Count);
                 Assert.Equal(7085.50m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo"));
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Total MATRIZ:") && l.Contains("Saldo 2.885,50"));
 
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(4885.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = true;
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceContado")).Checked = false;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(3885.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
             }
         }
@@ -94,7 +94,7 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraNumericEditor)Sesion.Campo(forma, "txtIntervalo")).Value = 1000;
                 ((UltraNumericEditor)Sesion.Campo(forma, "txtMaximo")).Value = 3000;
                 ((UltraNumericEditor)Sesion.Campo(forma, "txtMinimo")).Value = 0;
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(4, filas.Count);
                 Assert.Equal(new[] { 11L, 1L, 0L, 0L }, filas.Select(f => Convert.ToInt64(f["Documentos"])));
@@ -109,14 +109,21 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<FrmCarteraVencidaRangos>("Reportes", "Análisis de vencimiento");
-                forma.metImprimirFormaBase();
+                Usuario.Pulsar(forma, "Imprimir");
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(12, filas.Count);
                 Assert.Equal(new[] { 2190m, 2045.50m, 250m, 600m, 2000m },
                     new[] { "PorVencer", "De0a30", "De31a60", "De61a90", "Mas90" }.Select(c => Sesion.Suma(filas, c)));
 
+                var localidades = (UltraGrid)Sesion.Campo(forma, "ugLocalidad");
+                Usuario.Clic(localidades, localidades.Rows.First(r => (string)r.Cells["Nombre"].Value == "MATRIZ"), "CK");
+                Usuario.Clic(localidades, localidades.Rows.First(r => (string)r.Cells["Nombre"].Value == "GUAYAQUIL"), "Nombre");
+                Assert.Equal(System.Windows.Forms.CheckState.Indeterminate, ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbSucursales")).CheckState);
+                Usuario.Pulsar(forma, "Imprimir");
+                Assert.Equal(new[] { "GUAYAQUIL" }, sesion.Reporte().PrintingSystem.Filas.Select(f => (string)f["Sucursal"]).Distinct());
+
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbClientes")).Checked = false;
-                forma.metExportarFormaBase();
+                Usuario.Pulsar(forma, "Exportar");
                 Assert.Contains("Debe escoger uno o varios Clientes", sesion.Mensajes);
             }
         }

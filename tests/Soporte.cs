@@ -47,6 +47,63 @@ namespace MdlCuentasPorCobrar.Tests
         public static object Escalar(string sql) => Consultar(sql).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault();
     }
 
+    /// <summary>Lo que el usuario hace con el ratón y el teclado, tal como llega a los controles de la pantalla.</summary>
+    public static class Usuario
+    {
+        private static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>Un clic con el botón izquierdo en el punto del control.</summary>
+        public static void Clic(Control control, System.Drawing.Point punto)
+        {
+            var posicion = (IntPtr)((punto.Y << 16) | (punto.X & 0xffff));
+            WndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x201, (IntPtr)1, posicion) });
+            WndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x202, IntPtr.Zero, posicion) });
+            Application.DoEvents();
+        }
+
+        /// <summary>La vista (la cuadrícula que el usuario ve) de un grid.</summary>
+        public static DataGridView Vista(Control grid) => grid.Controls.OfType<DataGridView>().First();
+
+        /// <summary>Un clic en la celda de la fila (columna null: el selector de la fila), llevándola antes a la vista.</summary>
+        public static void Clic(Control grid, int fila, string columna)
+        {
+            var vista = Vista(grid);
+            var indice = columna == null ? -1 : vista.Columns.Cast<DataGridViewColumn>().First(c => string.Equals(c.Name, columna, StringComparison.OrdinalIgnoreCase)).Index;
+            vista.FirstDisplayedScrollingRowIndex = fila;
+            var celda = vista.GetCellDisplayRectangle(indice, fila, false);
+            Clic(vista, new System.Drawing.Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2));
+        }
+
+        public static void Clic(UltraGrid grid, UltraGridRow fila, string columna) => Clic(grid, fila.Index, columna);
+
+        /// <summary>Escribe el texto en la celda (clic y teclas) y pasa a la siguiente con Tab.</summary>
+        public static void Escribir(UltraGrid grid, UltraGridRow fila, string columna, string texto)
+        {
+            Clic(grid, fila, columna);
+            var vista = Vista(grid);
+            Assert.True(vista.IsCurrentCellInEditMode || vista.BeginEdit(true), "La celda " + columna + " no admite lo que el usuario escribe");
+            vista.EditingControl.Text = texto;
+            var tab = Message.Create(vista.EditingControl.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            vista.EditingControl.PreProcessMessage(ref tab);
+            Application.DoEvents();
+        }
+
+        /// <summary>Pulsa el botón (de la barra de la pantalla o de la ventana) con ese texto, que debe estar habilitado.</summary>
+        public static void Pulsar(Control ventana, string texto)
+        {
+            var barra = ventana.Controls.OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == texto);
+            if (barra != null)
+            {
+                Assert.True(barra.Available && barra.Enabled, "El botón " + texto + " no está a la vista o está deshabilitado");
+                barra.PerformClick();
+            }
+            else Todos(ventana).OfType<Button>().First(b => b.Text == texto && b.Visible).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<Control> Todos(Control control) => control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
+    }
+
     /// <summary>
     /// Abre la ventana principal como lo hace el programa y contesta los cuadros de mensaje
     /// (con <see cref="Respuesta"/>), guardando sus textos en <see cref="Mensajes"/>.
@@ -93,19 +150,19 @@ namespace MdlCuentasPorCobrar.Tests
             return Principal.MdiChildren.OfType<T>().Last();
         }
 
-        /// <summary>El usuario elige en la última ventana de búsqueda la fila cuya columna tiene el valor, y acepta.</summary>
+        /// <summary>El usuario hace clic en la fila de la última ventana de búsqueda cuya columna tiene el valor, y en Aceptar.</summary>
         public void Elegir(string columna, string valor)
         {
             var busqueda = Principal.MdiChildren.OfType<Common_UI.Busqueda.SegurosBusqueda>().Last();
-            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor);
-            busqueda.Aceptar();
+            Usuario.Clic(busqueda.sp_bus, busqueda.sp_bus.Rows.First(r => r.Cells[columna].Value.ToString() == valor), columna);
+            Usuario.Pulsar(busqueda, "Aceptar");
         }
 
         /// <summary>Nuevo documento de Movimiento (factura o nota de débito) al cliente 1002, con su motivo y sus conceptos en el detalle, como el usuario.</summary>
         public T Documento<T>(string entrada, string motivo, params (string concepto, decimal valor, bool exento)[] lineas) where T : Utilidad_Base.frm_Base
         {
             var forma = Abrir<T>("Movimiento", entrada);
-            forma.metNuevoFormaBase();
+            Usuario.Pulsar(forma, "Nuevo");
             var cliente = (Infragistics.Win.UltraWinEditors.UltraTextEditor)Campo(forma, "txtcliente");
             cliente.PerformClick(cliente.ButtonsRight["BUT"]);
             Elegir("CODIGO", "1002");

@@ -75,8 +75,37 @@ namespace Utilidad_Base
             Controls.Add(_barra);
         }
 
-        /// <summary>Acción en curso de la pantalla.</summary>
-        public AccionEnum AccionVar { get; set; }
+        private AccionEnum _accion;
+
+        /// <summary>Acción en curso de la pantalla; al fijarla se habilitan los botones que le corresponden (ver <see cref="AccionesBloqueo"/>).</summary>
+        public AccionEnum AccionVar
+        {
+            get => _accion;
+            set
+            {
+                _accion = value;
+                switch (value)
+                {
+                    case AccionEnum.Nuevo:
+                    case AccionEnum.Adicionar:
+                    case AccionEnum.AGREGAR:
+                    case AccionEnum.Inicial:
+                    case AccionEnum.Lectura:
+                    case AccionEnum.Modificar:
+                    case AccionEnum.ACTUALIZAR:
+                        BloquearBotones(true, false, true, true, true, true, true, false);
+                        break;
+                    case AccionEnum.Eliminar:
+                    case AccionEnum.ELIMINAR:
+                    case AccionEnum.Anular:
+                        BloquearBotones(false, true, true, false, false, false, false, false);
+                        break;
+                    default:
+                        BloquearBotones(false, true, false, false, false, false, false, false);
+                        break;
+                }
+            }
+        }
 
         /// <summary>El nombre de la acción en curso.</summary>
         public string Accion => AccionVar.ToString();
@@ -109,29 +138,14 @@ namespace Utilidad_Base
         public virtual void metAyudaFormaBase() { }
 
         /// <summary>
-        /// Fija la acción en curso y habilita los botones que le corresponden: al ingresar o modificar,
-        /// solo Guardar y Limpiar; al bloquear, solo Limpiar; en los demás casos todos menos Guardar.
+        /// Fija la acción en curso y habilita los botones que le corresponden: al ingresar o modificar (Nuevo,
+        /// Adicionar, AGREGAR, Inicial, Lectura, Modificar, ACTUALIZAR), solo Guardar y Limpiar; con un documento
+        /// por eliminar o anular (Eliminar, ELIMINAR, Anular), todos menos Guardar y Modificar; en los demás
+        /// casos (inicio, consulta, limpieza, bloqueo, inactivo), todos menos Guardar.
         /// </summary>
         public void AccionesBloqueo(Control.ControlCollection controles, AccionEnum accion)
         {
             AccionVar = accion;
-            switch (accion)
-            {
-                case AccionEnum.Nuevo:
-                case AccionEnum.Adicionar:
-                case AccionEnum.AGREGAR:
-                case AccionEnum.Modificar:
-                case AccionEnum.ACTUALIZAR:
-                    BloquearBotones(true, false, true, true, true, true, true, false);
-                    break;
-                case AccionEnum.Bloquear:
-                case AccionEnum.Inactivo:
-                    BloquearBotones(true, true, true, true, true, true, true, false);
-                    break;
-                default:
-                    BloquearBotones(false, true, false, false, false, false, false, false);
-                    break;
-            }
         }
 
         /// <summary>Deshabilita (true) o habilita (false) Nuevo, Guardar, Modificar, Eliminar, Buscar, Imprimir, Exportar y Limpiar.</summary>

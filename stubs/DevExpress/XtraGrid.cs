@@ -140,16 +140,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CellValueChangedEventHandler CellValueChanged;
 
         /// <summary>Commits the cell being edited to the data row.</summary>
-        public void PostEditor() => Shown?.EndEdit();
-        public void UpdateCurrentRow() => Shown?.EndEdit();
+        public void PostEditor() => Confirmar();
+        public void UpdateCurrentRow() => Confirmar();
 
-        /// <summary>What the user does when typing a value (or ticking a check box) in a cell and leaving it.</summary>
-        public void EditarCelda(int rowHandle, string fieldName, object value)
+        /// <summary>True while PostEditor or UpdateCurrentRow commit the edit: the commit raises no second CellValueChanged.</summary>
+        internal bool Confirmando;
+
+        private void Confirmar()
         {
-            var vista = (DataView)Shown.DataSource;
-            vista[rowHandle][fieldName] = value;
-            vista[rowHandle].EndEdit();
-            Editada(rowHandle, Columns[fieldName], value);
+            if (Shown == null || Confirmando) return;
+            Confirmando = true;
+            try { Shown.EndEdit(); }
+            finally { Confirmando = false; }
         }
 
         internal void Editada(int rowHandle, GridColumn column, object value)
@@ -244,12 +246,23 @@ namespace DevExpress.XtraGrid
             Controls.Add(_detalle);
             _principal.CurrentCellChanged += (s, e) => Expandir(_principal.CurrentCell?.RowIndex ?? -1);
             _principal.DataError += (s, e) => e.ThrowException = false;
-            _principal.CurrentCellDirtyStateChanged += (s, e) => { if (_principal.CurrentCell is DataGridViewCheckBoxCell) _principal.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // A tick is committed at once (Mono marks no check cell dirty).
+            _principal.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && _principal.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn columna && !columna.ReadOnly)
+                    _principal.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            // The user's edit reaches the data row and the view's handlers once the grid has ended the edit,
+            // as they may change the bound rows.
             _principal.CellValueChanged += (s, e) =>
             {
-                if (e.RowIndex < 0) return;
-                ((DataRowView)_principal.Rows[e.RowIndex].DataBoundItem).EndEdit();
-                ((GridView)MainView).Editada(e.RowIndex, _principal.Columns[e.ColumnIndex].Tag as GridColumn, _principal.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                if (e.RowIndex < 0 || ((GridView)MainView).Confirmando) return;
+                BeginInvoke((Action)(() =>
+                {
+                    if (e.RowIndex >= _principal.Rows.Count) return;
+                    ((DataRowView)_principal.Rows[e.RowIndex].DataBoundItem).EndEdit();
+                    ((GridView)MainView).Editada(e.RowIndex, _principal.Columns[e.ColumnIndex].Tag as GridColumn, _principal.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                }));
             };
         }
 

@@ -445,6 +445,9 @@ namespace Infragistics.Win.UltraWinGrid
         private IList _list;
         private UltraGridRow _activeRow;
         private bool _syncing;
+        /// <summary>UpdateData is committing the edit; the cell the user's edit wrote, whose AfterCellUpdate is due.</summary>
+        private bool _actualizando;
+        private UltraGridCell _actualizada;
 
         public UltraGrid()
         {
@@ -459,21 +462,37 @@ namespace Infragistics.Win.UltraWinGrid
             _view.CellValueChanged += (s, e) =>
             {
                 if (_syncing || e.RowIndex < 0) return;
-                CellChange?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
-                AfterCellUpdate?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
-                Resumir();
+                _actualizada = CellAt(e.RowIndex, e.ColumnIndex);
+                if (!_actualizando) BeginInvoke((Action)Actualizada);
             };
             _filtro.TextChanged += (s, e) => Filtrar(_filtro.Text);
-            _view.CurrentCellDirtyStateChanged += (s, e) => { if (_view.CurrentCell is DataGridViewCheckBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // CellChange: the user changes a cell's content; a tick is committed at once (Mono marks no check cell dirty).
+            _view.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (_view.IsCurrentCellDirty && !(_view.CurrentCell is DataGridViewCheckBoxCell))
+                    CellChange?.Invoke(this, new CellEventArgs(CellAt(_view.CurrentCell.RowIndex, _view.CurrentCell.ColumnIndex)));
+            };
             _view.CellContentClick += (s, e) =>
             {
-                if (e.RowIndex >= 0 && _view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                if (e.RowIndex < 0) return;
+                if (_view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
                     ClickCellButton?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+                else if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && Editable(RowAt(e.RowIndex), ColumnAt(e.ColumnIndex)))
+                {
+                    _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    CellChange?.Invoke(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+                }
             };
             _view.CurrentCellChanged += (s, e) => { if (!_syncing && _view.CurrentCell != null) _activeRow = RowAt(_view.CurrentCell.RowIndex); };
+            _view.MouseDown += (s, e) =>
+            {
+                var celda = _view.HitTest(e.X, e.Y);
+                if (!_view.Focused) _view.Focus();
+                if (celda.RowIndex >= 0) _activeRow = RowAt(celda.RowIndex);
+            };
             _view.SelectionChanged += (s, e) =>
             {
-                if (_syncing || !_view.Focused) return;
+                if (_syncing) return;
                 Selected.Rows.List.Clear();
                 foreach (DataGridViewRow r in _view.SelectedRows) Selected.Rows.List.Add(RowAt(r.Index));
             };
@@ -527,9 +546,23 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Commits the edit in progress to the data source.</summary>
         public void UpdateData()
         {
-            _view.EndEdit();
+            if (_actualizando) return;
+            _actualizando = true;
+            try { _view.EndEdit(); }
+            finally { _actualizando = false; }
             foreach (var item in _list ?? new object[0])
                 (item as IEditableObject)?.EndEdit();
+            Actualizada();
+        }
+
+        /// <summary>Raises AfterCellUpdate for the cell the user's edit wrote, once the edit has ended.</summary>
+        private void Actualizada()
+        {
+            var celda = _actualizada;
+            _actualizada = null;
+            if (celda?.Row == null || !_rows.Contains(celda.Row)) return;
+            AfterCellUpdate?.Invoke(this, new CellEventArgs(celda));
+            Resumir();
         }
 
         public void DeleteSelectedRows() => DeleteRows(Selected.Rows.ToArray());
@@ -552,6 +585,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!(_list is IBindingList))
             {
                 _view.DataSource = null;
+                _view.BindingContext = new BindingContext(); // the plain list's old position may lie past its end now
                 _view.DataSource = _list;
             }
             Sync();
@@ -691,6 +725,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             finally { _syncing = false; }
             Sync();
+            if (_view.CurrentCell != null) _activeRow = RowAt(_view.CurrentCell.RowIndex);
             InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
             Enlazado?.Invoke();
         }
@@ -731,7 +766,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>A column whose cells pick from the combo's list; it follows the combo when that is bound again.</summary>
         private DataGridViewColumn Combo(UltraCombo combo)
         {
-            var shown = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            var shown = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, CellTemplate = new CeldaCombo() };
             void Llenar()
             {
                 if (combo.Lista == null) return;
@@ -743,6 +778,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             Llenar();
             combo.Enlazado += Llenar;
+            combo.Miembros += Llenar;
             return shown;
         }
 
@@ -798,6 +834,22 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
+    /// <summary>A cell of a combo column: shows the combo's DisplayMember for the value and writes back its ValueMember.</summary>
+    internal class CeldaCombo : DataGridViewComboBoxCell
+    {
+        private UltraCombo Combo => (OwningColumn?.Tag as UltraGridColumn)?.EditorComponent as UltraCombo;
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+            TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context) =>
+            Combo?.Fila(Combo.ValueMember, value) is UltraGridRow fila ? fila.Cells[Combo.DisplayMember].Text
+                : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            Combo?.Fila(Combo.DisplayMember, formattedValue) is UltraGridRow fila ? fila.Cells[Combo.ValueMember].Value
+                : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+    }
+
     internal static class BandExtensions
     {
         internal static UltraGridColumn Find(this UltraGridBand band, string key) => band.Columns.Find(key);
@@ -816,7 +868,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             foreach (Control control in Controls) control.Visible = false;
             Controls.Add(_lista);
-            Enlazado += Llenar;
+            Enlazado += () => { ActiveRow = null; Llenar(); };
             _lista.SelectionChangeCommitted += (s, e) => ActiveRow = _lista.SelectedIndex < 0 ? null : Rows[_lista.SelectedIndex];
         }
 
@@ -829,8 +881,13 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var fila in Rows) _lista.Items.Add(mostrar ? Convert.ToString(fila.Cells[DisplayMember].Value) : "");
         }
 
-        public string ValueMember { get; set; }
-        public string DisplayMember { get => _displayMember; set { _displayMember = value; Llenar(); } }
+        private string _valueMember;
+
+        /// <summary>Raised when ValueMember or DisplayMember change: the grid columns that pick from this combo follow them.</summary>
+        internal event Action Miembros;
+
+        public string ValueMember { get => _valueMember; set { _valueMember = value; Miembros?.Invoke(); } }
+        public string DisplayMember { get => _displayMember; set { _displayMember = value; Llenar(); Miembros?.Invoke(); } }
         public UltraComboStyle DropDownStyle { get; set; }
         public Appearance Appearance { get; set; }
         public bool ReadOnly { get; set; }
@@ -842,7 +899,7 @@ namespace Infragistics.Win.UltraWinGrid
             get => ActiveRow?.Cells[ValueMember].Value;
             set
             {
-                ActiveRow = value == null ? null : Rows.FirstOrDefault(r => Equals(Convert.ToString(r.Cells[ValueMember].Value), Convert.ToString(value)));
+                ActiveRow = value == null ? null : Fila(ValueMember, value);
                 _lista.SelectedIndex = ActiveRow == null ? -1 : ActiveRow.Index;
             }
         }
@@ -851,7 +908,12 @@ namespace Infragistics.Win.UltraWinGrid
         public override string Text
         {
             get => ActiveRow == null || string.IsNullOrEmpty(DisplayMember) ? "" : Convert.ToString(ActiveRow.Cells[DisplayMember].Value);
-            set => ActiveRow = Rows.FirstOrDefault(r => Convert.ToString(r.Cells[DisplayMember].Value) == value);
+            set => ActiveRow = Fila(DisplayMember, value);
         }
+
+        /// <summary>The first row whose column (a member) shows the value as text; null when the column is not there.</summary>
+        internal UltraGridRow Fila(string miembro, object valor) =>
+            string.IsNullOrEmpty(miembro) || !DisplayLayout.Bands[0].Columns.Exists(miembro) ? null
+                : Rows.FirstOrDefault(r => Convert.ToString(r.Cells[miembro].Value) == Convert.ToString(valor));
     }
 }
