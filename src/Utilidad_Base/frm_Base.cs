@@ -72,7 +72,7 @@ namespace Utilidad_Base
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Bottom);
             Controls.Add(stb_mensages);
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Top);
-            Controls.Add(_barra);
+            _frm_Base_Toolbars_Dock_Area_Bottom.Controls.Add(_barra); // donde los diseñadores dejan la barra (alto 27)
         }
 
         /// <summary>Acción en curso de la pantalla.</summary>

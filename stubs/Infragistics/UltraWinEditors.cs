@@ -320,11 +320,12 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A set of radio buttons; CheckedIndex set before the items arrive applies once they do.</summary>
-    public class UltraOptionSet : FlowLayoutPanel, ISupportInitialize
+    public class UltraOptionSet : Panel, ISupportInitialize
     {
         private int _checkedIndex = -1;
         private bool _building;
         private bool _init;
+        private bool _acomodando;
 
         public UltraOptionSet() { Items = new ValueListItemsCollection { Owner = this }; }
 
@@ -370,11 +371,52 @@ namespace Infragistics.Win.UltraWinEditors
             for (var i = 0; i < Items.Count; i++)
             {
                 var indice = i;
-                var boton = new RadioButton { Text = Items[i].ToString(), AutoSize = true, Checked = i == _checkedIndex };
+                var boton = new RadioButton { Text = Items[i].ToString(), Checked = i == _checkedIndex };
                 boton.CheckedChanged += (s, e) => { if (!_building && boton.Checked) CheckedIndex = indice; };
                 Controls.Add(boton);
             }
             _building = false;
+        }
+
+        /// <summary>
+        /// Lays the items out in rows from the left, ItemSpacingHorizontal apart, starting a row ItemSpacingVertical lower
+        /// when the next item does not fit the width. The font here is wider than the Designer's: while an item falls
+        /// outside the set, the items go without the spacing, then in a smaller font (down to 6 points), so that all stay in sight.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var botones = Controls.OfType<RadioButton>().ToList();
+            if (_acomodando || botones.Count == 0) return;
+            _acomodando = true;
+            try
+            {
+                for (var tamano = Font.SizeInPoints; tamano >= 6; tamano -= 0.25f)
+                {
+                    var letra = tamano == Font.SizeInPoints ? Font : new Font(Font.FontFamily, tamano, Font.Style);
+                    if (Acomodar(botones, letra, ItemSpacingHorizontal) || Acomodar(botones, letra, 0)) break;
+                }
+            }
+            finally { _acomodando = false; }
+        }
+
+        /// <summary>Places the items in the given font and spacing; true when every item is inside the set.</summary>
+        private bool Acomodar(List<RadioButton> botones, Font letra, int espacio)
+        {
+            int alto = Math.Max(letra.Height + 3, 13), x = 0, y = 0;
+            var dentro = true;
+            foreach (var boton in botones)
+            {
+                boton.Font = letra;
+                boton.AutoSize = true;
+                var ancho = boton.PreferredSize.Width;
+                boton.AutoSize = false;
+                if (x > 0 && x + ancho > ClientSize.Width) { x = 0; y += alto + ItemSpacingVertical; }
+                boton.Bounds = new Rectangle(x, y, ancho, alto);
+                dentro &= x + ancho <= ClientSize.Width && (y == 0 || y + alto <= ClientSize.Height);
+                x += ancho + espacio;
+            }
+            return dentro;
         }
 
         public void BeginInit() => _init = true;

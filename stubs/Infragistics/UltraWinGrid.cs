@@ -455,6 +455,8 @@ namespace Infragistics.Win.UltraWinGrid
             _view.AllowUserToAddRows = false;
             _view.AllowUserToDeleteRows = false;
             _view.RowHeadersWidth = 24;
+            _view.SizeChanged += (s, e) => Ajustar();
+            foreach (var barra in _view.Controls.OfType<VScrollBar>()) barra.VisibleChanged += (s, e) => Ajustar();
             _view.CellBeginEdit += (s, e) => e.Cancel = !Editable(RowAt(e.RowIndex), ColumnAt(e.ColumnIndex));
             _view.CellValueChanged += (s, e) =>
             {
@@ -620,6 +622,18 @@ namespace Infragistics.Win.UltraWinGrid
             shown.Visible = !column.Hidden;
             shown.HeaderText = column.Header.Caption;
             if (column.Width > 0) shown.Width = column.Width;
+            Ajustar();
+        }
+
+        /// <summary>AutoFitStyle ResizeAllColumns: the shown columns share the grid's width in proportion to their Width (100 when unset).</summary>
+        private void Ajustar()
+        {
+            if (DisplayLayout.AutoFitStyle != AutoFitStyle.ResizeAllColumns) return;
+            var columnas = _view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+            var pesos = columnas.Select(c => c.Tag is UltraGridColumn u && u.Width > 0 ? u.Width : 100).ToList();
+            var ancho = _view.ClientSize.Width - 3 - (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0)
+                - (_view.Controls.OfType<VScrollBar>().Any(b => b.Visible) ? SystemInformation.VerticalScrollBarWidth : 0);
+            for (var i = 0; i < columnas.Count; i++) columnas[i].Width = Math.Max(ancho * pesos[i] / pesos.Sum(), 5);
         }
 
         protected override void OnParentChanged(EventArgs e)
