@@ -38,8 +38,10 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta");
                 ElegirEnBuscador(sesion, "1002");
                 Buscar(forma);
+                Sesion.Clic(Sesion.Opcion(forma, "uosFecha", "Emisión"));
                 forma.metImprimirFormaBase();
                 var reporte = sesion.Reporte();
+                Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Emitidas Hasta"));
                 Assert.Equal(4, reporte.PrintingSystem.Filas.Count);
                 Assert.Equal(1600m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo por Pagar"));
                 Assert.Contains("Por Vencer: 450,00", reporte.PrintingSystem.Lineas);
@@ -54,7 +56,8 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 var forma = sesion.Abrir<CXC_EstadoCuentaCobranza>("Reportes", "Estado de cuenta cobranza");
-                ((UltraOptionSet)Sesion.Campo(forma, "uosTipoEntidad")).Value = "GRP";
+                Sesion.Clic(Sesion.Opcion(forma, "uosTipoEntidad", "Grupo Económico"));
+                Sesion.Clic(Sesion.Opcion(forma, "uosFecha", "Emisión"));
                 ElegirEnBuscador(sesion, "1");
                 Buscar(forma);
                 forma.metImprimirFormaBase();
@@ -105,7 +108,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.Contains("Saldo 2.560,00"));
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.Contains("Saldo 2.840,00"));
 
-                ((UltraOptionSet)Sesion.Campo(forma, "uos_tipo")).Value = "D";
+                Sesion.Clic(Sesion.Opcion(forma, "uos_tipo", "Detalle"));
                 forma.metImprimirFormaBase();
                 Assert.Equal(7085.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
             }
@@ -147,6 +150,13 @@ namespace MdlCuentasPorCobrar.Tests
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2500m, Sesion.Suma(filas, "PrimaNeta"));
                 Assert.Equal(2750m, Sesion.Suma(filas, "PrimaProyectada"));
+
+                Sesion.Clic(Sesion.Opcion(forma, "estados", "fcha. Producción"));
+                forma.metImprimirFormaBase();
+                Assert.Equal(2915m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "PrimaProyectada"));
+                Sesion.Clic((CheckBox)Sesion.Campo(forma, "ckb_rtodo"));
+                forma.metImprimirFormaBase();
+                Assert.Contains("Escoja uno,varios o todos los Ramos", sesion.Mensajes);
             }
         }
 

@@ -56,7 +56,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(2, filas.Count);
                 Assert.Equal(950m, Sesion.Suma(filas, "Saldo"));
 
-                ((UltraOptionSet)Sesion.Campo(forma, "uosEstados")).Value = "P";
+                Sesion.Clic(Sesion.Opcion(forma, "uosEstados", "Emitidas"));
                 forma.metExportarFormaBase();
                 Assert.Equal(3, Sesion.Excel("ReporteVencimientos").Count);
             }

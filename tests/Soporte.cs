@@ -130,6 +130,25 @@ namespace MdlCuentasPorCobrar.Tests
         public static void Llamar(object objeto, string metodo, params object[] argumentos) =>
             objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
 
+        /// <summary>El ítem del conjunto de opciones (campo de la forma) que muestra el texto.</summary>
+        public static Control Opcion(Form forma, string campo, string texto) =>
+            ((Control)Campo(forma, campo)).Controls.Cast<Control>().First(c => c.Text == texto);
+
+        /// <summary>El clic del usuario en la marca del control: solo llega si el control se ve allí (dentro de sus contenedores, encima de los demás).</summary>
+        public static void Clic(Control control)
+        {
+            var forma = control.FindForm();
+            var punto = forma.PointToClient(control.PointToScreen(new System.Drawing.Point(6, control.Height / 2)));
+            Control alcanzado = forma;
+            for (var hijo = forma.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible); hijo != null; hijo = alcanzado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible))
+            {
+                punto = hijo.PointToClient(alcanzado.PointToScreen(punto));
+                alcanzado = hijo;
+            }
+            Assert.Same(control, alcanzado);
+            Llamar(control, "OnClick", EventArgs.Empty);
+        }
+
         private void Registrar() => Reportes.AddRange(Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().Select(v => v.Report).Where(r => !Reportes.Contains(r)).ToList());
 
         /// <summary>El reporte de la última vista previa abierta.</summary>
