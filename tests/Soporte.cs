@@ -61,6 +61,25 @@ namespace MdlCuentasPorCobrar.Tests
             Application.DoEvents();
         }
 
+        /// <summary>El ítem del conjunto de opciones (campo de la forma) que muestra el texto.</summary>
+        public static Control Opcion(Form forma, string campo, string texto) =>
+            ((Control)Sesion.Campo(forma, campo)).Controls.Cast<Control>().First(c => c.Text == texto);
+
+        /// <summary>El clic del usuario en la marca del control: solo llega si el control se ve allí (dentro de sus contenedores, encima de los demás).</summary>
+        public static void Clic(Control control)
+        {
+            var forma = control.FindForm();
+            var punto = forma.PointToClient(control.PointToScreen(new System.Drawing.Point(6, control.Height / 2)));
+            Control alcanzado = forma;
+            for (var hijo = forma.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible); hijo != null; hijo = alcanzado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible))
+            {
+                punto = hijo.PointToClient(alcanzado.PointToScreen(punto));
+                alcanzado = hijo;
+            }
+            Assert.Same(control, alcanzado);
+            Clic(control, new System.Drawing.Point(6, control.Height / 2));
+        }
+
         /// <summary>La vista (la cuadrícula que el usuario ve) de un grid.</summary>
         public static DataGridView Vista(Control grid) => grid.Controls.OfType<DataGridView>().First();
 
@@ -91,7 +110,7 @@ namespace MdlCuentasPorCobrar.Tests
         /// <summary>Pulsa el botón (de la barra de la pantalla o de la ventana) con ese texto, que debe estar habilitado.</summary>
         public static void Pulsar(Control ventana, string texto)
         {
-            var barra = ventana.Controls.OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == texto);
+            var barra = Todos(ventana).OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == texto);
             if (barra != null)
             {
                 Assert.True(barra.Available && barra.Enabled, "El botón " + texto + " no está a la vista o está deshabilitado");
