@@ -66,6 +66,8 @@ namespace MdlCuentasPorCobrar.Tests
                 sesion.Elegir("CODIGO", "1002");
                 ((UltraButton)Sesion.Campo(forma, "ubtnBuscarFactura")).PerformClick();
                 sesion.Elegir("FACTURA", "001-001-000001251");
+                var factura = Usuario.Vista((System.Windows.Forms.Control)Sesion.Campo(forma, "gcFactura"));
+                Assert.Equal(1, factura.DisplayedRowCount(false));
                 ((UltraComboEditor)Sesion.Campo(forma, "uceTipoMovimiento")).Value = "000102";
                 ((UltraMaskedEdit)Sesion.Campo(forma, "umeGravado")).Value = 43.48;
                 Assert.Equal(50d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);

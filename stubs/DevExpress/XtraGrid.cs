@@ -236,7 +236,8 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, System.ComponentModel.ISupportInitialize
     {
         private readonly DataGridView _principal = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
-        private readonly DataGridView _detalle = new DataGridView { Dock = DockStyle.Bottom, Height = 150, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
+        /// <summary>The expanded row's children: the lower half of the grid, the rows above it in sight.</summary>
+        private readonly DataGridView _detalle = new DataGridView { Dock = DockStyle.Bottom, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
         private object _dataSource;
         private BaseView _mainView;
 
@@ -244,6 +245,7 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(_principal);
             Controls.Add(_detalle);
+            SizeChanged += (s, e) => _detalle.Height = Height / 2;
             _principal.CurrentCellChanged += (s, e) => Expandir(_principal.CurrentCell?.RowIndex ?? -1);
             _principal.DataError += (s, e) => e.ThrowException = false;
             // A tick is committed at once (Mono marks no check cell dirty).
