@@ -13,8 +13,20 @@ namespace Utilidad
         {
             var ruta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), archivo);
             grid.ExportToXlsx(ruta);
-            Process.Start(ruta);
+            Abrir(ruta);
             return ruta;
+        }
+
+        /// <summary>
+        /// Abre el archivo con el programa del escritorio: en Unix, xdg-open como programa con la ruta
+        /// (Mono no entrega documentos a xdg-open); en Windows, el programa asociado.
+        /// </summary>
+        private static void Abrir(string ruta)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + ruta + "\"") { UseShellExecute = false });
+            else
+                Process.Start(ruta);
         }
     }
 }
