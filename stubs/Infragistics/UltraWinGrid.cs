@@ -552,6 +552,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!(_list is IBindingList))
             {
                 _view.DataSource = null;
+                _view.BindingContext = new BindingContext(); // the plain list's old position may lie past its end now
                 _view.DataSource = _list;
             }
             Sync();
