@@ -1,7 +1,7 @@
 // Stand-in for DevExpress XtraReports (commercial, not served here): a plain renderer.
 // CreateDocument() collects the report's title, the texts of its visible labels and the rows of its data
 // (DataSource + DataMember), grouped by its visible group bands, with the sums its footers ask for;
-// the preview shows them in a window.
+// the preview shows them in a window, closed by its Cerrar button or Escape.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -89,6 +89,8 @@ namespace DevExpress.XtraReports.UI
         public string DisplayName { get; set; }
         public List<Band> Bands { get; } = new List<Band>();
         public PrintingSystem PrintingSystem { get; private set; } = new PrintingSystem();
+        /// <summary>Raised when the document is about to be made, so that the report can set its bands from its data.</summary>
+        public event System.Drawing.Printing.PrintEventHandler BeforePrint;
 
         /// <summary>The table the report lists: DataSource's table named DataMember (or the first one).</summary>
         public DataTable Tabla
@@ -107,6 +109,7 @@ namespace DevExpress.XtraReports.UI
 
         public void CreateDocument()
         {
+            BeforePrint?.Invoke(this, new System.Drawing.Printing.PrintEventArgs());
             var documento = new PrintingSystem();
             documento.Lineas.Add(DisplayName);
             foreach (var label in Bands.OfType<ReportHeaderBand>().Where(b => b.Visible).SelectMany(b => b.Controls).Where(c => c.Visible && !string.IsNullOrEmpty(c.Text)))
@@ -160,7 +163,7 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() => new ReportPrintTool(this).ShowPreview();
     }
 
-    /// <summary>The preview window: the document's lines.</summary>
+    /// <summary>The preview window: the document's lines; Cerrar or Escape closes it.</summary>
     public class VistaPrevia : Form
     {
         public VistaPrevia(XtraReport report)
@@ -171,7 +174,11 @@ namespace DevExpress.XtraReports.UI
             var lineas = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9) };
             lineas.Lines = report.PrintingSystem.Lineas.ToArray();
             Shown += (s, e) => lineas.Select(0, 0);
+            var cerrar = new Button { Text = "Cerrar", Dock = DockStyle.Bottom };
+            cerrar.Click += (s, e) => Close();
+            CancelButton = cerrar;
             Controls.Add(lineas);
+            Controls.Add(cerrar);
         }
 
         public XtraReport Report { get; }
