@@ -4,7 +4,8 @@ namespace UserControls.Reportes.Rpt.CuentasPorCobrar
 {
     /// <summary>
     /// Listado de saldos a una fecha de corte: detallado (documentos, agrupables por sucursal y broker)
-    /// o resumido (solo los totales de cada sucursal y broker). Los grupos empiezan ocultos.
+    /// o resumido (solo los totales de cada sucursal y broker). Los grupos empiezan ocultos. Los dos
+    /// terminan con el total general (Total); Resumido es el pie propio del resumido, sin sumas.
     /// </summary>
     public class RptSaldos : XtraReport
     {
@@ -18,7 +19,8 @@ namespace UserControls.Reportes.Rpt.CuentasPorCobrar
         public GroupHeaderBand grpBrokerRes = new GroupHeaderBand("Broker") { Visible = false };
         public GroupFooterBand pieBrokerRes = new GroupFooterBand("Saldo") { Visible = false };
         public DetailBand Detallado = new DetailBand { Campos = { "Cliente", "Poliza", "Ramo", "TipoCobro", "Documento", "Numero", "Cuota", "Emision", "Vencimiento", "Dias", "Valor", "Pagado", "Saldo" } };
-        public ReportFooterBand Resumido = new ReportFooterBand("Valor", "Pagado", "Saldo");
+        public ReportFooterBand Resumido = new ReportFooterBand();
+        public ReportFooterBand Total = new ReportFooterBand("Valor", "Pagado", "Saldo");
 
         public RptSaldos()
         {
@@ -28,7 +30,7 @@ namespace UserControls.Reportes.Rpt.CuentasPorCobrar
             {
                 new ReportHeaderBand { Controls = { lblUsuario } },
                 grpSucursal, pieSucursal, grpBroker, pieBroker, grpSucursalRes, pieSucursalRes, grpBrokerRes, pieBrokerRes,
-                Detallado, Resumido
+                Detallado, Resumido, Total
             });
         }
     }
