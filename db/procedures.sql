@@ -332,10 +332,13 @@ END$$
 -- Reports, part 2 (issue 4): account statements of a client or an economic group, policies and
 -- commissions by broker, policy history, projected portfolio profile, dynamic report.
 
--- Annual late-payment interest rate (%), charged per day (base 360) on overdue balances.
+-- Annual late-payment interest rate (%), charged per day (base 360) on overdue balances: the active
+-- general parameter "TASA ANUAL DE INTERES POR MORA" (Parámetros generales); 0 when there is none.
 DROP FUNCTION IF EXISTS CXC_TASA_MORA$$
-CREATE FUNCTION CXC_TASA_MORA() RETURNS DECIMAL(5,2) DETERMINISTIC
-  RETURN 12.00$$
+CREATE FUNCTION CXC_TASA_MORA() RETURNS DECIMAL(5,2) READS SQL DATA
+  RETURN IFNULL((SELECT CAST(gen_contenido1 AS DECIMAL(5,2)) FROM SOL_CXC_GEN_PARAMETROS
+                  WHERE gen_descripcion = 'TASA ANUAL DE INTERES POR MORA' AND gen_estado = 'A'
+                  ORDER BY gen_codigo LIMIT 1), 0)$$
 
 -- "Facturado": the debit document is an invoice-type document (FACTURA, NOTA DE DEBITO); a LETRA DE
 -- CAMBIO (300001) is not.
