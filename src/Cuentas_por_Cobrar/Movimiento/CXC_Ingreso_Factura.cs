@@ -631,7 +631,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                     cmbSecuencial.Focus();
                     _band = 0;
                 }
-                if (combo_motivo.Value.ToString() == "")
+                if (Convert.ToString(combo_motivo.Value) == "")
                 {
                     MessageBox.Show("Debe seleccionar el motivo de la factura", "Mensaje del sistema",
                   MessageBoxButtons.OK, MessageBoxIcon.Information);
