@@ -24,6 +24,7 @@ namespace MdlCuentasPorCobrar.Tests
         {
             var forma = sesion.Documento<CXC_Ingreso_Factura>("Ingreso de factura", "FA01", ("000001", 100m, false), ("000002", 50m, true));
             forma.metGuardarFormaBase();
+            sesion.Vio("Ingreso de Factura Exitoso", "El documento se encuentra autorizado por el SRI", "Desea Imprimir la Factura", "Access denied");
             return forma;
         }
 
@@ -34,7 +35,6 @@ namespace MdlCuentasPorCobrar.Tests
             try
             {
                 var forma = Facturar(sesion);
-                Assert.Contains("El documento se encuentra autorizado por el SRI", sesion.Mensajes);
                 Assert.Equal("150.00|15.00|165.00|AUTORIZADO", Bd.Escalar("SELECT CONCAT(CXC_Subtotal, '|', CXC_Impuesto, '|', CXC_Monto, '|', TX_ESTADO) FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '140002' AND CXC_NumeroFactura = '001-001-000001251'"));
                 Assert.Equal("165.00|165.00", Bd.Escalar("SELECT CONCAT(SUM(m.MOV_DEBITO), '|', SUM(m.MOV_CREDITO)) FROM CON_MOV m JOIN SOL_CXC_FACTURACION f ON f.CXC_Asiento = m.MOV_ASI WHERE f.CXC_NumeroFactura = '001-001-000001251'"));
                 var clave = (string)Bd.Escalar("SELECT TX_CLAVEACCESO FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'");
@@ -43,12 +43,22 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metBuscarFormaBase();
                 sesion.Elegir("FACTURA", "001-001-000001251");
                 forma.metEliminarFormaBase();
-                Assert.Contains("Factura Anulada con Exito", sesion.Mensajes);
+                sesion.Vio("¿Esta seguro de anular la factura?\nUnicamente se anulara el movimiento", "Factura Anulada con Exito");
                 Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT CXC_Anulado FROM SOL_CXC_FACTURACION WHERE CXC_NumeroFactura = '001-001-000001251'")));
             }
             finally
             {
                 Bd.Reiniciar();
+            }
+        }
+
+        [Fact]
+        public void Factura_SinMotivoMuestraElMensaje()
+        {
+            using (var sesion = new Sesion())
+            {
+                sesion.Documento<CXC_Ingreso_Factura>("Ingreso de factura", null).metGuardarFormaBase();
+                sesion.Vio("Debe seleccionar el motivo de la factura", "Verifique que haya ingresado el asiento contable");
             }
         }
 
@@ -70,15 +80,19 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(50d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
                 forma.metGuardarFormaBase();
 
-                Assert.Contains("El documento se encuentra autorizado por el SRI", sesion.Mensajes.Skip(1));
+                sesion.Vio("Ingreso de Nota de Crédito Exitoso", "El documento se encuentra autorizado por el SRI", "Desea Imprimir la Nota de Credito", "Desea Imprimir el Comprobante de Nota de Credito");
                 Assert.Equal(115m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
                 Assert.Equal("AUTORIZADO", Bd.Escalar("SELECT TX_ESTADO FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '220006' AND CXC_NumeroFactura = '001-001-000000038'"));
-                Assert.Equal("Nota de Crédito", sesion.Reporte().DisplayName);
+                var nota = sesion.Reporte().PrintingSystem.Lineas;
+                Assert.Contains(nota, l => l.StartsWith("NOTA DE CREDITO No. 001-001-000000038"));
+                Assert.Contains("Cliente: INDUSTRIAS LOJA CIA. LTDA. - RUC/CI: 1190222222001", nota);
+                Assert.Contains("Clave de acceso: " + Bd.Escalar("SELECT TX_CLAVEACCESO FROM SOL_CXC_FACTURACION WHERE CXC_Documento = '220006' AND CXC_NumeroFactura = '001-001-000000038'"), nota);
+                Assert.Contains("VALOR TOTAL: 50,00", nota);
 
                 forma.metBuscarFormaBase();
                 sesion.Elegir("FACTURA", "001-001-000000038");
                 forma.metEliminarFormaBase();
-                Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
+                sesion.Vio("Esta seguro que desea anular la Nota de Debito", "Nota de Debito Anulada con Exito");
                 Assert.Equal(165m, Convert.ToDecimal(Bd.Escalar("SELECT MOV_SALDO FROM SOL_CXC_MOV WHERE MOV_DOC = '140002' AND MOV_NUM_FACT = '001-001-000001251'")));
             }
             finally

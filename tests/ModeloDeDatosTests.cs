@@ -58,7 +58,8 @@ namespace MdlCuentasPorCobrar.Tests
                 grid.ActiveRow = grid.Rows.First(r => Equals(r.Cells["gen_codigo"].Value, 1L));
                 grid.ActiveRow.Selected = true;
                 forma.metEliminarFormaBase();
-                Assert.Contains("El Registro no lo puede Modificar o Eliminar, consulte con el Administrador del Sistema", sesion.Mensajes);
+                sesion.Vio("Registro  Ingresado/Actualizado con éxito", "Registro  Ingresado/Actualizado con éxito", "Esta se seguro que desea eliminar el registro", "Registro eliminado",
+                    "El Registro no lo puede Modificar o Eliminar, consulte con el Administrador del Sistema");
                 Assert.Equal("A", Bd.Escalar("SELECT gen_estado FROM SOL_CXC_GEN_PARAMETROS WHERE gen_codigo = 1"));
             }
         }
@@ -90,6 +91,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(1999m, Convert.ToDecimal(Bd.Escalar("SELECT SUM(VALOR) FROM SOL_CXC_DNO WHERE DOCFNT = '210002' AND CODFNT = '0000001'")));
                 Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM CXC_CARTERA_CASTIGADA_DET")));
                 Assert.Equal("Recibo de Caja", sesion.Reporte().DisplayName);
+                sesion.Vio("Se realizo con exito el castigo de cartera");
             }
             finally
             {
@@ -110,12 +112,13 @@ namespace MdlCuentasPorCobrar.Tests
                 var filas = ((DataTable)((UltraGrid)Sesion.Campo(forma, "ugProvision")).DataSource).Rows.Cast<DataRow>().ToList();
                 Assert.Equal(500m, filas.Where(f => (string)f["Grupo Ramo"] == "FIANZAS").Select(f => Convert.ToDecimal(f["Provisión"])).Distinct().Single());
                 Assert.Equal(7085.50m, filas.GroupBy(f => f["Compania"] + "|" + f["Financiamiento"] + "|" + f["Grupo Ramo"]).Sum(g => Convert.ToDecimal(g.First()["Total"])));
-                Assert.Contains("Asiento GENERALES  generado con éxito", sesion.Mensajes);
+                sesion.Vio("Asiento GENERALES  generado con éxito", "Asiento VIDA  generado con éxito");
                 Assert.Equal("500.00|500.00", Bd.Escalar("SELECT CONCAT(SUM(MOV_DEBITO), '|', SUM(MOV_CREDITO)) FROM CON_MOV m JOIN CON_ASI a ON a.ASI_CIA = m.MOV_CIA AND a.ASI_COD = m.MOV_ASI WHERE a.ASI_DOC = 'PROV'"));
 
                 ((UltraButton)Sesion.Campo(forma, "ubtnExport")).PerformClick();
                 var archivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Provisión_" + DateTime.Today.ToString("d-M-yyyy") + ".xls");
                 Assert.True(File.Exists(archivo), archivo);
+                sesion.Vio("Access denied");
             }
         }
 

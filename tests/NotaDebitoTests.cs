@@ -25,7 +25,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = Preparar(sesion);
                 Assert.Equal(165d, ((UltraMaskedEdit)Sesion.Campo(forma, "umeMonto")).Value);
                 forma.metGuardarFormaBase();
-                Assert.Contains("Ingreso de Nota de Debito Exitoso", sesion.Mensajes);
+                sesion.Vio("Ingreso de Nota de Debito Exitoso", "Desea Imprimir la Nota de Debito");
                 Assert.Equal("150.00|15.00|165.00|165.00", Bd.Escalar("SELECT CONCAT(f.CXC_Subtotal, '|', f.CXC_Impuesto, '|', f.CXC_Monto, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
                 Assert.Equal("165.00|165.00", Bd.Escalar("SELECT CONCAT(SUM(m.MOV_DEBITO), '|', SUM(m.MOV_CREDITO)) FROM CON_MOV m JOIN SOL_CXC_FACTURACION f ON f.CXC_Asiento = m.MOV_ASI WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
                 Assert.Equal("001-001-000000087", Bd.Datos.TraerFiltrado("CXC_CONSECUTIVOS_T", "01", "1", "240003", "SECUENCIAL1").Tables[0].Rows[0][0]);
@@ -36,7 +36,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(new[] { 100m, 50m }, lineas.Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).OrderByDescending(v => v));
 
                 forma.metEliminarFormaBase();
-                Assert.Contains("Nota de Debito Anulada con Exito", sesion.Mensajes);
+                sesion.Vio("Esta seguro que desea anular la Nota de Debito", "Nota de Debito Anulada con Exito");
                 Assert.Equal("1|0.00", Bd.Escalar("SELECT CONCAT(f.CXC_Anulado, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
             }
             finally
@@ -61,12 +61,12 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metBuscarFormaBase();
                 sesion.Elegir("FACTURA", "001-001-000000086");
                 forma.metEliminarFormaBase();
-                Assert.Contains("Esta Nota de debito no puede ser eliminada porque ya posee pagos", sesion.Mensajes);
+                sesion.Vio("Ingreso de Nota de Debito Exitoso", "Desea Imprimir la Nota de Debito", "Esta seguro que desea anular la Nota de Debito", "Esta Nota de debito no puede ser eliminada porque ya posee pagos");
 
                 Preparar(sesion);
                 var nueva = sesion.Principal.MdiChildren.OfType<CXC_Nota_Debito>().Last();
                 ((UltraMaskedEdit)Sesion.Campo(nueva, "txtcodigofactura")).Value = "001-001-000000086";
-                Assert.Contains("Esta factura ya fue generada para este Proveedor", sesion.Mensajes);
+                sesion.Vio("Esta factura ya fue generada para este Proveedor");
             }
             finally
             {

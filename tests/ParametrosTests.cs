@@ -46,6 +46,7 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metEliminarFormaBase();
                 Assert.Null(Bd.Escalar("SELECT CODIGO FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000901'"));
                 Assert.DoesNotContain(grid.Rows, r => r.Cells["CODIGO"].Value.ToString() == "000901");
+                sesion.Vio("Registro Ingresado/Modificado con exito", "Esta Seguro que desea modificar el registro seleccionado", "Registro Ingresado/Modificado con exito", "Registro eliminado");
             }
         }
 
@@ -60,7 +61,7 @@ namespace MdlCuentasPorCobrar.Tests
                 forma.metNuevoFormaBase();
                 grid.Rows[grid.Rows.Count - 1].Cells["CODIGO"].Value = "000002";
 
-                Assert.Contains("El codigo del interes ya existe", sesion.Mensajes);
+                sesion.Vio("El codigo del interes ya existe");
                 Assert.Equal(antes, grid.Rows.Count);
                 forma.metGuardarFormaBase();
                 Assert.Equal(1L, Bd.Escalar("SELECT COUNT(*) FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000002'"));
@@ -87,7 +88,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var grupo = Buscar();
                 grupo.sp_bus.ActiveRow = Fila(grupo.sp_bus, "CODIGO", "1.1.02");
                 grupo.Aceptar();
-                Assert.Contains("Debe seleccionar una cuenta de movimiento", sesion.Mensajes);
+                sesion.Vio("Debe seleccionar una cuenta de movimiento");
                 Assert.Equal("", grid.ActiveRow.Cells["CUENTA_CONTABLE"].Value);
 
                 var movimiento = Buscar();
@@ -127,6 +128,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Seleccionar(grid, Fila(grid, "Codigo", "300001"));
                 forma.metEliminarFormaBase();
                 Assert.Null(Bd.Escalar("SELECT CON_DOC FROM CXC_CONSECUTIVOS WHERE CON_SUC = 1 AND CON_DOC = '300001'"));
+                sesion.Vio("Registro Ingresado/Modificado con exito", "Esta Seguro que desea modificar el registro seleccionado", "Registro Ingresado/Modificado con exito", "Registro eliminado");
             }
         }
     }

@@ -31,9 +31,10 @@ namespace MdlCuentasPorCobrar.Tests
             ((UltraTextEditor)Sesion.Campo(forma, "txtEntidad")).PerformClick(null);
 
         [Fact]
-        public void EstadoDeCuenta_ConsolidadoDelClienteConSusRangosDeVencimiento()
+        public void EstadoDeCuenta_ConsolidadoDelClienteConSusRangosDeVencimientoEInteresDelParametro()
         {
             using (var sesion = new Sesion())
+            try
             {
                 var forma = sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta");
                 ElegirEnBuscador(sesion, "1002");
@@ -45,6 +46,14 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Contains("Por Vencer: 450,00", reporte.PrintingSystem.Lineas);
                 Assert.Contains("0 - 30 Días: 900,00", reporte.PrintingSystem.Lineas);
                 Assert.Contains("31 - 60 Días: 250,00", reporte.PrintingSystem.Lineas);
+
+                Bd.Consultar("UPDATE SOL_CXC_GEN_PARAMETROS SET gen_contenido1 = '36.00' WHERE gen_descripcion = 'TASA ANUAL DE INTERES POR MORA'");
+                forma.metImprimirFormaBase();
+                Assert.Equal(21.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Intereses"));
+            }
+            finally
+            {
+                Bd.Reiniciar();
             }
         }
 
@@ -70,7 +79,7 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta").metImprimirFormaBase();
-                Assert.Contains("Debe de seleccionar un cliente", sesion.Mensajes);
+                sesion.Vio("Debe de seleccionar un cliente");
             }
         }
 
@@ -163,6 +172,12 @@ namespace MdlCuentasPorCobrar.Tests
                 var debitos = pivot.Resultado.Rows.Cast<DataRow>().Where(f => f["Movimiento"].ToString() == "DEBITO").ToList();
                 Assert.Equal(3725.50m, debitos.Sum(f => Convert.ToDecimal(f["Monto"])));
                 Assert.Equal(725.50m, debitos.Sum(f => Convert.ToDecimal(f["Saldo"])));
+
+                var campos = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Lista de campos");
+                var lista = campos.Controls.OfType<ListBox>().Single();
+                lista.SelectedIndex = lista.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("Movimiento"));
+                campos.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Button>().Single(b => b.Text == "Columnas").PerformClick();
+                Assert.Equal(3725.50m, pivot.Resultado.Rows.Cast<DataRow>().Last()["DEBITO - Monto"]);
 
                 ((SimpleButton)Sesion.Campo(forma, "btnExport")).PerformClick();
                 var archivo = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Personal)).GetFiles("temp*.xlsx").OrderBy(f => f.LastWriteTimeUtc).Last();

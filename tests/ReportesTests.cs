@@ -30,6 +30,8 @@ namespace MdlCuentasPorCobrar.Tests
                 var excel = Sesion.Excel("ReporteCobranzas");
                 Assert.Single(excel);
                 Assert.Contains("400", excel[0]);
+                Assert.Contains("0000337", excel[0]);
+                Assert.Equal("Reporte procesado", Sesion.Estado(forma));
             }
         }
 
@@ -41,7 +43,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var forma = sesion.Abrir<CXCListadoCobranzas>("Reportes", "Listado de cobranzas");
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbETodos")).Checked = false;
                 forma.metImprimirFormaBase();
-                Assert.Contains("Debe escoger uno o varios Brokers", sesion.Mensajes);
+                sesion.Vio("Debe escoger uno o varios Brokers");
             }
         }
 
@@ -74,6 +76,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(12, reporte.PrintingSystem.Filas.Count);
                 Assert.Equal(7085.50m, Sesion.Suma(reporte.PrintingSystem.Filas, "Saldo"));
                 Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Total MATRIZ:") && l.Contains("Saldo 2.885,50"));
+                Assert.Contains(reporte.PrintingSystem.Lineas, l => l.StartsWith("Total: ") && l.Contains("Saldo 7.085,50"));
 
                 ((UltraCheckEditor)Sesion.Campo(forma, "uceLetra")).Checked = false;
                 forma.metImprimirFormaBase();
@@ -117,7 +120,7 @@ namespace MdlCuentasPorCobrar.Tests
 
                 ((System.Windows.Forms.CheckBox)Sesion.Campo(forma, "ckbClientes")).Checked = false;
                 forma.metExportarFormaBase();
-                Assert.Contains("Debe escoger uno o varios Clientes", sesion.Mensajes);
+                sesion.Vio("Debe escoger uno o varios Clientes");
             }
         }
 

@@ -49,7 +49,8 @@ namespace MdlCuentasPorCobrar.Tests
 
     /// <summary>
     /// Abre la ventana principal como lo hace el programa y contesta los cuadros de mensaje
-    /// (con <see cref="Respuesta"/>), guardando sus textos en <see cref="Mensajes"/>.
+    /// (con <see cref="Respuesta"/>), guardando sus textos en <see cref="Mensajes"/>; la prueba dice
+    /// con <see cref="Vio"/> los que espera, y un cuadro que no esperaba la hace fallar al cerrar.
     /// </summary>
     public class Sesion : IDisposable
     {
@@ -60,6 +61,7 @@ namespace MdlCuentasPorCobrar.Tests
         public DialogResult Respuesta = DialogResult.Yes;
         public readonly FrmPrincipal Principal;
         private readonly Timer _reloj = new Timer { Interval = 50 };
+        private int _vistos, _sinCerrar;
 
         public static readonly Acceso Acceso = new Acceso { Empresa = "01", Metodo = 1, SucursalMatriz = 1, Usuario = "PRUEBAS", Nombresuc = "MATRIZ" };
 
@@ -73,7 +75,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Registrar();
                 foreach (var modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
                 {
-                    if (modal is DevExpress.XtraReports.UI.VistaPrevia) modal.Close();
+                    if (modal is DevExpress.XtraReports.UI.VistaPrevia) Escape(modal);
                     else AlMostrar?.Invoke(modal);
                 }
                 foreach (var caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
@@ -124,6 +126,25 @@ namespace MdlCuentasPorCobrar.Tests
             return forma;
         }
 
+        /// <summary>Los cuadros de mensaje mostrados desde la última vez fueron justo estos, en orden.</summary>
+        public void Vio(params string[] mensajes)
+        {
+            var vistos = Mensajes.Skip(_vistos).ToList();
+            _vistos = Mensajes.Count;
+            Assert.Equal(mensajes, vistos);
+        }
+
+        /// <summary>El texto de la barra de estado de la pantalla.</summary>
+        public static string Estado(Form forma) => ((Control)Campo(forma, "stb_mensages")).Text;
+
+        /// <summary>El usuario cierra la vista previa con Escape; si no la cierra, se cierra y la prueba falla al final.</summary>
+        private void Escape(Form vista)
+        {
+            if ((bool)vista.GetType().GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new object[] { Keys.Escape })) return;
+            _sinCerrar++;
+            vista.Close();
+        }
+
         public static object Campo(object objeto, string nombre) =>
             objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
 
@@ -150,12 +171,15 @@ namespace MdlCuentasPorCobrar.Tests
                 return libro.Worksheet(1).RangeUsed().RowsUsed().Skip(1).Select(r => r.Cells().Select(c => c.GetString()).ToArray()).ToList();
         }
 
+        /// <summary>Cierra las vistas previas con Escape y la ventana principal; falla si quedó una vista previa o un cuadro no esperado.</summary>
         public void Dispose()
         {
             _reloj.Stop();
-            foreach (var vista in Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().ToList()) vista.Close();
+            foreach (var vista in Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().ToList()) Escape(vista);
             Principal.Close();
             Principal.Dispose();
+            Assert.True(_sinCerrar == 0, "Vistas previas que Escape no cerró: " + _sinCerrar);
+            Assert.True(Mensajes.Count == _vistos, "Cuadros no esperados: " + string.Join(" / ", Mensajes.Skip(_vistos)));
         }
     }
 }
