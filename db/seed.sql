@@ -249,10 +249,10 @@ INSERT INTO SOL_CXC_TPROVISIONES (TPR_CIA, TPR_INDICE, TPR_RDINI, TPR_RDFIN, TPR
 
 INSERT INTO SOL_CXC_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_descripcion, gen_tipo, gen_contenido1,
   gen_contenido2, gen_mensaje, gen_fechaingreso, gen_usuarioingreso, gen_estado, gen_identificador) VALUES
-('01', 1, 1, 'TASA ANUAL DE INTERES POR MORA', 'N', '12.00', '', 'PORCENTAJE ANUAL, BASE 360 DIAS', '2024-01-02 09:00:00', 'admin', 'A', 1),
+('01', 1, 1, 'TASA ANUAL DE INTERES POR MORA', 'N', '12.00', '', 'PORCENTAJE ANUAL, BASE 360 DIAS', '2024-01-02 09:00:00', 'admin', 'A', 0),
 ('01', 1, 2, 'DIAS DE GRACIA PARA MORA', 'N', '5', '', 'DIAS DESPUES DEL VENCIMIENTO', '2024-01-02 09:00:00', 'admin', 'A', 0),
 ('01', 1, 3, 'CUENTA DE CASTIGO DE CARTERA', 'T', '5.1.01.02.001', '', 'CUENTA DE PERDIDAS VARIAS', '2024-01-02 09:00:00', 'admin', 'A', 0),
-('01', 1, 4, 'FECHA INICIO DE OPERACIONES', 'F', '2024-01-01', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0),
+('01', 1, 4, 'FECHA INICIO DE OPERACIONES', 'F', '2024-01-01', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 1),
 ('01', 1, 5, 'GENERAR ASIENTO DE PROVISION AUTOMATICO', 'B', 'NO', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0);
 
 -- Billing screens (issue 6). None of these rows changes the figures above.

@@ -41,6 +41,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Pulsar(forma, "Eliminar");
                 Assert.Null(Bd.Escalar("SELECT CODIGO FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000901'"));
                 Assert.DoesNotContain(grid.Rows, r => r.Cells["CODIGO"].Value.ToString() == "000901");
+                sesion.Vio("Registro Ingresado/Modificado con exito", "Esta Seguro que desea modificar el registro seleccionado", "Registro Ingresado/Modificado con exito", "Registro eliminado");
             }
         }
 
@@ -55,7 +56,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Pulsar(forma, "Nuevo");
                 Usuario.Escribir(grid, grid.Rows[grid.Rows.Count - 1], "CODIGO", "000002");
 
-                Assert.Contains("El codigo del interes ya existe", sesion.Mensajes);
+                sesion.Vio("El codigo del interes ya existe");
                 Assert.Equal(antes, grid.Rows.Count);
                 Usuario.Pulsar(forma, "Guardar");
                 Assert.Equal(1L, Bd.Escalar("SELECT COUNT(*) FROM SOL_CXC_TIPCONCEPTO WHERE CODIGO = '000002'"));
@@ -74,7 +75,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Clic(grid, grid.ActiveRow, "CUENTA_CONTABLE");
                 Assert.True(sesion.Principal.MdiChildren.OfType<SegurosBusqueda>().Last().sp_bus.DisplayLayout.Bands[0].Columns["COSTO"].Hidden);
                 sesion.Elegir("CODIGO", "1.1.02");
-                Assert.Contains("Debe seleccionar una cuenta de movimiento", sesion.Mensajes);
+                sesion.Vio("Debe seleccionar una cuenta de movimiento");
                 Assert.Equal("", grid.ActiveRow.Cells["CUENTA_CONTABLE"].Value);
 
                 Usuario.Clic(grid, grid.ActiveRow, "CUENTA_CONTABLE");
@@ -113,6 +114,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Clic(grid, Fila(grid, "Codigo", "300001"), null);
                 Usuario.Pulsar(forma, "Eliminar");
                 Assert.Null(Bd.Escalar("SELECT CON_DOC FROM CXC_CONSECUTIVOS WHERE CON_SUC = 1 AND CON_DOC = '300001'"));
+                sesion.Vio("Registro Ingresado/Modificado con exito", "Esta Seguro que desea modificar el registro seleccionado", "Registro Ingresado/Modificado con exito", "Registro eliminado");
             }
         }
     }

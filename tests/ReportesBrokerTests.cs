@@ -31,9 +31,10 @@ namespace MdlCuentasPorCobrar.Tests
             ((UltraTextEditor)Sesion.Campo(forma, "txtEntidad")).PerformClick(null);
 
         [Fact]
-        public void EstadoDeCuenta_ConsolidadoDelClienteConSusRangosDeVencimiento()
+        public void EstadoDeCuenta_ConsolidadoDelClienteConSusRangosDeVencimientoEInteresDelParametro()
         {
             using (var sesion = new Sesion())
+            try
             {
                 var forma = sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta");
                 ElegirEnBuscador(sesion, "1002");
@@ -47,6 +48,22 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Contains("Por Vencer: 450,00", reporte.PrintingSystem.Lineas);
                 Assert.Contains("0 - 30 Días: 900,00", reporte.PrintingSystem.Lineas);
                 Assert.Contains("31 - 60 Días: 250,00", reporte.PrintingSystem.Lineas);
+
+                Utilidad.VariablesGlobales.BaseEntities = Bd.CadenaConexion;
+                var parametros = sesion.Abrir<Parametros.CXC_genParametros>("Parámetros", "Parámetros generales");
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Sesion.Campo(parametros, "ugParametrosGenerales");
+                var tasa = grid.Rows.First(r => (string)r.Cells["gen_descripcion"].Value == "TASA ANUAL DE INTERES POR MORA");
+                Usuario.Clic(grid, tasa, null);
+                Usuario.Pulsar(parametros, "Modificar");
+                Usuario.Escribir(grid, tasa, "gen_contenido1", "36.00");
+                Usuario.Pulsar(parametros, "Guardar");
+                sesion.Vio("Registro  Ingresado/Actualizado con éxito");
+                Usuario.Pulsar(forma, "Imprimir");
+                Assert.Equal(21.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Intereses"));
+            }
+            finally
+            {
+                Bd.Reiniciar();
             }
         }
 
@@ -73,7 +90,7 @@ namespace MdlCuentasPorCobrar.Tests
             using (var sesion = new Sesion())
             {
                 Usuario.Pulsar(sesion.Abrir<CXC_EstadoCuenta>("Reportes", "Estado de cuenta"), "Imprimir");
-                Assert.Contains("Debe de seleccionar un cliente", sesion.Mensajes);
+                sesion.Vio("Debe de seleccionar un cliente");
             }
         }
 
@@ -156,7 +173,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Assert.Equal(2915m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "PrimaProyectada"));
                 Usuario.Clic((CheckBox)Sesion.Campo(forma, "ckb_rtodo"));
                 Usuario.Pulsar(forma, "Imprimir");
-                Assert.Contains("Escoja uno,varios o todos los Ramos", sesion.Mensajes);
+                sesion.Vio("Escoja uno,varios o todos los Ramos");
             }
         }
 
@@ -173,6 +190,12 @@ namespace MdlCuentasPorCobrar.Tests
                 var debitos = pivot.Resultado.Rows.Cast<DataRow>().Where(f => f["Movimiento"].ToString() == "DEBITO").ToList();
                 Assert.Equal(3725.50m, debitos.Sum(f => Convert.ToDecimal(f["Monto"])));
                 Assert.Equal(725.50m, debitos.Sum(f => Convert.ToDecimal(f["Saldo"])));
+
+                var campos = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Lista de campos");
+                var lista = campos.Controls.OfType<ListBox>().Single();
+                lista.SelectedIndex = lista.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("Movimiento"));
+                campos.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Button>().Single(b => b.Text == "Columnas").PerformClick();
+                Assert.Equal(3725.50m, pivot.Resultado.Rows.Cast<DataRow>().Last()["DEBITO - Monto"]);
 
                 ((SimpleButton)Sesion.Campo(forma, "btnExport")).PerformClick();
                 var archivo = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Personal)).GetFiles("temp*.xlsx").OrderBy(f => f.LastWriteTimeUtc).Last();
