@@ -191,15 +191,14 @@ namespace MdlCuentasPorCobrar.Tests
             Elegir("CODIGO", "1002");
             ((UltraCombo)Campo(forma, "combo_motivo")).Value = motivo;
             var grid = (UltraGrid)Campo(forma, "ug_detalle_factura");
-            grid.DisplayLayout.Bands[0].AddNew();
+            Usuario.Pulsar(grid, "Agregar fila");
             foreach (var (concepto, valor, exento) in lineas)
             {
-                var fila = grid.ActiveRow;
-                Llamar(forma, "ug_detalle_factura_ClickCellButton", grid, new CellEventArgs(fila.Cells["Detalle"]));
+                var fila = grid.Rows.Last();
+                Usuario.Clic(grid, fila, "Detalle");
                 Elegir("CODIGO", concepto);
-                fila.Cells["Excento"].Value = exento;
-                fila.Cells["Valor"].Value = valor;
-                grid.ActiveRow = grid.Rows.Last();
+                if (exento) Usuario.Clic(grid, fila, "Excento");
+                Usuario.Escribir(grid, fila, "Valor", valor.ToString());
             }
             return forma;
         }
@@ -225,9 +224,6 @@ namespace MdlCuentasPorCobrar.Tests
 
         public static object Campo(object objeto, string nombre) =>
             objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
-
-        public static void Llamar(object objeto, string metodo, params object[] argumentos) =>
-            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
 
         private void Registrar() => Reportes.AddRange(Application.OpenForms.OfType<DevExpress.XtraReports.UI.VistaPrevia>().Select(v => v.Report).Where(r => !Reportes.Contains(r)).ToList());
 
