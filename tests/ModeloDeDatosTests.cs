@@ -115,10 +115,21 @@ namespace MdlCuentasPorCobrar.Tests
                 sesion.Vio("Asiento GENERALES  generado con éxito", "Asiento VIDA  generado con éxito");
                 Assert.Equal("500.00|500.00", Bd.Escalar("SELECT CONCAT(SUM(MOV_DEBITO), '|', SUM(MOV_CREDITO)) FROM CON_MOV m JOIN CON_ASI a ON a.ASI_CIA = m.MOV_CIA AND a.ASI_COD = m.MOV_ASI WHERE a.ASI_DOC = 'PROV'"));
 
+                ((UltraDateTimeEditor)Sesion.Campo(forma, "udteFechacorte")).Value = DateTime.Today.AddDays(100);
+                ((UltraOptionSet)Sesion.Campo(forma, "uosTipoProceso")).Value = "C";
+                ((UltraButton)Sesion.Campo(forma, "ubtnProcesar")).PerformClick();
+                var grilla = (UltraGrid)Sesion.Campo(forma, "ugProvision");
+                var claves = Enumerable.Range(0, grilla.Rows.Count).Select(i => string.Join("|", new[] { "Compania", "Financiamiento", "Grupo Ramo" }.Select(c => grilla.Rows[i].Cells[c].Value))).ToList();
+                Assert.True(claves.Count > 2);
+                Assert.Equal(claves.OrderBy(c => c, StringComparer.Ordinal), claves);
+
                 ((UltraButton)Sesion.Campo(forma, "ubtnExport")).PerformClick();
-                var archivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Provisión_" + DateTime.Today.ToString("d-M-yyyy") + ".xls");
+                var archivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Provisión_" + DateTime.Today.AddDays(100).ToString("d-M-yyyy") + ".xls");
                 Assert.True(File.Exists(archivo), archivo);
                 sesion.Vio("Access denied");
+                using (var flujo = File.OpenRead(archivo))
+                using (var libro = new ClosedXML.Excel.XLWorkbook(flujo))
+                    Assert.DoesNotContain(libro.Worksheet(1).CellsUsed(), c => new[] { "Compania", "Grupo Ramo", "Financiamiento" }.Contains(c.GetString()));
             }
         }
 

@@ -72,12 +72,13 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand _band;
         internal SortedColumnsCollection(UltraGridBand band) { _band = band; }
-        /// <summary>Sorts the rows by the column (after the ones already sorted).</summary>
+        /// <summary>Sorts the rows by the column (after the ones already sorted; one already sorted keeps its place) in the direction given.</summary>
         public void Add(string key, bool descending)
         {
-            if (Exists(c => c.Key == key)) return;
-            Add(_band.Columns[key]);
-            _band.Grid?.Ordenar(this.Select(c => c.Key + (descending ? " DESC" : "")));
+            var column = _band.Columns[key];
+            if (!Contains(column)) Add(column);
+            column.Descendente = descending;
+            _band.Grid?.Ordenar(this.Select(c => c.Key + (c.Descendente ? " DESC" : "")));
         }
     }
     public delegate void FilterCellValueChangedEventHandler(object sender, FilterCellValueChangedEventArgs e);
@@ -165,6 +166,9 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _hidden;
         private int _width;
         internal UltraGridBand Band;
+        /// <summary>Added by the grid for a property of its data source, not by the screen.</summary>
+        internal bool DeLaFuente;
+        internal bool Descendente;
 
         public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader { Column = this }; }
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool descending) : this(key) { }
@@ -211,6 +215,14 @@ namespace Infragistics.Win.UltraWinGrid
             var column = new UltraGridColumn(key);
             AddRange(new object[] { column });
             return column;
+        }
+
+        /// <summary>Drops the column, and its sort.</summary>
+        internal void Remove(UltraGridColumn column)
+        {
+            _columns.Remove(column);
+            _band.SortedColumns.Remove(column);
+            column.Band = null;
         }
 
         public void AddRange(object[] columns)
@@ -714,8 +726,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (_list is IBindingList bindingList) bindingList.ListChanged += ListChanged;
 
             var band = DisplayLayout.Bands[0];
-            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(_list))
-                if (band.Find(property.Name) == null && !typeof(IList).IsAssignableFrom(property.PropertyType)) band.Columns.Add(property.Name);
+            var properties = ListBindingHelper.GetListItemProperties(_list);
+            foreach (var column in band.Columns.Where(c => c.DeLaFuente && properties.Find(c.Key, true) == null).ToList()) band.Columns.Remove(column);
+            foreach (PropertyDescriptor property in properties)
+                if (band.Find(property.Name) == null && !typeof(IList).IsAssignableFrom(property.PropertyType)) band.Columns.Add(property.Name).DeLaFuente = true;
 
             _syncing = true;
             try
