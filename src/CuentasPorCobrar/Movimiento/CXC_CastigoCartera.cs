@@ -193,16 +193,17 @@ namespace MdlCuentasPorCobrar.Movimiento
                     {
                         existeIndice.Valor += calculoFinal;
                     }
-
-                    cobertura += castigo;
                 }
 
-                var dtcuentaD = _dsInicio.Tables[0].Select($@"MOV = 1 AND CODIGO = '{row["cuenta"]}'").CopyToDataTable().DefaultView.ToTable();
+                cobertura += castigo;
+
+                var filasD = _dsInicio.Tables[0].Select($@"MOV = 1 AND CODIGO = '{row["cuenta"]}'");
+                var dtcuentaD = filasD.Length > 0 ? filasD.CopyToDataTable().DefaultView.ToTable() : null;
                 string descripcionD = $@"{row["codigoPoliza"]}-{txtCliente.Text}-CASTIGO CARTERA AL {dtpFecha.DateTime:dd/MM/yyyy}";
                 ContabilizaCedenteH(castigo, dtcuentaD, descripcionD); 
             }
 
-            if (_listaProvision.Count > 0)
+            if (_listaProvision.Count > 0 || cobertura > decimal.Zero)
             {
                 decimal sumaProvisiones = 0;
                 
