@@ -89,8 +89,8 @@ namespace MdlCuentasPorCobrar.Reporte
             }
             catch (Exception e)
             {
-                Console.WriteLine(e);
-                throw;
+                OcultarSplash();
+                MessageBox.Show("Ocurrio un error\n" + e.Message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -181,7 +181,7 @@ namespace MdlCuentasPorCobrar.Reporte
                     var list = ds.Tables["dtDetalle"].Rows.Cast<DataRow>().Where(row => row["Tipo Doc"].ToString() == "FACTURA").Select(row => new CalculaInteres.Valores()
                     {
                         FechaInicio = string.IsNullOrEmpty(row["Vcto"].ToString()) ? DateTime.Parse(row["Emision"].ToString()) : DateTime.Parse(row["Vcto"].ToString()),
-                        FechaFin = DateTime.Parse(row["Vcto"].ToString()),
+                        FechaFin = string.IsNullOrEmpty(row["Vcto"].ToString()) ? DateTime.Parse(row["Emision"].ToString()) : DateTime.Parse(row["Vcto"].ToString()),
                         Monto = decimal.Parse(row["Saldo por Pagar"].ToString()),
                         Interes = decimal.Parse(row["Intereses"].ToString()),
                         Dias = decimal.Parse(row["Dias"].ToString())
