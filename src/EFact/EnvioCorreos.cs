@@ -71,6 +71,13 @@ namespace EFact
             var columnas = new[] { x, x + 70, x + ancho - 180, x + ancho - 110, x + ancho - 50 };
             Action<string[], XFont> fila = (celdas, fuente) =>
             {
+                if (y + fuente.Size > pagina.Height.Point - 40)
+                {
+                    g.Dispose();
+                    pagina = pdf.AddPage();
+                    g = XGraphics.FromPdfPage(pagina);
+                    y = 50;
+                }
                 g.DrawString(celdas[0], fuente, XBrushes.Black, columnas[0], y);
                 g.DrawString(celdas[1], fuente, XBrushes.Black, columnas[1], y);
                 for (int i = 2; i < 5; i++)
