@@ -67,7 +67,7 @@ namespace EFact
             var dirMatriz = string.IsNullOrWhiteSpace(d.Empresa.DIRECCION_MATRIZ) ? "S/N" : d.Empresa.DIRECCION_MATRIZ;
             var identificacion = (d.Cliente.num_Id ?? "").Trim();
             var tipoId = string.IsNullOrWhiteSpace(d.Cliente.tipo_identificacion)
-                ? (identificacion.Length == 13 ? "04" : identificacion.Length == 10 ? "05" : "06") : d.Cliente.tipo_identificacion.Trim();
+                ? (identificacion == "9999999999999" ? "07" : identificacion.Length == 13 ? "04" : identificacion.Length == 10 ? "05" : "06") : d.Cliente.tipo_identificacion.Trim();
             var especial = string.IsNullOrWhiteSpace(d.Empresa.CONTRIBUYENTE_ESPECIAL) ? null : new XElement("contribuyenteEspecial", d.Empresa.CONTRIBUYENTE_ESPECIAL.Trim());
 
             var impuestos = new XElement("totalConImpuestos");
