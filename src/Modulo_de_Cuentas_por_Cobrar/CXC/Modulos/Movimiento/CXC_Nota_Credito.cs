@@ -158,7 +158,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 ucArchivos.Dt.Rows.Clear();
 
             var dts = TraerFiltrado("SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C");
-            if (dts.Tables[0].Rows.Count > 0)
+            if (dts.Tables[0].Select("tipoDocumentoComercial = 'N'").Length > 0)
             {
                 if (dts.Tables[0].Rows.Count > 0)
                 {
@@ -403,7 +403,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             btnBuscar.Focus();
 
             var dts = TraerFiltrado("SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C");
-            if (dts.Tables[0].Rows.Count > 0)
+            if (dts.Tables[0].Select("tipoDocumentoComercial = 'N'").Length > 0)
             {
                 if (dts.Tables[0].Rows.Count > 0)
                 {
@@ -705,7 +705,13 @@ namespace MdlCuentasPorCobrar.Movimiento
                 var ambiente = _context.SOL_DOCELECTRONICOS_PARAMETROS.First(c => c.DOCE_CODIGO == 1 && c.DOCE_SUCURSAL == 1);
                 var ambienteOut = int.Parse(ambiente.DOCE_CONTENIDO1);
 
-                var facturas = _context.SOL_CXC_FACTURACION.FirstOrDefault(c => c.CXC_NumeroFactura == umeNotaCredito.Text);
+                var suc = long.Parse(_acceso.Metodo.ToString());
+                var facturas = _context.SOL_CXC_FACTURACION.FirstOrDefault(c => c.CXC_NumeroFactura == umeNotaCredito.Text && c.CXC_Sucursal == suc);
+
+                if (facturas == null)
+                    MessageBox.Show("No se encontró el documento para el envío electrónico", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else
+                {
 
                 string nomArc = generar.CreacionNotaCreditoXml("ASEGURADORA EJEMPLO S.A", "POR", int.Parse(_acceso.Metodo.ToString()), facturas.CXC_NumeroFactura);
                 firma.InsertarFirma(nomArc + ".xml", "ASEGURADORA EJEMPLO S.A");
@@ -747,6 +753,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                     case EstadosFactElect.Catch:
                         MessageBox.Show("El sistema a generado un error durante el proceso", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         break;
+                }
                 }
 
                 if (_coaseguro != null)
