@@ -278,7 +278,7 @@ namespace MdlCuentasPorCobrar.Reporte
                     case "xlsx":
 
                         pr.FileName = "EXCEL.EXE";
-                        pr.Arguments = fileName;
+                        pr.Arguments = "\"" + fileName + "\"";
                         Process.Start(pr);
                         break;
                     case "pdf":
@@ -317,7 +317,8 @@ namespace MdlCuentasPorCobrar.Reporte
             }
             catch (Exception exception)
             {
-                throw exception;
+                Cursor.Current = Cursors.Default;
+                Mensaje(exception.Message);
             }
         }
 
