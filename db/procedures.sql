@@ -226,13 +226,14 @@ BEGIN
   CALL CXC_IMAGEN(p_cia);
 END$$
 
--- Balances at a cut-off date: documents issued up to it, less the payments dated up to it; only
--- documents with a balance. p_reservado and p_opcion (CXC_CarteraBroker passes false) are not used.
+-- Balances at a cut-off date: documents issued up to it, less the payments dated up to it. p_estado
+-- as in CXC_VENCIMIENTOS: 'P' (en producción) or '%' (todas) every issued document, anything else
+-- ('I' impagas, '') only documents with a balance. p_opcion (CXC_CarteraBroker passes false) is not used.
 DROP PROCEDURE IF EXISTS CXC_SALDOS$$
 CREATE PROCEDURE CXC_SALDOS(
   IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_corte DATETIME,
   IN p_letra TINYINT, IN p_cuota TINYINT, IN p_contado TINYINT, IN p_otros TINYINT,
-  IN p_ramos TEXT, IN p_localidades TEXT, IN p_reservado VARCHAR(50), IN p_brokers TEXT, IN p_clientes TEXT,
+  IN p_ramos TEXT, IN p_localidades TEXT, IN p_estado VARCHAR(50), IN p_brokers TEXT, IN p_clientes TEXT,
   IN p_opcion TINYINT)
 BEGIN
   DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
@@ -245,7 +246,8 @@ BEGIN
     LEFT JOIN (SELECT CIA, SUC, DOCDST, CODDST, SUM(VALOR) AS Pagado FROM SOL_CXC_DNO
                 WHERE FECHA <= v_corte GROUP BY CIA, SUC, DOCDST, CODDST) n
       ON n.CIA = v.MOV_CIA AND n.SUC = v.MOV_SUC AND n.DOCDST = v.MOV_DOC AND n.CODDST = v.MOV_CODIGO
-   WHERE v.MOV_CIA = p_cia AND v.MOV_FECHA <= v_corte AND v.MOV_TOTAL - IFNULL(n.Pagado, 0) > 0
+   WHERE v.MOV_CIA = p_cia AND v.MOV_FECHA <= v_corte
+     AND (IFNULL(p_estado, '') IN ('P', '%') OR v.MOV_TOTAL - IFNULL(n.Pagado, 0) > 0)
      AND CXC_TIPO_COBRO(v.MOV_FORMA_PAGO, p_letra, p_cuota, p_contado, p_otros)
      AND CXC_EN_LISTA(v.MOV_RAMO, p_ramos) AND CXC_EN_LISTA(v.MOV_SUC, p_localidades)
      AND CXC_EN_LISTA(v.MOV_COD_BROKER, p_brokers) AND CXC_EN_LISTA(v.MOV_COD_CLIENTE, p_clientes)

@@ -128,6 +128,10 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Clic(Usuario.Opcion(forma, "uos_tipo", "Detalle"));
                 Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(7085.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Saldo"));
+
+                Usuario.Clic(Usuario.Opcion(forma, "uos_estado", "Todas"));
+                Usuario.Pulsar(forma, "Imprimir");
+                Assert.Contains(sesion.Reporte().PrintingSystem.Filas, f => Convert.ToDecimal(f["Saldo"]) == 0);
             }
         }
 

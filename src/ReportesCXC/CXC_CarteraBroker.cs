@@ -68,7 +68,7 @@ namespace MdlCuentasPorCobrar.Reporte
                     var cliente = AsignaValores(_dtClientes, "codigo");
 
                     var parametros = new object[]
-                    {_acceso.Empresa, _acceso.SucursalMatriz, udte_hasta.Value, true, true, true, true, ramo, ag, "", broke, cliente, false};
+                    {_acceso.Empresa, _acceso.SucursalMatriz, udte_hasta.Value, true, true, true, true, ramo, ag, uos_estado.Value.ToString(), broke, cliente, false};
                     var ds = _traerFiltrado("CXC_SALDOS", parametros);
                     ds.Tables[0].TableName = "CXC_SALDOS";
                     ds.Tables[1].TableName = "IMAGEN";
@@ -132,7 +132,7 @@ namespace MdlCuentasPorCobrar.Reporte
                     var broke = AsignaValores(_dtBrokers, "CODIGO");
                     var cliente = AsignaValores(_dtClientes, "codigo");
                     var parametros = new object[]
-                    {_acceso.Empresa, _acceso.SucursalMatriz, udte_hasta.Value, true, true, true, true, ramo, ag, "", broke, cliente, false};
+                    {_acceso.Empresa, _acceso.SucursalMatriz, udte_hasta.Value, true, true, true, true, ramo, ag, uos_estado.Value.ToString(), broke, cliente, false};
                     var ds = _traerFiltrado("CXC_SALDOS", parametros);
                     gridControl1.DataSource = ds.Tables[0];
                     gridControl1.RefreshDataSource();
