@@ -50,7 +50,19 @@ namespace UserControls
         {
             var columnas = _tipo.Datos.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string));
             _tipo.Datos.DefaultView.RowFilter = texto == "" ? "" :
-                string.Join(" OR ", columnas.Select(c => $"[{c.ColumnName}] LIKE '%{texto.Replace("'", "''")}%'"));
+                string.Join(" OR ", columnas.Select(c => $"[{c.ColumnName}] LIKE '%{EscaparLike(texto)}%'"));
+        }
+
+        private static string EscaparLike(string texto)
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (var ch in texto)
+            {
+                if (ch == '*' || ch == '%' || ch == '[' || ch == ']') sb.Append('[').Append(ch).Append(']');
+                else if (ch == '\'') sb.Append("''");
+                else sb.Append(ch);
+            }
+            return sb.ToString();
         }
 
         /// <summary>Toma la fila activa y cierra.</summary>
