@@ -96,7 +96,7 @@ namespace MdlCuentasPorCobrar.Reporte
                 var valores = ds.Tables["dtDetalle"].Rows.Cast<DataRow>().Where(row => row["Tipo Doc"].ToString() == "FACTURA").Select(row => new Clases.CalculaInteres.Valores
                 {
                     FechaInicio = string.IsNullOrEmpty(row["Vcto"].ToString()) ? DateTime.Parse(row["Emision"].ToString()) : DateTime.Parse(row["Vcto"].ToString()),
-                    FechaFin = DateTime.Parse(row["Vcto"].ToString()),
+                    FechaFin = string.IsNullOrEmpty(row["Vcto"].ToString()) ? DateTime.Parse(row["Emision"].ToString()) : DateTime.Parse(row["Vcto"].ToString()),
                     Monto = decimal.Parse(row["Saldo por Pagar"].ToString()),
                     Interes = decimal.Parse(row["Intereses"].ToString()),
                     Dias = decimal.Parse(row["Dias"].ToString())
@@ -239,6 +239,7 @@ namespace MdlCuentasPorCobrar.Reporte
             }
             catch (Exception ex)
             {
+                OcultarSplash();
                 MessageBox.Show("Ocurrio un error\n" + ex.Message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
