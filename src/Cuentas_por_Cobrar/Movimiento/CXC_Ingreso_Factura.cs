@@ -138,7 +138,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 
                 param = new object[] { _acceso.Empresa.ToString(), _acceso.SucursalMatriz.ToString(), Doc, "SECUENCIAL1" };
                 DataSet datoss = _traerFiltrado("SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C");
-                if (datoss.Tables[0].Rows.Count > 0)
+                if (datoss.Tables[0].Select("tipoDocumentoComercial = 'F'").Length > 0)
                 {
                     if (datoss.Tables[0].Rows.Count > 0)
                     {
@@ -572,7 +572,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             umeMonto.ReadOnly = true;
             umeSaldo.ReadOnly = true;
             DataSet secuencial = _traerFiltrado("SOL_SEGURO_AUTORIZACIONES_SIB_SECUENCIAS_C");
-            if (secuencial.Tables[0].Rows.Count > 0)
+            if (secuencial.Tables[0].Select("tipoDocumentoComercial = 'F'").Length > 0)
             {
                 if (secuencial.Tables[0].Rows.Count > 0)
                 {
@@ -1008,7 +1008,8 @@ namespace MdlCuentasPorCobrar.Movimiento
             {
 
                 var numFact = cmbSecuencial.Value.ToString();
-                var factu = _context.SOL_CXC_FACTURACION.FirstOrDefault(c => c.CXC_NumeroFactura == numFact);
+                var suc = long.Parse(_acceso.Metodo.ToString());
+                var factu = _context.SOL_CXC_FACTURACION.FirstOrDefault(c => c.CXC_NumeroFactura == numFact && c.CXC_Sucursal == suc);
                 
                 if (factu == null) return;
                 EnvioCorreos enviar = new EnvioCorreos("F", int.Parse(_acceso.Metodo.ToString()));
