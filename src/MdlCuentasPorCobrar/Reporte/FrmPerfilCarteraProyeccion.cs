@@ -82,6 +82,7 @@ namespace MdlCuentasPorCobrar.Reporte
             }
             catch (Exception exc)
             {
+                base.OcultarSplash();
                 MessageBox.Show(exc.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
