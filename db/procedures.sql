@@ -129,7 +129,7 @@ BEGIN
 END$$
 
 -- ---------------------------------------------------------------------------------------------
--- Reports (issue 3): Cobranzas, Vencimientos, Saldos, Perfil de cartera, Edad de cartera.
+-- Reports: Cobranzas, Vencimientos, Saldos, Perfil de cartera, Edad de cartera.
 -- Localidades are the company's branches (GEN_SUCURSAL); lists arrive as comma lists of codes,
 -- where NULL or '' means "all". Flags Letra/Cuota/Contado/Otros select SOL_CXC_MOV.MOV_FORMA_PAGO;
 -- a NULL flag counts as ticked. A balance at a date is MOV_TOTAL less the SOL_CXC_DNO payments
@@ -331,7 +331,7 @@ BEGIN
 END$$
 
 -- ---------------------------------------------------------------------------------------------
--- Reports, part 2 (issue 4): account statements of a client or an economic group, policies and
+-- Reports, part 2: account statements of a client or an economic group, policies and
 -- commissions by broker, policy history, projected portfolio profile, dynamic report.
 
 -- Annual late-payment interest rate (%), charged per day (base 360) on overdue balances: the active
@@ -755,7 +755,7 @@ BEGIN
 END$$
 
 -- ---------------------------------------------------------------------------------------------
--- Data model screens (issue 5): write-off of bad receivables (Castigo de cartera) and provisions.
+-- Data model screens: write-off of bad receivables (Castigo de cartera) and provisions.
 -- A write-off save is one transaction on one connection calling, in order, BCOCAJ_RECIBO_AME,
 -- BCOCAJ_OPAG_AME, CXC_APLICAR_RECCAJ (per document), SOL_CON_ASI_AME, CON_MOV_AME (per line),
 -- CXC_CARTERA_CASTIGADA_AME and CXC_CARTERA_CASTIGADA_DET_AME (per document). Numbers the caller leaves
@@ -1143,7 +1143,7 @@ BEGIN
 END$$
 
 -- ---------------------------------------------------------------------------------------------
--- Billing screens (issue 6): debit notes (CXC_Nota_Debito, document 240003) and the pieces the
+-- Billing screens: debit notes (CXC_Nota_Debito, document 240003) and the pieces the
 -- billing screens share. A saved document is a SOL_CXC_FACTURACION header with its concept lines
 -- (SOL_CXC_FACTURACION_DET), its receivable movement (SOL_CXC_MOV, MOV_CODIGO = MOV_NUM_FACT = the
 -- number 'EEE-PPP-NNNNNNNNN') and its accounting entry (CON_ASI/CON_MOV, numbered per company as
@@ -1623,7 +1623,7 @@ BEGIN
 END$$
 
 -- ---------------------------------------------------------------------------------------------
--- Electronic documents (issue 7): invoices (CXC_Ingreso_Factura, 140002) and credit notes
+-- Electronic documents: invoices (CXC_Ingreso_Factura, 140002) and credit notes
 -- (CXC_Nota_Credito, 220006), saved like the debit note (SOL_CXC_FACT_INGRESO) and then signed and
 -- sent to the SRI by the EFact classes (which read GEN_EMPRESA, SOL_SEGURO_ENTIDAD, SOL_CXC_FACTURACION
 -- and SOL_DOCELECTRONICOS_PARAMETROS through the EF stand-in).

@@ -162,7 +162,7 @@ SELECT m.MOV_CIA, m.MOV_SUC, m.MOV_DOC, m.MOV_CODIGO, m.MOV_COD_CLIENTE, m.MOV_C
   LEFT JOIN SOL_SEGURO_POLIZAS p ON p.codigo_poliza = m.MOV_POLIZA
  WHERE m.MOV_ANULADO = 0;
 
--- Reports, part 2 (issue 4).
+-- Reports, part 2.
 
 -- Economic groups (grupos económicos): a group of clients whose statements are consolidated.
 -- A client belongs to one group at most.
@@ -222,7 +222,7 @@ SELECT v.MOV_COD_CLIENTE AS CLIENTE, SUM(v.MOV_TOTAL - IFNULL(n.Pagado, 0)) AS S
  WHERE v.MOV_FECHA <= CURDATE()
  GROUP BY v.MOV_COD_CLIENTE;
 
--- Data model screens (issue 5): general parameters, write-off of bad receivables, provisions.
+-- Data model screens: general parameters, write-off of bad receivables, provisions.
 
 -- General parameters of the module (read and written by the EF stand-in; gen_identificador 1 = protected).
 CREATE TABLE SOL_CXC_GEN_PARAMETROS (
@@ -436,7 +436,7 @@ CREATE TABLE SOL_SEGURO_ANT_DEUDA (
   PRIMARY KEY (CIA, SUC, DOC, CODIGO)
 );
 
--- Billing screens (issue 6): debit notes and the pieces the billing screens share.
+-- Billing screens: debit notes and the pieces the billing screens share.
 
 -- Movement types (motivos) of each document (CXC_DOC code): the "tipo de movimiento" combo.
 CREATE TABLE SOL_CXC_TMOV (
@@ -514,7 +514,7 @@ CREATE TABLE SOL_CXC_FACTURACION_DET (
   PRIMARY KEY (CXC_Empresa, CXC_Sucursal, CXC_Documento, CXC_NumeroFactura, CXC_Secuencia)
 );
 
--- Electronic documents (issue 7): invoices (140002) and credit notes (220006) sent to the SRI.
+-- Electronic documents: invoices (140002) and credit notes (220006) sent to the SRI.
 
 -- The authorised sequences of the commercial documents per company, branch and document:
 -- tipoDocumentoComercial 'F' factura, 'N' nota de crédito; the number comes from CXC_CONSECUTIVOS.

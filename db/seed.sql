@@ -63,7 +63,7 @@ INSERT INTO CON_CXA (CIA, CODIGO, DESCRIPCION, NIVEL, MOVIMIENTO, COSTO) VALUES
 ('01', '5.1.01.01', 'GASTOS GENERALES', 4, 'NO', 'NO'),
 ('01', '5.1.01.01.001', 'COMISIONES BANCARIAS', 5, 'SI', 'SI');
 
--- Reports (issue 3). Dates are relative to the day the database is loaded (T = CURDATE()), so the
+-- Reports. Dates are relative to the day the database is loaded (T = CURDATE()), so the
 -- report screens' default dates (today) always find rows. Localidades are the branches above.
 INSERT INTO IMAGEN (CIA, LOGO) VALUES
 ('01', FROM_BASE64('iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAQAAAC1HAwCAAAAC0lEQVR42mP8/x8AAwMCAO+ip1sAAAAASUVORK5CYII='));
@@ -142,7 +142,7 @@ UPDATE SOL_CXC_MOV m
                                      WHERE d.CIA = m.MOV_CIA AND d.SUC = m.MOV_SUC AND d.DOCDST = m.MOV_DOC AND d.CODDST = m.MOV_CODIGO)
  WHERE m.MOV_DOC IN (SELECT CODIGO FROM CXC_DOC WHERE TIPO = 'D');
 
--- Reports, part 2 (issue 4). None of these rows changes the issue-3 reports at today: the new
+-- Reports, part 2. None of these rows changes the reports above at today: the new
 -- policies 9 and 10 have no documents yet, and the documents of the earlier term of policy 4 and of
 -- the cancelled policy 11 were settled more than 200 days ago.
 INSERT INTO SOL_CXC_GRUPO_ECONOMICO (CODIGO, NOMBRE) VALUES
@@ -212,7 +212,7 @@ INSERT INTO SOL_CXC_DNO (CIA, SUC, DOCFNT, CODFNT, DOCDST, CODDST, VALOR, FECHA)
 ('01', 1, '100001', '0000102', '140002', '0000950', 300.00, CURDATE() - INTERVAL 280 DAY),
 ('01', 1, '220006', '0000021', '140002', '0000950', 500.00, CURDATE() - INTERVAL 250 DAY);
 
--- Data model screens (issue 5). None of these rows changes the figures of the earlier reports.
+-- Data model screens. None of these rows changes the figures of the earlier reports.
 INSERT INTO CXC_DOC (CODIGO, DESCRIPCION, TIPO) VALUES
 ('210002', 'RECIBO CARTERA CASTIGADA', 'C');
 
@@ -255,7 +255,7 @@ INSERT INTO SOL_CXC_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_d
 ('01', 1, 4, 'FECHA INICIO DE OPERACIONES', 'F', '2024-01-01', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 1),
 ('01', 1, 5, 'GENERAR ASIENTO DE PROVISION AUTOMATICO', 'B', 'NO', '', NULL, '2024-01-02 09:00:00', 'admin', 'A', 0);
 
--- Billing screens (issue 6). None of these rows changes the figures above.
+-- Billing screens. None of these rows changes the figures above.
 -- Movement types (motivos) of the debit note, the invoice and the credit note.
 INSERT INTO SOL_CXC_TMOV (CIA, DOC, CODIGO, DESCRIPCION, ACTIVO) VALUES
 ('01', '240003', 'ND01', 'INTERESES POR MORA', 1),
@@ -272,7 +272,7 @@ INSERT INTO FACT_IMPUESTO (CIA, CODIGO, TIPO, DESDE, PORCENTAJE, CUENTA) VALUES
 ('01', '000000', 'IVA', '2000-01-01', 12, '2.1.03.01.001'),
 ('01', '000000', 'IVA', '2024-04-01', 15, '2.1.03.01.001');
 
--- Electronic documents (issue 7). None of these rows changes the figures above (no consecutive is
+-- Electronic documents. None of these rows changes the figures above (no consecutive is
 -- added: the authorised sequences take their next number from CXC_CONSECUTIVOS).
 -- Issuer data of company 01 and buyer data of the entities (address and e-mail of the clients from
 -- their statement address; identification type by the length of num_Id).
