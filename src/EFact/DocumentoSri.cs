@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ModeloDeDatos;
 using Utilidad;
-using DE = ModeloDeDatos;
 
 namespace EFact
 {
@@ -16,9 +15,9 @@ namespace EFact
         public const string Factura = "140002", NotaCredito = "220006";
 
         public scEntities Contexto;
-        public DE.SOL_CXC_FACTURACION Cabecera;
-        public DE.GEN_EMPRESA Empresa;
-        public DE.SOL_SEGURO_ENTIDAD Cliente;
+        public SOL_CXC_FACTURACION Cabecera;
+        public GEN_EMPRESA Empresa;
+        public SOL_SEGURO_ENTIDAD Cliente;
         public List<Linea> Lineas;
         public string CodDoc, Estab, PtoEmi, Secuencial;
         public decimal Tarifa;
@@ -37,7 +36,7 @@ namespace EFact
         public static DocumentoSri Leer(string documento, string empresa, long sucursal, string numero, string clave = null)
         {
             var ctx = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
-            var candidatos = ctx.Set<DE.SOL_CXC_FACTURACION>()
+            var candidatos = ctx.Set<SOL_CXC_FACTURACION>()
                 .Where(f => f.CXC_Documento == documento && f.CXC_Sucursal == sucursal && f.CXC_NumeroFactura == numero).ToList();
             var cab = candidatos.FirstOrDefault(f => !string.IsNullOrEmpty(clave) && f.TX_CLAVEACCESO == clave)
                       ?? candidatos.FirstOrDefault(f => f.CXC_Empresa == empresa) ?? candidatos.FirstOrDefault();
@@ -45,9 +44,9 @@ namespace EFact
                 throw new InvalidOperationException("No existe el documento " + documento + " número " + numero + " en la sucursal " + sucursal + ".");
 
             var d = new DocumentoSri { Contexto = ctx, Cabecera = cab, CodDoc = documento == NotaCredito ? "04" : "01" };
-            d.Empresa = ctx.Set<DE.GEN_EMPRESA>().FirstOrDefault(e => e.CODIGO == cab.CXC_Empresa)
+            d.Empresa = ctx.Set<GEN_EMPRESA>().FirstOrDefault(e => e.CODIGO == cab.CXC_Empresa)
                         ?? throw new InvalidOperationException("No existe la empresa " + cab.CXC_Empresa + ".");
-            d.Cliente = ctx.Set<DE.SOL_SEGURO_ENTIDAD>().FirstOrDefault(e => e.codigo == cab.CXC_Cliente)
+            d.Cliente = ctx.Set<SOL_SEGURO_ENTIDAD>().FirstOrDefault(e => e.codigo == cab.CXC_Cliente)
                         ?? throw new InvalidOperationException("No existe el cliente " + cab.CXC_Cliente + ".");
             d.Tarifa = cab.CXC_PorcentajeIva ?? (cab.CXC_Gravado != 0 ? Math.Round(cab.CXC_Impuesto * 100 / cab.CXC_Gravado) : 0);
 
@@ -67,7 +66,7 @@ namespace EFact
             d.Secuencial = digitos.PadLeft(9, '0').Substring(Math.Max(0, digitos.Length - 9));
 
             var conceptos = ctx.SOL_CXC_TIPCONCEPTO.ToList();
-            d.Lineas = ctx.Set<DE.SOL_CXC_FACTURACION_DET>()
+            d.Lineas = ctx.Set<SOL_CXC_FACTURACION_DET>()
                 .Where(l => l.CXC_Empresa == cab.CXC_Empresa && l.CXC_Sucursal == cab.CXC_Sucursal &&
                             l.CXC_Documento == cab.CXC_Documento && l.CXC_NumeroFactura == cab.CXC_NumeroFactura)
                 .OrderBy(l => l.CXC_Secuencia)

@@ -8,7 +8,6 @@ using System.Xml.Linq;
 using ModeloDeDatos;
 using Utilidad;
 using Utilidad.Enumeradores;
-using DE = ModeloDeDatos;
 
 namespace EFact.EnvioWS
 {
@@ -165,7 +164,7 @@ namespace EFact.EnvioWS
         private void Guardar(string clave, string estado, string numeroAutorizacion, DateTime? fechaAutorizacion)
         {
             var contexto = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
-            var documento = contexto.Set<DE.SOL_CXC_FACTURACION>().FirstOrDefault(f => f.TX_CLAVEACCESO == clave);
+            var documento = contexto.Set<SOL_CXC_FACTURACION>().FirstOrDefault(f => f.TX_CLAVEACCESO == clave);
             if (documento == null || (documento.TX_ESTADO == "AUTORIZADO" && estado != "AUTORIZADO")) return;
             documento.TX_ESTADO = estado;
             documento.TX_NUMEROAUTORIZACION = numeroAutorizacion ?? documento.TX_NUMEROAUTORIZACION;
