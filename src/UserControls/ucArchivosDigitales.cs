@@ -34,7 +34,7 @@ namespace UserControls
         {
             Dt = new DataTable("Archivos");
             Dt.Columns.Add("id", typeof(int));
-            foreach (var columna in new[] { "cia" }) Dt.Columns.Add(columna, typeof(string));
+            Dt.Columns.Add("cia", typeof(string));
             Dt.Columns.Add("suc", typeof(long));
             foreach (var columna in new[] { "doc", "cod", "nombre", "extension" }) Dt.Columns.Add(columna, typeof(string));
             Dt.Columns.Add("archivo", typeof(byte[]));

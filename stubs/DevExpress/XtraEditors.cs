@@ -160,7 +160,7 @@ namespace DevExpress.XtraBars.Docking
     {
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
-        public new DockingStyle Dock { get => (DockingStyle)(int)base.Dock; set => base.Dock = (DockStyle)(int)value; }
+        public new DockingStyle Dock { get => (DockingStyle)base.Dock; set => base.Dock = (DockStyle)value; }
     }
 
     public class ControlContainer : Panel
@@ -174,11 +174,10 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) { container?.Add(this); }
         /// <summary>The form the panels dock to; the root panels are added to it.</summary>
         public ContainerControl Form { get; set; }
-        public System.Collections.Generic.List<DockPanel> RootPanels { get; } = new RootPanelCollection();
+        public System.Collections.Generic.List<DockPanel> RootPanels { get; } = new System.Collections.Generic.List<DockPanel>();
         public System.Collections.Generic.List<string> TopZIndexControls { get; } = new System.Collections.Generic.List<string>();
         public void BeginInit() { }
         public void EndInit() { foreach (var panel in RootPanels) if (panel.Parent == null) Form.Controls.Add(panel); }
-        private class RootPanelCollection : System.Collections.Generic.List<DockPanel> { }
     }
 }
 

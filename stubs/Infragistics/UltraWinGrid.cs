@@ -729,7 +729,7 @@ namespace Infragistics.Win.UltraWinGrid
             var properties = ListBindingHelper.GetListItemProperties(_list);
             foreach (var column in band.Columns.Where(c => c.DeLaFuente && properties.Find(c.Key, true) == null).ToList()) band.Columns.Remove(column);
             foreach (PropertyDescriptor property in properties)
-                if (band.Find(property.Name) == null && !typeof(IList).IsAssignableFrom(property.PropertyType)) band.Columns.Add(property.Name).DeLaFuente = true;
+                if (band.Columns.Find(property.Name) == null && !typeof(IList).IsAssignableFrom(property.PropertyType)) band.Columns.Add(property.Name).DeLaFuente = true;
 
             _syncing = true;
             try
@@ -876,11 +876,6 @@ namespace Infragistics.Win.UltraWinGrid
             TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
             Combo?.Fila(Combo.DisplayMember, formattedValue) is UltraGridRow fila ? fila.Cells[Combo.ValueMember].Value
                 : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
-    }
-
-    internal static class BandExtensions
-    {
-        internal static UltraGridColumn Find(this UltraGridBand band, string key) => band.Columns.Find(key);
     }
 }
 
