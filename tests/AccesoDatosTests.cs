@@ -24,7 +24,7 @@ namespace MdlCuentasPorCobrar.Tests
         [Fact]
         public void TraerFiltrado_DevuelveVariosResultadosYCompletaConNullLosParametrosQueFaltan()
         {
-            var datosPrevios = Bd.Datos;
+            _ = Bd.Datos;
             using (var conexion = new MySqlConnection(Bd.CadenaConexion))
             {
                 conexion.Open();

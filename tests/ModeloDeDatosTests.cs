@@ -80,7 +80,7 @@ namespace MdlCuentasPorCobrar.Tests
                 ((DevExpress.XtraEditors.SimpleButton)Sesion.Campo(forma, "btnConsultar")).PerformClick();
 
                 Usuario.Clic((GridControl)Sesion.Campo(forma, "gcPoliza"), 0, "marcar");
-                var asiento = ((UserControls.UCASIENTODETALLEFAC)Sesion.Campo(forma, "ucAsientos"));
+                var asiento = (UserControls.UCASIENTODETALLEFAC)Sesion.Campo(forma, "ucAsientos");
                 Assert.Equal(1999m, asiento.AsientoTotalHaber);
                 Assert.Equal(1999m, asiento.AsientoTotalDebe);
                 Assert.Contains(asiento.tablaContabilidad.Rows.Cast<DataRow>(), l => (string)l["MOV_CTA"] == "1.1.02.99.001" && (decimal)l["MOV_DEBITO"] == 499.75m);

@@ -63,8 +63,7 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Pulsar(forma, "Eliminar");
                 sesion.Vio("Ingreso de Nota de Debito Exitoso", "Desea Imprimir la Nota de Debito", "Esta seguro que desea anular la Nota de Debito", "Esta Nota de debito no puede ser eliminada porque ya posee pagos");
 
-                Preparar(sesion);
-                var nueva = sesion.Principal.MdiChildren.OfType<CXC_Nota_Debito>().Last();
+                var nueva = Preparar(sesion);
                 ((UltraMaskedEdit)Sesion.Campo(nueva, "txtcodigofactura")).Value = "001-001-000000086";
                 sesion.Vio("Esta factura ya fue generada para este Proveedor");
             }
