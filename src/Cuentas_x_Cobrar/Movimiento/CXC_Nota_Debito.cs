@@ -77,28 +77,28 @@ namespace MdlCuentasPorCobrar.Movimiento
             txtfecha.Value = DateTime.Now.Date;
             ug_detalle_factura.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
             AccionesBloqueo(Controls, AccionEnum.Habilitar);
-            DataSet tempVar = _traerFiltrado.Invoke("SOL_CXC_TMOV_AME", new object[]{_acceso.Empresa, _acceso.Metodo, Doc, "", "", true, DateTime.Now.Date, "", "", "COMBOXTMOV"});
+            DataSet dsMotivos = _traerFiltrado.Invoke("SOL_CXC_TMOV_AME", new object[]{_acceso.Empresa, _acceso.Metodo, Doc, "", "", true, DateTime.Now.Date, "", "", "COMBOXTMOV"});
             _iva = _traerFiltrado.Invoke("FACT_IMPTO_T", new object[]{_acceso.Empresa, _acceso.Metodo, "000000", "IVA"});
-            if (tempVar.Tables[0].Rows.Count > 0)
+            if (dsMotivos.Tables[0].Rows.Count > 0)
             {
-                combo_motivo.DataSource = tempVar.Tables[0];
+                combo_motivo.DataSource = dsMotivos.Tables[0];
                 combo_motivo.DisplayMember = "DESCRIPCION";
                 combo_motivo.ValueMember = "CODIGO";
-                var columnsToRemove = combo_motivo.DisplayLayout.Bands[0].Columns;
-                if (columnsToRemove.Count > 0)
+                var columnas = combo_motivo.DisplayLayout.Bands[0].Columns;
+                if (columnas.Count > 0)
                 {
-                    foreach (var column in columnsToRemove)
+                    foreach (var column in columnas)
                         column.Hidden = true;
-                    columnsToRemove["DESCRIPCION"].Hidden = false;
+                    columnas["DESCRIPCION"].Hidden = false;
                 }
                 combo_motivo.DisplayLayout.Bands[0].ColHeadersVisible = false;
                 combo_motivo.DisplayLayout.Bands[0].Columns["DESCRIPCION"].Width = 199;
             }
             txtcliente.ButtonsRight["BUT"].Enabled = true;
             LimpiarAsiento();
-            DataSet tempVar2 = _traerFiltrado.Invoke("CXC_CONSECUTIVOS_T", new object[]{_acceso.Empresa.ToString(), _acceso.SucursalMatriz.ToString(), Doc, "SECUENCIAL1"});
-            if (tempVar2.Tables[0].Rows.Count > 0)
-                txtcodigofactura.Value = tempVar2.Tables[0].Rows[0][0].ToString();
+            DataSet dsSecuencial = _traerFiltrado.Invoke("CXC_CONSECUTIVOS_T", new object[]{_acceso.Empresa.ToString(), _acceso.SucursalMatriz.ToString(), Doc, "SECUENCIAL1"});
+            if (dsSecuencial.Tables[0].Rows.Count > 0)
+                txtcodigofactura.Value = dsSecuencial.Tables[0].Rows[0][0].ToString();
             else
                 MessageBox.Show("No existe Secuencial para la Nota de Debito Electronica, Verifique", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
@@ -194,10 +194,10 @@ namespace MdlCuentasPorCobrar.Movimiento
             umeImpuestos.ReadOnly = true;
             umeMonto.ReadOnly = true;
             umeSaldo.ReadOnly = true;
-            DataSet tempVar = _traerFiltrado.Invoke("CXC_CONSECUTIVOS_T", new object[]{_acceso.Empresa.ToString(), _acceso.SucursalMatriz.ToString(), Doc, "SECUENCIAL1"});
+            DataSet dsSecuencial = _traerFiltrado.Invoke("CXC_CONSECUTIVOS_T", new object[]{_acceso.Empresa.ToString(), _acceso.SucursalMatriz.ToString(), Doc, "SECUENCIAL1"});
 
-            if (tempVar.Tables[0].Rows.Count > 0)
-                txtcodigofactura.Value = tempVar.Tables[0].Rows[0][0].ToString();
+            if (dsSecuencial.Tables[0].Rows.Count > 0)
+                txtcodigofactura.Value = dsSecuencial.Tables[0].Rows[0][0].ToString();
             else
                 MessageBox.Show("No existe Secuencial para la Nota de Debito Electronica, Verifique", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
@@ -581,7 +581,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 _Anular.Columns.Add("documento", typeof(string)).AllowDBNull = true;
                 DataRow dr = _Anular.NewRow();
                 dr["codigoEntidad"] = Cliente;
-                dr["numFactura"] = System.Convert.ToString(txtcodigofactura.Text);
+                dr["numFactura"] = txtcodigofactura.Text;
                 dr["sucursalContable"] = _acceso.SucursalMatriz;
                 dr["documento"] = Doc;
                 _Anular.Rows.Add(dr);
@@ -716,10 +716,9 @@ namespace MdlCuentasPorCobrar.Movimiento
                 {
                     if (valor > 0)
                     {
-                        var _with8 = dtContabilidadCopia;
-                        var drc = _with8.NewRow();
+                        var drc = dtContabilidadCopia.NewRow();
                         FilaCuenta(drc, debe, haber, "0", "", orden);
-                        _with8.Rows.Add(drc);
+                        dtContabilidadCopia.Rows.Add(drc);
                     }
                 }
                 dtContabilidadCopia.AcceptChanges();
@@ -747,10 +746,9 @@ namespace MdlCuentasPorCobrar.Movimiento
                 _cuentaDesVarios = (dt.Rows[0]["DESCRIPCION"]).ToString().Trim();
                 if (valor > 0)
                 {
-                    var _with9 = dtContabilidadCopia;
-                    var drc = _with9.NewRow();
+                    var drc = dtContabilidadCopia.NewRow();
                     FilaCuenta(drc, debe, haber, "", "0", orden);
-                    _with9.Rows.Add(drc);
+                    dtContabilidadCopia.Rows.Add(drc);
                 }
                 dtContabilidadCopia.AcceptChanges();
                 ucAsientos.SetContabilidadDataSource = dtContabilidadCopia;
@@ -786,10 +784,9 @@ namespace MdlCuentasPorCobrar.Movimiento
                 {
                     if (valor > 0)
                     {
-                        var _with10 = dtContabilidadCopia;
-                        var drc = _with10.NewRow();
+                        var drc = dtContabilidadCopia.NewRow();
                         FilaCuenta(drc, debe, haber, "0", "", orden);
-                        _with10.Rows.Add(drc);
+                        dtContabilidadCopia.Rows.Add(drc);
                     }
                 }
                 dtContabilidadCopia.AcceptChanges();
@@ -826,10 +823,9 @@ namespace MdlCuentasPorCobrar.Movimiento
                 {
                     if (valor > 0)
                     {
-                        var _with11 = dtContabilidadCopia;
-                        var drc = _with11.NewRow();
+                        var drc = dtContabilidadCopia.NewRow();
                         FilaCuenta(drc, debe, haber, "", "0", orden);
-                        _with11.Rows.Add(drc);
+                        dtContabilidadCopia.Rows.Add(drc);
                     }
                 }
                 dtContabilidadCopia.AcceptChanges();
@@ -1072,14 +1068,14 @@ namespace MdlCuentasPorCobrar.Movimiento
                 {
                     ucAsientos.NumeroAsiento = _asiento;
                     DataSet dsA1 = _traerFiltrado.Invoke("SOL_ASI_CONSULTA", new object[] { _acceso.Empresa, _acceso.Metodo, _asiento });
-                    foreach (DataRow var in dsA1.Tables[0].Rows)
-                        if (System.Convert.ToDouble(var["MOV_DEBITO"].ToString()) != 0)
-                            ContabilizaCedenteD(System.Convert.ToDouble(var["MOV_DEBITO"].ToString()),
-                                _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + var["MOV_CTA"]?.ToString() + "'").CopyToDataTable()
+                    foreach (DataRow movimiento in dsA1.Tables[0].Rows)
+                        if (System.Convert.ToDouble(movimiento["MOV_DEBITO"].ToString()) != 0)
+                            ContabilizaCedenteD(System.Convert.ToDouble(movimiento["MOV_DEBITO"].ToString()),
+                                _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + movimiento["MOV_CTA"]?.ToString() + "'").CopyToDataTable()
                                     .DefaultView.ToTable());
                         else
-                            ContabilizaCedenteH(System.Convert.ToDouble(var["MOV_CREDITO"].ToString()),
-                                _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + var["MOV_CTA"]?.ToString() + "'").CopyToDataTable()
+                            ContabilizaCedenteH(System.Convert.ToDouble(movimiento["MOV_CREDITO"].ToString()),
+                                _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + movimiento["MOV_CTA"]?.ToString() + "'").CopyToDataTable()
                                     .DefaultView.ToTable());
                 }
                 else
@@ -1121,7 +1117,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                         iva = (totalgravado * iva) / 100;
                         totalcmas = totalgravado + Excento;
                         totaldebito = iva + totalcmas;
-                        ContabilizaCedenteD(System.Convert.ToDouble(totaldebito), _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + _cuentaprov + "'").CopyToDataTable().DefaultView.ToTable());
+                        ContabilizaCedenteD(totaldebito, _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + _cuentaprov + "'").CopyToDataTable().DefaultView.ToTable());
                         if (iva > 0)
                             ContabilizaCedenteH(iva, _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + _iva.Tables[0].Rows[0][1]?.ToString() + "'").CopyToDataTable().DefaultView.ToTable());
                     }
@@ -1165,12 +1161,12 @@ namespace MdlCuentasPorCobrar.Movimiento
             {
                 if (!(AccionEnum.Nuevo == AccionVar))
                     return;
-                DataSet tempVar = _traerFiltrado.Invoke("CXP_FACTPROV_T", new object[]{_acceso.Empresa, _acceso.Metodo, Doc, " ", txtcodigofactura.Value, "FACTURASCXC"});
-                if (!(tempVar.Tables[0].Rows.Count > 0))
+                DataSet dsFacturas = _traerFiltrado.Invoke("CXP_FACTPROV_T", new object[]{_acceso.Empresa, _acceso.Metodo, Doc, " ", txtcodigofactura.Value, "FACTURASCXC"});
+                if (!(dsFacturas.Tables[0].Rows.Count > 0))
                     return;
-                for (int i = 0; i < tempVar.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < dsFacturas.Tables[0].Rows.Count; i++)
                 {
-                    if (txtcliente.Tag.ToString() == tempVar.Tables[0].Rows[i][1].ToString())
+                    if (txtcliente.Tag.ToString() == dsFacturas.Tables[0].Rows[i][1].ToString())
                     {
                         MessageBox.Show("Esta factura ya fue generada para este Proveedor", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         txtcodigofactura.Focus();
