@@ -464,11 +464,11 @@ namespace MdlCuentasPorCobrar.Movimiento
                     var ctaContablep =
                         cuentaProv.Any() ? cuentaProv.CopyToDataTable() : null;
 
-                    ContabilizaCedenteD(Convert.ToDouble(total2), ctaContablep);
+                    ContabilizaCedenteD(total2, ctaContablep);
 
                     if (porcentajeIva > 0)
                     {
-                        string targetCode = Convert.ToString(_iva.Tables[0].Rows[0]["CUENTA"].ToString());
+                        string targetCode = _iva.Tables[0].Rows[0]["CUENTA"].ToString();
 
                         DataRow[] ctaContableIva = _dsInicio.Tables[0].Select("MOV = 1 AND CODIGO = '" + targetCode + "'");
                        
@@ -608,7 +608,7 @@ namespace MdlCuentasPorCobrar.Movimiento
         {
             try
             {
-                _codigofactura = Convert.ToString(cmbSecuencial.Text);
+                _codigofactura = cmbSecuencial.Text;
 
                 bool val = true;
                 if (_codigofactura == "")
@@ -1116,7 +1116,6 @@ namespace MdlCuentasPorCobrar.Movimiento
                 var tableTemporal = ucAsientos.tablaContabilidadDataSource;
                 var tabla = ucAsientos.tablaContabilidadDataSource;
                 string filter = "MOV_COD='" + _cuentaVarios + "' and Tipo='0' and TCuenta='D'";
-                double valorF = valor;
                 tableTemporal.DefaultView.RowFilter = filter;
 
                 if (dt == null)
@@ -1138,7 +1137,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                     if (valor.Equals(0))
                         DevolverFila("0", "", "D", tabla).Delete();
                     else
-                        FilaCuenta(DevolverFila("0", "", "D", tabla), valorF, 0, "0", "", "D");
+                        FilaCuenta(DevolverFila("0", "", "D", tabla), valor, 0, "0", "", "D");
 
                 }
                 else
@@ -1146,7 +1145,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                     if (valor > 0)
                     {
                         var rowContabilizar = tabla.NewRow();
-                        FilaCuenta(rowContabilizar, valorF, 0, "0", "", "D");
+                        FilaCuenta(rowContabilizar, valor, 0, "0", "", "D");
                         tabla.Rows.Add(rowContabilizar);
 
                     }
@@ -1171,7 +1170,6 @@ namespace MdlCuentasPorCobrar.Movimiento
                 var tableTemporal = ucAsientos.tablaContabilidadDataSource;
                 var tabla = ucAsientos.tablaContabilidadDataSource;
                 string filter = "MOV_COD='" + _cuentaVarios + "' and Tipo='0' and TCuenta='H'";
-                double valorF = valor;
                 tableTemporal.DefaultView.RowFilter = filter;
 
                 if (dt == null)
@@ -1192,7 +1190,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 if (valor > 0)
                 {
                     var rowContabilizar = tabla.NewRow();
-                    FilaCuenta(rowContabilizar, 0, valorF, "", "0", "H");
+                    FilaCuenta(rowContabilizar, 0, valor, "", "0", "H");
                     tabla.Rows.Add(rowContabilizar);
 
                 }
@@ -1401,7 +1399,7 @@ namespace MdlCuentasPorCobrar.Movimiento
         }
         private void txtruc_ValueChanged(object sender, EventArgs e)
         {
-            if (Convert.ToString(cmbSecuencial.Text) != "")
+            if (cmbSecuencial.Text != "")
                 Validafac();
         }
         private void cmbSecuencial_InitializeLayout(object sender, InitializeLayoutEventArgs e)
