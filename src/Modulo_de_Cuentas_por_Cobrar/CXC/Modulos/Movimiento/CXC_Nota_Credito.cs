@@ -359,20 +359,20 @@ namespace MdlCuentasPorCobrar.Movimiento
                 }
 
                 var datosEnvio = new System.Data.DataSet();
-                var existeFactura = new System.Data.DataTable("SOL_CXC_FACTURA_E");
-                existeFactura.Columns.Add("codigoEntidad", typeof(int)).AllowDBNull = true;
-                existeFactura.Columns.Add("numFactura", typeof(string)).AllowDBNull = true;
-                existeFactura.Columns.Add("sucursalContable", typeof(int)).AllowDBNull = true;
-                existeFactura.Columns.Add("documento", typeof(string)).AllowDBNull = true;
+                var tablaAnular = new System.Data.DataTable("SOL_CXC_FACTURA_E");
+                tablaAnular.Columns.Add("codigoEntidad", typeof(int)).AllowDBNull = true;
+                tablaAnular.Columns.Add("numFactura", typeof(string)).AllowDBNull = true;
+                tablaAnular.Columns.Add("sucursalContable", typeof(int)).AllowDBNull = true;
+                tablaAnular.Columns.Add("documento", typeof(string)).AllowDBNull = true;
 
-                var nuevaFac = existeFactura.NewRow();
-                nuevaFac["codigoEntidad"] = _codigoProveedor;
-                nuevaFac["numFactura"] = Convert.ToString(umeNotaCredito.Text);
-                nuevaFac["sucursalContable"] = _sucursal;
-                nuevaFac["documento"] = CodigoDoc;
-                existeFactura.Rows.Add(nuevaFac);
+                var filaAnular = tablaAnular.NewRow();
+                filaAnular["codigoEntidad"] = _codigoProveedor;
+                filaAnular["numFactura"] = umeNotaCredito.Text;
+                filaAnular["sucursalContable"] = _sucursal;
+                filaAnular["documento"] = CodigoDoc;
+                tablaAnular.Rows.Add(filaAnular);
 
-                datosEnvio.Tables.Add(existeFactura);
+                datosEnvio.Tables.Add(tablaAnular);
                 try
                 {
                     Transaction(datosEnvio);
@@ -626,19 +626,19 @@ namespace MdlCuentasPorCobrar.Movimiento
                 dt["Sec"] = secuencial;
             }
 
-            var systemData2 = new System.Data.DataTable("DETALLEFACTURA");
-            systemData2.Columns.Add("Sec", typeof(long)).AllowDBNull = true;
-            systemData2.Columns.Add("Detalle", typeof(string)).AllowDBNull = true;
-            systemData2.Columns.Add("Valor", typeof(double)).AllowDBNull = true;
-            systemData2.Columns.Add("ValExcento", typeof(bool)).AllowDBNull = true;
-            var dNewRow = systemData2.NewRow();
+            var detalleFactura = new System.Data.DataTable("DETALLEFACTURA");
+            detalleFactura.Columns.Add("Sec", typeof(long)).AllowDBNull = true;
+            detalleFactura.Columns.Add("Detalle", typeof(string)).AllowDBNull = true;
+            detalleFactura.Columns.Add("Valor", typeof(double)).AllowDBNull = true;
+            detalleFactura.Columns.Add("ValExcento", typeof(bool)).AllowDBNull = true;
+            var filaDetalle = detalleFactura.NewRow();
             secuencial += 1;
-            dNewRow["Sec"] = secuencial;
-            dNewRow["Detalle"] = "";
-            dNewRow["Valor"] = 0;
-            dNewRow["ValExcento"] = true;
-            systemData2.Rows.Add(dNewRow);
-            contabilidadDetallesAsiento.Tables.Add(systemData2);
+            filaDetalle["Sec"] = secuencial;
+            filaDetalle["Detalle"] = "";
+            filaDetalle["Valor"] = 0;
+            filaDetalle["ValExcento"] = true;
+            detalleFactura.Rows.Add(filaDetalle);
+            contabilidadDetallesAsiento.Tables.Add(detalleFactura);
             newRowFac["DETALLE_XML"] = contabilidadDetallesAsiento.GetXml();
             newRowFac["TIPO_DOC"] = "N";
 
