@@ -162,7 +162,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             LimpiarAsiento();
             _listaProvision = new List<Provisiones>();
             var table = (DataTable)gcPoliza.DataSource;
-            var fechaAsiento = DateTime.Parse(((object) dtpFecha.Value).ToString());
+            var fechaAsiento = DateTime.Parse(dtpFecha.Value.ToString());
             decimal cobertura;
             cobertura = 0;
             foreach (DataRow row in table.Rows)
@@ -546,15 +546,15 @@ namespace MdlCuentasPorCobrar.Movimiento
                 ds.Tables.Add(dtOTipPag);
 
                 var dtCP_DetalleRecibos = GeneradorTablas.CXC_APLICAR_RECCAJ();
-                foreach (DataRow cotParticipes in tabla.Rows)
+                foreach (DataRow filaPoliza in tabla.Rows)
                 {
                     drCaj_Recibo = dtCP_DetalleRecibos.NewRow();
                     drCaj_Recibo[ "Cia" ] = _acceso.Empresa.ToString( );
                     drCaj_Recibo[ "Suc" ] = _acceso.Metodo.ToString( );
-                    drCaj_Recibo[ "DocTipo" ] = cotParticipes[ "doc" ];
-                    drCaj_Recibo[ "DocCod" ] = cotParticipes[ "codigo" ];
-                    drCaj_Recibo[ "DocSuc" ] = cotParticipes[ "suc" ];
-                    drCaj_Recibo[ "Valor" ] = cotParticipes[ "castigo" ];
+                    drCaj_Recibo[ "DocTipo" ] = filaPoliza[ "doc" ];
+                    drCaj_Recibo[ "DocCod" ] = filaPoliza[ "codigo" ];
+                    drCaj_Recibo[ "DocSuc" ] = filaPoliza[ "suc" ];
+                    drCaj_Recibo[ "Valor" ] = filaPoliza[ "castigo" ];
                     drCaj_Recibo[ "Observacion" ] = $@"CASTIGO DE CARTERA al {dtpFecha.DateTime:dd/MM/yyyy}";
                     drCaj_Recibo[ "DocGen" ] = "";
                     drCaj_Recibo[ "CodGen" ] = "";
