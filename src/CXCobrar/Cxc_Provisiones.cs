@@ -150,7 +150,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             ulblProgreso.Text = "Procesando información de pagos de  " + compania + ". Por favor Espere.....";
             Application.DoEvents();
             object[] parametros = new object[] { Convert.ToDateTime(udteFechacorte.Value) };
-            DataSet datos = TraerFiltrado("SOL_CXC_PAGOS_A", parametros);
+            TraerFiltrado("SOL_CXC_PAGOS_A", parametros);
         }
 
         private void PolizasCxc(string compania)
@@ -158,7 +158,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             ulblProgreso.Text = "Procesando información de Pólizas de " + compania + ". Por favor Espere.....";
             Application.DoEvents();
             object[] parametros = new object[] { 'P', Convert.ToDateTime(udteFechacorte.Value) };
-            DataSet datos = TraerFiltrado("SOL_CXC_MOV_TEMP_A", parametros);
+            TraerFiltrado("SOL_CXC_MOV_TEMP_A", parametros);
         }
 
         private void Antiguedad(string compania)
@@ -166,7 +166,7 @@ namespace MdlCuentasPorCobrar.Movimiento
             ulblProgreso.Text = "Procesando  la información completa de " + compania + ". Por favor Espere.....";
             Application.DoEvents();
             object[] parametros = new object[] { 'P', Convert.ToDateTime(udteFechacorte.Value) };
-            DataSet datos = TraerFiltrado("SOL_SEGURO_ANT_DEUDA_A", parametros);
+            TraerFiltrado("SOL_SEGURO_ANT_DEUDA_A", parametros);
         }
 
         #endregion
