@@ -240,9 +240,7 @@ namespace MdlCuentasPorCobrar.Parametros
                     _ds = new DataSet();
                     DataTable dt = DataSet1.IngresoConsecutivoAme;
                     _ds.Tables.Add(dt);
-                    int intf;
 
-                    intf = ugconsecutivo.DisplayLayout.Bands[0].Layout.Rows.Count;
                     foreach (UltraGridRow dr in ugconsecutivo.DisplayLayout.Bands[0].Layout.Rows)
                     {
                         if (dr.Tag == null)
