@@ -122,7 +122,7 @@ namespace MdlCuentasPorCobrar.Parametros
                                 row["LARGA"] = ug_tpo_concepto.Rows[i].Cells["DESCRIP_LARGA"].Value;
                                 row["CUENTA"] = ug_tpo_concepto.Rows[i].Cells["CUENTA_CONTABLE"].Value;
 
-                                if (Convert.ToBoolean(ug_tpo_concepto.Rows[i].Cells["ESTADO"].Value == DBNull.Value)) row["ESTADO"] = true;
+                                if (ug_tpo_concepto.Rows[i].Cells["ESTADO"].Value == DBNull.Value) row["ESTADO"] = true;
                                 else row["ESTADO"] = Convert.ToBoolean(ug_tpo_concepto.Rows[i].Cells["ESTADO"].Value);
                                 row["ACCION"] = ug_tpo_concepto.Rows[i].Tag.ToString();
 
