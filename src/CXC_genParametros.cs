@@ -61,18 +61,18 @@ namespace MdlCuentasPorCobrar.Parametros
         private void LimpiarControles()
         {
             CargarCboEstado();
-            ConsultaCentroCosto();
+            ConsultaParametrosGenerales();
             BloqueaOpciones();
             VerBtonImprimir = false;
             VerBtonBuscar = false;
             CargaTipoDato();
         }
 
-        private void ConsultaCentroCosto()
+        private void ConsultaParametrosGenerales()
         {
-            List<SOL_CXC_GEN_PARAMETROS> centroCosto = _context.SOL_CXC_GEN_PARAMETROS.ToList();
+            List<SOL_CXC_GEN_PARAMETROS> parametros = _context.SOL_CXC_GEN_PARAMETROS.ToList();
 
-            ugParametrosGenerales.DataSource = centroCosto;
+            ugParametrosGenerales.DataSource = parametros;
         }
 
         private void CargarTipos()
@@ -179,9 +179,9 @@ namespace MdlCuentasPorCobrar.Parametros
             {
                 LimpiarControles();
 
-                List<SOL_CXC_GEN_PARAMETROS> centroCosto = _context.SOL_CXC_GEN_PARAMETROS.ToList();
+                List<SOL_CXC_GEN_PARAMETROS> parametros = _context.SOL_CXC_GEN_PARAMETROS.ToList();
 
-                ugParametrosGenerales.DataSource = centroCosto;
+                ugParametrosGenerales.DataSource = parametros;
             }
             catch (Exception exception)
             {
@@ -291,22 +291,22 @@ namespace MdlCuentasPorCobrar.Parametros
 
             AccionesBloqueo(Controls, AccionVar);
 
-            UltraGridRow emp = ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow;
+            UltraGridRow parametro = ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow;
 
-            if (emp == null) return;
+            if (parametro == null) return;
 
-            if (!emp.Cells["gen_identificador"].Value.Equals(true))
+            if (!parametro.Cells["gen_identificador"].Value.Equals(true))
             {
                 BloquearBotones(true, false, false, true, true, true, true, false);
 
-                emp.Activation = Activation.AllowEdit;
-                emp.Selected = true;
+                parametro.Activation = Activation.AllowEdit;
+                parametro.Selected = true;
 
-                emp.Cells["gen_fechamodificacion"].Value = DateTime.Now;
-                emp.Cells["gen_codigo"].Activation = Activation.NoEdit;
-                emp.Cells["gen_usuariomodificacion"].Value = _acceso.Usuario.ToString();
+                parametro.Cells["gen_fechamodificacion"].Value = DateTime.Now;
+                parametro.Cells["gen_codigo"].Activation = Activation.NoEdit;
+                parametro.Cells["gen_usuariomodificacion"].Value = _acceso.Usuario.ToString();
 
-                emp.Cells["gen_estado"].Activation = emp.Cells["gen_estado"].Value.ToString().Equals("A")
+                parametro.Cells["gen_estado"].Activation = parametro.Cells["gen_estado"].Value.ToString().Equals("A")
                                                             ? Activation.NoEdit
                                                             : Activation.AllowEdit;
 
