@@ -89,37 +89,37 @@ namespace MdlCuentasPorCobrar.Reporte
 
                 bool xChecked;
 
-                var locales = "";
+                var ramos = "";
                 for (var index = 0; index < this.uwgRamos.DisplayLayout.Bands[0].Layout.Rows.Count; index++)
                 {
                     xChecked = Convert.ToBoolean(uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["CK"].Value);
                     if (xChecked == false) continue;
 
-                    if (index == 0 || locales == "")
-                        locales = uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value.ToString();
+                    if (index == 0 || ramos == "")
+                        ramos = uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value.ToString();
                     else
-                        locales = string.Format("{0},{1}", locales, uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value);
+                        ramos = string.Format("{0},{1}", ramos, uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value);
                 }
 
-                var ramos = "";
+                var localidades = "";
                 for (var index = 0; index < this.uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows.Count; index++)
                 {
                     xChecked = Convert.ToBoolean(uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["CK"].Value);
                     if (xChecked == false) continue;
 
-                    if (index == 0 || ramos == "")
-                        ramos = uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value.ToString();
+                    if (index == 0 || localidades == "")
+                        localidades = uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value.ToString();
                     else
-                        ramos = string.Format("{0},{1}", ramos, uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value);
+                        localidades = string.Format("{0},{1}", localidades, uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value);
                 }
 
-                if (ramos == "")
+                if (localidades == "")
                 {
                     OcultarSplash();
                     throw new Exception("Debe indicar almenos una Localidad");
                 }
 
-                if (locales == "")
+                if (ramos == "")
                 {
                     OcultarSplash();
                     throw new Exception("Debe indicar almenos un Ramo");
@@ -153,20 +153,20 @@ namespace MdlCuentasPorCobrar.Reporte
                     , this.uceCuota.Checked
                     , this.uceContado.Checked
                     , this.uceOtros.Checked
-                    , locales
                     , ramos
+                    , localidades
                     , ""
                     , entidades
                     , clientes};
 
                 OcultarSplash();
 
-                var dr = this._traerFiltrado("CXC_COBRANZAS", arParametros);
-                dr.Tables[0].TableName = "CXC_COBRANZAS";
-                dr.Tables[1].TableName = "IMAGEN";
+                var ds = this._traerFiltrado("CXC_COBRANZAS", arParametros);
+                ds.Tables[0].TableName = "CXC_COBRANZAS";
+                ds.Tables[1].TableName = "IMAGEN";
 
                 RptCobranzas oReporte = new RptCobranzas();
-                oReporte.DataSource = dr;
+                oReporte.DataSource = ds;
 
                 oReporte.lblUsuario.Text = _acceso.Usuario.ToString();
                 oReporte.lblDesde.Text = string.Format("Desde : {0:dd/MM/yyyy}", dtpDesde.DateTime);
@@ -206,37 +206,37 @@ namespace MdlCuentasPorCobrar.Reporte
 
                 bool xChecked;
 
-                var locales = "";
+                var ramos = "";
                 for (var index = 0; index < this.uwgRamos.DisplayLayout.Bands[0].Layout.Rows.Count; index++)
                 {
                     xChecked = Convert.ToBoolean(uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["CK"].Value);
                     if (xChecked == false) continue;
 
-                    if (index == 0 || locales == "")
-                        locales = uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value.ToString();
+                    if (index == 0 || ramos == "")
+                        ramos = uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value.ToString();
                     else
-                        locales = string.Format("{0},{1}", locales, uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value);
+                        ramos = string.Format("{0},{1}", ramos, uwgRamos.DisplayLayout.Bands[0].Layout.Rows[index].Cells["ID"].Value);
                 }
 
-                var ramos = "";
+                var localidades = "";
                 for (var index = 0; index < this.uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows.Count; index++)
                 {
                     xChecked = Convert.ToBoolean(uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["CK"].Value);
                     if (xChecked == false) continue;
 
-                    if (index == 0 || ramos == "")
-                        ramos = uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value.ToString();
+                    if (index == 0 || localidades == "")
+                        localidades = uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value.ToString();
                     else
-                        ramos = string.Format("{0},{1}", ramos, uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value);
+                        localidades = string.Format("{0},{1}", localidades, uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[index].Cells["Codigo"].Value);
                 }
 
-                if (ramos == "")
+                if (localidades == "")
                 {
                     OcultarSplash();
                     throw new Exception("Debe indicar almenos una Localidad");
                 }
 
-                if (locales == "")
+                if (ramos == "")
                 {
                     OcultarSplash();
                     throw new Exception("Debe indicar almenos un Ramo");
@@ -270,18 +270,18 @@ namespace MdlCuentasPorCobrar.Reporte
                     , this.uceCuota.Checked
                     , this.uceContado.Checked
                     , this.uceOtros.Checked
-                    , locales
                     , ramos
+                    , localidades
                     , ""
                     , entidades
                     , clientes};
 
 
-                var dr = this._traerFiltrado("CXC_COBRANZAS", arParametros);
-                dr.Tables[0].TableName = "CXC_COBRANZAS";
-                dr.Tables[1].TableName = "IMAGEN";
+                var ds = this._traerFiltrado("CXC_COBRANZAS", arParametros);
+                ds.Tables[0].TableName = "CXC_COBRANZAS";
+                ds.Tables[1].TableName = "IMAGEN";
 
-                gridControl1.DataSource = dr.Tables[0];
+                gridControl1.DataSource = ds.Tables[0];
                 gridControl1.RefreshDataSource();
 
                 CargaDeExcel.ExportExcel(gridControl1, string.Format("ReporteCobranzas_{0:ddMMyyyyHHmmss}.xlsx", DateTime.Now));
@@ -303,7 +303,7 @@ namespace MdlCuentasPorCobrar.Reporte
         {
             try
             {
-                Utilidad.Datos.ChangeCheckbox((UltraGrid)this.uwgRamos, "CK", this.ckb_Ramos.CheckState);
+                Utilidad.Datos.ChangeCheckbox(this.uwgRamos, "CK", this.ckb_Ramos.CheckState);
             }
             catch (Exception ex)
             {
@@ -315,7 +315,7 @@ namespace MdlCuentasPorCobrar.Reporte
         {
             try
             {
-                Utilidad.Datos.ChangeCheckbox((UltraGrid)this.uwgLocalidad, "CK", this.ckb_Sucursal.CheckState);
+                Utilidad.Datos.ChangeCheckbox(this.uwgLocalidad, "CK", this.ckb_Sucursal.CheckState);
             }
             catch (Exception ex)
             {
@@ -380,7 +380,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private void ugEntidad_FilterCellValueChanged(object sender, FilterCellValueChangedEventArgs e)
         {
-            if ((string)e.FilterCell.Column.Key == "CK")
+            if (e.FilterCell.Column.Key == "CK")
             {
                 e.FilterCell.CancelUpdate();
             }
@@ -393,7 +393,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private void uwgRamos_FilterCellValueChanged(object sender, FilterCellValueChangedEventArgs e)
         {
-            if ((string)e.FilterCell.Column.Key == "CK")
+            if (e.FilterCell.Column.Key == "CK")
             {
                 e.FilterCell.CancelUpdate();
             }
@@ -406,7 +406,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private void uwgLocalidad_FilterCellValueChanged(object sender, FilterCellValueChangedEventArgs e)
         {
-            if ((string)e.FilterCell.Column.Key == "CK")
+            if (e.FilterCell.Column.Key == "CK")
             {
                 e.FilterCell.CancelUpdate();
             }
@@ -432,7 +432,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private void ugCliente_FilterCellValueChanged(object sender, FilterCellValueChangedEventArgs e)
         {
-            if ((string)e.FilterCell.Column.Key == "CK")
+            if (e.FilterCell.Column.Key == "CK")
             {
                 e.FilterCell.CancelUpdate();
             }
