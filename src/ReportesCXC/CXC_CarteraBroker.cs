@@ -197,10 +197,10 @@ namespace MdlCuentasPorCobrar.Reporte
             ug.UpdateData();
             var dt = (DataTable)ug.DataSource;
             var count = dt.Compute("count(opcion)", "opcion=true");
-            var row = Convert.ToInt32(count);
-            if (row == dt.Rows.Count)
+            var seleccionados = Convert.ToInt32(count);
+            if (seleccionados == dt.Rows.Count)
                 cb.CheckState = CheckState.Checked;
-            else if (row == 0)
+            else if (seleccionados == 0)
                 cb.CheckState = CheckState.Unchecked;
             else
                 cb.CheckState = CheckState.Indeterminate;

@@ -196,16 +196,16 @@ namespace MdlCuentasPorCobrar.Reporte
                     return;
                 }
 
-                var dtPerfil = new rptPerfilCartera();
+                var reporte = new rptPerfilCartera();
 
-                dtPerfil.DataSource = ds;
+                reporte.DataSource = ds;
 
-                dtPerfil.lblFechaCorte.Text = DateTime.Parse(this.udte_desde.Value.ToString()).ToString("dd/MM/yyyy");
-                dtPerfil.lblLocalidadRpt.Text = nombre_localidades.ToUpper();
+                reporte.lblFechaCorte.Text = DateTime.Parse(this.udte_desde.Value.ToString()).ToString("dd/MM/yyyy");
+                reporte.lblLocalidadRpt.Text = nombre_localidades.ToUpper();
 
-                dtPerfil.lblUsuario.Text = _acceso.Usuario.ToString();
-                dtPerfil.CreateDocument();
-                dtPerfil.ShowPreview();
+                reporte.lblUsuario.Text = _acceso.Usuario.ToString();
+                reporte.CreateDocument();
+                reporte.ShowPreview();
 
                 OcultarSplash();
             }

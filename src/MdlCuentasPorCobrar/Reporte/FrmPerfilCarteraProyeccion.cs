@@ -176,7 +176,7 @@ namespace MdlCuentasPorCobrar.Reporte
         }
         private void ckb_rtodo_CheckedChanged(object sender, EventArgs e)
         {
-            ChangeCheckbox((UltraGrid)this.ug_ramos, "check", ((CheckBox)sender).CheckState);
+            ChangeCheckbox(this.ug_ramos, "check", ((CheckBox)sender).CheckState);
         }
 
         private void udte_desde_ValueChanged(object sender, EventArgs e)

@@ -119,7 +119,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private DataSet Consultar()
         {
-            var parametros = new object[] { _acceso.Empresa, _acceso.Metodo, dtpHasta.Value, txt_desEntidad.Tag ?? (object)-1, "NO" };
+            var parametros = new object[] { _acceso.Empresa, _acceso.Metodo, dtpHasta.Value, txt_desEntidad.Tag ?? -1, "NO" };
             DataSet ds = _traerFiltrado("SOL_SEGURO_POLIZAS_HISTORICO", parametros);
 
             ds.DataSetName = "dsHistorico";
@@ -355,8 +355,8 @@ namespace MdlCuentasPorCobrar.Reporte
 
         private void gvCabecera_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            GridView roomView = (GridView)sender;
-            GridView detailView = (GridView)roomView.GetDetailView(e.RowHandle, e.RelationIndex);
+            GridView vistaCabecera = (GridView)sender;
+            GridView detailView = (GridView)vistaCabecera.GetDetailView(e.RowHandle, e.RelationIndex);
 
             detailView.OptionsView.ShowGroupPanel = false;
 

@@ -245,15 +245,15 @@ namespace MdlCuentasPorCobrar.Reporte
 
         public string AsignaValores(Infragistics.Win.UltraWinGrid.UltraGrid ug, string campo)
         {
-            string v_AsignaValores = "";
+            string valores = "";
             var dt = (DataTable)ug.DataSource;
             var dtN = dt.Select("opcion=true");
             foreach (var r in dtN)
             {
-                if (!string.IsNullOrEmpty(v_AsignaValores)) v_AsignaValores += ",";
-                v_AsignaValores += r[campo]?.ToString();
+                if (!string.IsNullOrEmpty(valores)) valores += ",";
+                valores += r[campo]?.ToString();
             }
-            return v_AsignaValores;
+            return valores;
         }
 
         private CheckBox ckb_btodos;

@@ -95,13 +95,13 @@ namespace MdlCuentasPorCobrar.Reporte
 
             _ds.AcceptChanges();
 
-            bool fvalid;
+            bool marcado;
             string lRamo = "";
             for (int i = 0; i < uwgRamos.DisplayLayout.Bands[0].Layout.Rows.Count; i++)
             {
-                fvalid = Convert.ToBoolean(uwgRamos.DisplayLayout.Bands[0].Layout.Rows[i].Cells["CK"].Value);
+                marcado = Convert.ToBoolean(uwgRamos.DisplayLayout.Bands[0].Layout.Rows[i].Cells["CK"].Value);
 
-                if (fvalid == false) continue;
+                if (marcado == false) continue;
 
                 if (i == 0 || lRamo == "")
                     lRamo = uwgRamos.DisplayLayout.Bands[0].Layout.Rows[i].Cells["ID"].Value.ToString();
@@ -113,9 +113,9 @@ namespace MdlCuentasPorCobrar.Reporte
             string lLocalidad = "";
             for (int i = 0; i < uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows.Count; i++)
             {
-                fvalid = Convert.ToBoolean(uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[i].Cells["CK"].Value);
+                marcado = Convert.ToBoolean(uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[i].Cells["CK"].Value);
 
-                if (fvalid == false) continue;
+                if (marcado == false) continue;
 
                 if (i == 0 || lLocalidad == "")
                     lLocalidad = uwgLocalidad.DisplayLayout.Bands[0].Layout.Rows[i].Cells["Codigo"].Value.ToString();
