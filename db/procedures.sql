@@ -1091,15 +1091,16 @@ BEGIN
    WHERE m.CORTE = v_corte;
 END$$
 
--- Totals and provisions at the cut-off by company, financing and ramo group, from the work tables.
+-- Totals and provisions at the cut-off of company p_compania ('GENERALES' or 'VIDA') by financing and
+-- ramo group, from the work tables.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_TOTAL_ANTIGUEDAD$$
-CREATE PROCEDURE SOL_SEGURO_TOTAL_ANTIGUEDAD(IN p_fecha DATETIME)
+CREATE PROCEDURE SOL_SEGURO_TOTAL_ANTIGUEDAD(IN p_fecha DATETIME, IN p_compania VARCHAR(20))
 BEGIN
   DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_fecha, CURDATE()));
   SELECT COMPANIA AS Compania, FINANCIAMIENTO AS Financiamiento, GRUPO_RAMO AS `Grupo Ramo`,
          CAST(SUM(SALDO) AS DECIMAL(16,2)) AS Total, CAST(SUM(PROVISION) AS DECIMAL(16,2)) AS `Provisión`
     FROM SOL_SEGURO_ANT_DEUDA
-   WHERE CORTE = v_corte
+   WHERE CORTE = v_corte AND COMPANIA = p_compania
    GROUP BY COMPANIA, FINANCIAMIENTO, GRUPO_RAMO
    ORDER BY COMPANIA, FINANCIAMIENTO, GRUPO_RAMO;
 END$$

@@ -110,8 +110,8 @@ namespace MdlCuentasPorCobrar.Tests
                 ((UltraButton)Sesion.Campo(forma, "ubtnProcesar")).PerformClick();
 
                 var filas = ((DataTable)((UltraGrid)Sesion.Campo(forma, "ugProvision")).DataSource).Rows.Cast<DataRow>().ToList();
-                Assert.Equal(500m, filas.Where(f => (string)f["Grupo Ramo"] == "FIANZAS").Select(f => Convert.ToDecimal(f["Provisión"])).Distinct().Single());
-                Assert.Equal(7085.50m, filas.GroupBy(f => f["Compania"] + "|" + f["Financiamiento"] + "|" + f["Grupo Ramo"]).Sum(g => Convert.ToDecimal(g.First()["Total"])));
+                Assert.Equal(500m, filas.Where(f => (string)f["Grupo Ramo"] == "FIANZAS").Select(f => Convert.ToDecimal(f["Provisión"])).Single());
+                Assert.Equal(7085.50m, Sesion.Suma(filas, "Total"));
                 sesion.Vio("Asiento GENERALES  generado con éxito", "Asiento VIDA  generado con éxito");
                 Assert.Equal("500.00|500.00", Bd.Escalar("SELECT CONCAT(SUM(MOV_DEBITO), '|', SUM(MOV_CREDITO)) FROM CON_MOV m JOIN CON_ASI a ON a.ASI_CIA = m.MOV_CIA AND a.ASI_COD = m.MOV_ASI WHERE a.ASI_DOC = 'PROV'"));
 
@@ -159,7 +159,7 @@ namespace MdlCuentasPorCobrar.Tests
             {
                 foreach (var paso in new[] { "SOL_CXC_PAGOS_A", "SOL_CXC_MOV_TEMP_A", "SOL_SEGURO_ANT_DEUDA_A" })
                     Bd.Datos.TraerFiltrado(paso, paso == "SOL_CXC_PAGOS_A" ? new object[] { corte } : new object[] { 'P', corte });
-                return Bd.Datos.TraerFiltrado("SOL_SEGURO_TOTAL_ANTIGUEDAD", corte).Tables[0].Rows.Cast<DataRow>().Sum(f => Convert.ToDecimal(f["Provisión"]));
+                return new[] { "GENERALES", "VIDA" }.Sum(compania => Sesion.Suma(Bd.Datos.TraerFiltrado("SOL_SEGURO_TOTAL_ANTIGUEDAD", corte, compania).Tables[0].Rows.Cast<DataRow>(), "Provisión"));
             }
             Assert.Equal(500m, Provision(DateTime.Today));
             Assert.Equal(1723.88m, Provision(DateTime.Today.AddDays(100)));

@@ -94,7 +94,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 foreach (string compania in companias)
                 {
                     AntiguedadDeuda(compania);
-                    datos = TraerFiltrado("SOL_SEGURO_TOTAL_ANTIGUEDAD", new object[] { udteFechacorte.Value });
+                    datos = TraerFiltrado("SOL_SEGURO_TOTAL_ANTIGUEDAD", new object[] { udteFechacorte.Value, compania });
                     DataTable tabla = datos.Tables[0];
                     datos.Tables.Remove(tabla);
                     resultado.Merge(tabla);
