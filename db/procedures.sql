@@ -417,15 +417,15 @@ BEGIN
 END$$
 
 -- Consolidated statement of one client at a cut-off date (p_corte, 'yyyy-MM-dd'); see
--- CXC_ESTADO_CTA_ARMAR for p_criterio, p_int_fac, p_int_nfac, p_fecha ('FAC'/'EMI') and p_ramos.
+-- CXC_ESTADO_CTA_ARMAR for p_criterio, p_int_fac, p_int_nfac, p_fecha ('FAC'/'EMI'), p_ramos and p_localidades.
 -- Results: dtDetalle (one row per document with balance), dtCabecera (client and totals), IMAGEN.
 DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CONSOLIDADO$$
 CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CONSOLIDADO(
   IN p_cliente VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
-  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT, IN p_localidades TEXT)
 BEGIN
   DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
-  CALL CXC_ESTADO_CTA_ARMAR(IFNULL(NULLIF(p_cliente, ''), '-1'), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, NULL, 0);
+  CALL CXC_ESTADO_CTA_ARMAR(IFNULL(NULLIF(p_cliente, ''), '-1'), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, p_localidades, 0);
   SELECT CodCliente, Cliente, Sucursal, Ramo, Poliza, Broker, TipoDoc AS `Tipo Doc`, Numero, Cuota, Emision, Vcto, Fin,
          Dias, Valor, Pagado, Saldo AS `Saldo por Pagar`, Intereses, Saldo + Intereses AS Total
     FROM tmp_estado_cta
@@ -447,10 +447,10 @@ END$$
 DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO$$
 CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO(
   IN p_grupo VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
-  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT, IN p_localidades TEXT)
 BEGIN
   DECLARE v_corte DATE DEFAULT DATE(IFNULL(p_corte, CURDATE()));
-  CALL CXC_ESTADO_CTA_ARMAR(CXC_CLIENTES_GRUPO(p_grupo), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, NULL, 0);
+  CALL CXC_ESTADO_CTA_ARMAR(CXC_CLIENTES_GRUPO(p_grupo), v_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, p_localidades, 0);
   SELECT CodCliente, Cliente, Sucursal, Ramo, Poliza, Broker, TipoDoc AS `Tipo Doc`, Numero, Cuota, Emision, Vcto, Fin,
          Dias, Valor, Pagado, Saldo AS `Saldo por Pagar`, Intereses, Saldo + Intereses AS Total
     FROM tmp_estado_cta
@@ -480,17 +480,17 @@ END$$
 DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO$$
 CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO(
   IN p_cliente VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
-  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT, IN p_localidades TEXT)
 BEGIN
-  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO(p_cliente, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos);
+  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO(p_cliente, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, p_localidades);
 END$$
 
 DROP PROCEDURE IF EXISTS SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO_GRUPO$$
 CREATE PROCEDURE SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO_GRUPO(
   IN p_grupo VARCHAR(20), IN p_corte DATETIME, IN p_criterio VARCHAR(5), IN p_int_fac TINYINT, IN p_int_nfac TINYINT,
-  IN p_fecha VARCHAR(5), IN p_ramos TEXT)
+  IN p_fecha VARCHAR(5), IN p_ramos TEXT, IN p_localidades TEXT)
 BEGIN
-  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO(p_grupo, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos);
+  CALL SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO(p_grupo, p_corte, p_criterio, p_int_fac, p_int_nfac, p_fecha, p_ramos, p_localidades);
 END$$
 
 -- Account statement of the clients in p_clientes at p_corte (by document date), for ramos and

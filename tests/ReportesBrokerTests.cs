@@ -30,6 +30,13 @@ namespace MdlCuentasPorCobrar.Tests
         private static void Buscar(Form forma) =>
             ((UltraTextEditor)Sesion.Campo(forma, "txtEntidad")).PerformClick(null);
 
+        /// <summary>El usuario desmarca la localidad MATRIZ, donde están todos los documentos del cliente 1002 y del grupo 1.</summary>
+        private static void DesmarcarMatriz(Form forma)
+        {
+            var localidades = (Infragistics.Win.UltraWinGrid.UltraGrid)Sesion.Campo(forma, "uwgLocalidad");
+            Usuario.Clic(localidades, localidades.Rows.First(r => (string)r.Cells["Nombre"].Value == "MATRIZ"), "CK");
+        }
+
         [Fact]
         public void EstadoDeCuenta_ConsolidadoDelClienteConSusRangosDeVencimientoEInteresDelParametro()
         {
@@ -60,6 +67,10 @@ namespace MdlCuentasPorCobrar.Tests
                 sesion.Vio("Registro  Ingresado/Actualizado con éxito");
                 Usuario.Pulsar(forma, "Imprimir");
                 Assert.Equal(21.50m, Sesion.Suma(sesion.Reporte().PrintingSystem.Filas, "Intereses"));
+
+                DesmarcarMatriz(forma);
+                Usuario.Pulsar(forma, "Imprimir");
+                sesion.Vio("No se produjeron resultados para su búsqueda");
             }
             finally
             {
@@ -81,6 +92,10 @@ namespace MdlCuentasPorCobrar.Tests
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(5, filas.Count);
                 Assert.Equal(1685.50m, Sesion.Suma(filas, "Saldo por Pagar"));
+
+                DesmarcarMatriz(forma);
+                Usuario.Pulsar(forma, "Imprimir");
+                sesion.Vio("No se produjeron resultados para su búsqueda");
             }
         }
 

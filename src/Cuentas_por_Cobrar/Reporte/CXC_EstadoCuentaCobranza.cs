@@ -160,7 +160,7 @@ namespace MdlCuentasPorCobrar.Reporte
 
             var ramo = ObtenerRamos();
 
-            object[] obj = { txtEntidad.Tag.ToString() , dtpFecha.DateTime.ToString("yyyy-MM-dd"), uosCriterios.Value.ToString(), uosInteres.Value.ToString() == "FAC" , uosInteres.Value.ToString() == "NFAC", uosFecha.Value.ToString(), ramo };
+            object[] obj = { txtEntidad.Tag.ToString() , dtpFecha.DateTime.ToString("yyyy-MM-dd"), uosCriterios.Value.ToString(), uosInteres.Value.ToString() == "FAC" , uosInteres.Value.ToString() == "NFAC", uosFecha.Value.ToString(), ramo, ObtenerSucursales() };
 
             var ds = _traerFiltrado(uosTipoEntidad.Value.ToString() == "CLI" ? "SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO" : "SOL_CXC_ESTADO_CTA_CARTERA_CONSOLIDADO_GRUPO", obj);
 

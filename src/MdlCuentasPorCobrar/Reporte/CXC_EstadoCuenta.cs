@@ -78,7 +78,7 @@ namespace MdlCuentasPorCobrar.Reporte
         {
             MostrarSplash(this);
             var rRamos = ObtenerRamos();
-            object[] datos = {txtEntidad.Tag.ToString(), dtpFecha.DateTime.ToString("yyyy-MM-dd"), uosCriterios.Value.ToString(), ckbInteresFact.Checked, ckbInteresNoFac.Checked, uosFecha.Value.ToString(), rRamos};
+            object[] datos = {txtEntidad.Tag.ToString(), dtpFecha.DateTime.ToString("yyyy-MM-dd"), uosCriterios.Value.ToString(), ckbInteresFact.Checked, ckbInteresNoFac.Checked, uosFecha.Value.ToString(), rRamos, ObtenerSucursales()};
             var ds = _traerFiltrado(uosTipoEntidad.Value.ToString() == "CLI" ? "SOL_CXC_ESTADO_CTA_CONSOLIDADO" : "SOL_CXC_ESTADO_CTA_CONSOLIDADO_GRUPO", datos);
 
             if (ds.Tables[0].Rows.Count == 0)
