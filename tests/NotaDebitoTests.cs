@@ -38,6 +38,11 @@ namespace MdlCuentasPorCobrar.Tests
                 Usuario.Pulsar(forma, "Eliminar");
                 sesion.Vio("Esta seguro que desea anular la Nota de Debito", "Nota de Debito Anulada con Exito");
                 Assert.Equal("1|0.00", Bd.Escalar("SELECT CONCAT(f.CXC_Anulado, '|', m.MOV_SALDO) FROM SOL_CXC_FACTURACION f JOIN SOL_CXC_MOV m ON m.MOV_DOC = '240003' AND m.MOV_CODIGO = f.CXC_NumeroFactura WHERE f.CXC_NumeroFactura = '001-001-000000086'"));
+
+                sesion.Documento(forma, "1001", "ND01", ("000005", 100m, false));
+                Usuario.Pulsar(forma, "Guardar");
+                sesion.Vio("Ingreso de Nota de Debito Exitoso", "Desea Imprimir la Nota de Debito");
+                Assert.Equal("", Sesion.Estado(forma));
             }
             finally
             {

@@ -182,13 +182,16 @@ namespace MdlCuentasPorCobrar.Tests
         }
 
         /// <summary>Nuevo documento de Movimiento (factura o nota de débito) al cliente 1002, con su motivo y sus conceptos en el detalle, como el usuario.</summary>
-        public T Documento<T>(string entrada, string motivo, params (string concepto, decimal valor, bool exento)[] lineas) where T : Utilidad_Base.frm_Base
+        public T Documento<T>(string entrada, string motivo, params (string concepto, decimal valor, bool exento)[] lineas) where T : Utilidad_Base.frm_Base =>
+            Documento(Abrir<T>("Movimiento", entrada), "1002", motivo, lineas);
+
+        /// <summary>Lo mismo en la pantalla ya abierta, al cliente dado.</summary>
+        public T Documento<T>(T forma, string codigoCliente, string motivo, params (string concepto, decimal valor, bool exento)[] lineas) where T : Utilidad_Base.frm_Base
         {
-            var forma = Abrir<T>("Movimiento", entrada);
             Usuario.Pulsar(forma, "Nuevo");
             var cliente = (Infragistics.Win.UltraWinEditors.UltraTextEditor)Campo(forma, "txtcliente");
             cliente.PerformClick(cliente.ButtonsRight["BUT"]);
-            Elegir("CODIGO", "1002");
+            Elegir("CODIGO", codigoCliente);
             ((UltraCombo)Campo(forma, "combo_motivo")).Value = motivo;
             var grid = (UltraGrid)Campo(forma, "ug_detalle_factura");
             Usuario.Pulsar(grid, "Agregar fila");

@@ -114,6 +114,7 @@ namespace MdlCuentasPorCobrar.Movimiento
                 if (!(datos.Tables[0].Rows.Count > 0))
                     return;
                 txtcliente.Tag = datos.Tables[0].Rows[0]["CODIGO"].ToString();
+                Cliente = System.Convert.ToInt32(txtcliente.Tag);
                 txtcliente.Text = datos.Tables[0].Rows[0]["RAZON SOCIAL"].ToString();
                 txtcodigofactura.Tag = datos.Tables[0].Rows[0]["CUENTA"].ToString();
                 txtcliente.ReadOnly = true;
