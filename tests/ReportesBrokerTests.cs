@@ -186,6 +186,7 @@ namespace MdlCuentasPorCobrar.Tests
                 var filas = sesion.Reporte().PrintingSystem.Filas;
                 Assert.Equal(2500m, Sesion.Suma(filas, "PrimaNeta"));
                 Assert.Equal(2750m, Sesion.Suma(filas, "PrimaProyectada"));
+                Assert.Contains(DateTime.Today.AddMonths(1).ToString("dd/MM/yyyy"), sesion.Reporte().PrintingSystem.Lineas);
 
                 Usuario.Clic(Usuario.Opcion(forma, "estados", "fcha. Producción"));
                 Usuario.Pulsar(forma, "Imprimir");

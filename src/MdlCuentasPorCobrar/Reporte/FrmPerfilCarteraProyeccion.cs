@@ -74,6 +74,8 @@ namespace MdlCuentasPorCobrar.Reporte
                 rpo.DataSource = datos;
                 rpo.lblDesde.Text = this.udte_desde.DateTime.ToString("dd/MM/yyyy");
                 rpo.lblHasta.Text = this.udte_hasta.DateTime.ToString("dd/MM/yyyy");
+                rpo.lblDesdeProyeccion.Text = this.udte_desdep.DateTime.ToString("dd/MM/yyyy");
+                rpo.lblHastaProyeccion.Text = this.udte_hastap.DateTime.ToString("dd/MM/yyyy");
                 rpo.lblTasa.Text = this.ute_crecimiento.Value?.ToString() + " %";
                 rpo.CreateDocument();
                 ReportPrintTool printTool = new ReportPrintTool(rpo) { AutoShowParametersPanel = false };
